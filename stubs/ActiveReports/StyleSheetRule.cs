@@ -1,0 +1,20 @@
+// Stand-in for DDCssLib.StyleSheetRule of the reporting engine: a named CSS-like rule ("Normal", "Heading1".."Heading3")
+// that a report adds to its StyleSheet; a control's own Style is read on top of the "Normal" rule.
+namespace DDCssLib
+{
+	public class StyleSheetRule
+	{
+		public string Css { get; }
+		public string Name { get; }
+		public string Parent { get; }
+
+		public StyleSheetRule(string css, string name) : this(css, name, null) { }
+
+		public StyleSheetRule(string css, string name, string parent)
+		{
+			Css = css;
+			Name = name;
+			Parent = parent;
+		}
+	}
+}
