@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 
 using Draderex.Report;
-using Draderex.Util;
 using Draderex.Ctrl;
 
 namespace Draderex.Vote.DraderexVote

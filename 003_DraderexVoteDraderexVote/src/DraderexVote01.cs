@@ -12,7 +12,6 @@ using C1.Win.C1FlexGrid;
 using Microsoft.Win32;
 using Draderex.Report;
 using System.Drawing.Printing;
-using Draderex.Vote.DraderexVote.Report;
 
 namespace Draderex.Vote.DraderexVote
 {

@@ -154,7 +154,7 @@ namespace Draderex.Vote.DraderexVote
             this.panelBox2 = new Draderex.Ctrl.Base.PanelBox(this.components);
             this.labelBox1 = new Draderex.Ctrl.Base.LabelBox();
             this.panel1.SuspendLayout();
-            this.pictureBox1.BeginInit();
+            ((ISupportInitialize)this.pictureBox1).BeginInit();
             this.panelBox1.SuspendLayout();
             this.panelBox2.SuspendLayout();
             base.SuspendLayout();
@@ -305,7 +305,7 @@ namespace Draderex.Vote.DraderexVote
             base.Load += new EventHandler(this.FrmVote09_Load);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
-            this.pictureBox1.EndInit();
+            ((ISupportInitialize)this.pictureBox1).EndInit();
             this.panelBox1.ResumeLayout(false);
             this.panelBox2.ResumeLayout(false);
             base.ResumeLayout(false);
