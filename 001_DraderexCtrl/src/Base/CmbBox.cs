@@ -59,7 +59,7 @@ namespace Draderex.Ctrl.Base
         protected override void WndProc(ref Message m)
         {
             base.WndProc(ref m);
-            if (m.Msg == WM_NCPAINT)
+            if (m.Msg == WM_NCPAINT && Func.HasUser32)
             {
                 IntPtr hdc = GetWindowDC(this.Handle);
                 Pen clr = this.Focused ? Pens.CornflowerBlue : Pens.DarkGray;

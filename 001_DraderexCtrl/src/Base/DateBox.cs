@@ -249,7 +249,7 @@ namespace Draderex.Ctrl.Base
         {
             base.WndProc(ref m);
 
-            if (m.Msg == WM_NCPAINT)
+            if (m.Msg == WM_NCPAINT && Func.HasUser32)
             {
                 IntPtr hdc = GetWindowDC(this.Handle);
                 Pen pen = this.Focused ? Pens.CornflowerBlue : Pens.DarkGray;
@@ -285,6 +285,14 @@ namespace Draderex.Ctrl.Base
 
         private void Value_Change()
         {
+        }
+
+        /// <summary>
+        /// Raised by the SetDate calendar after it sets a date.
+        /// </summary>
+        internal void OnButtonChange()
+        {
+            ButtonChange();
         }
 
         //Dispose는 Component가 사용한 모든 리소스를 해제시킨다.

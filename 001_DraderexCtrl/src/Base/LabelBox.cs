@@ -4,6 +4,11 @@ namespace Draderex.Ctrl.Base
 {
     public class LabelBox : Label
     {
+        public LabelBox()
+        {
+            InitializeComponent();
+        }
+
         #region Component Designer generated code
         /// <summary>
         /// Transparent background and 굴림체 9pt; charset 129 selects the Korean (Hangul) character

@@ -107,8 +107,9 @@ namespace Draderex.Ctrl.Base
         }
         private void MonthBox_Leave(object sender, System.EventArgs e)
         {
-            // Only a full six-digit entry is kept. Shorter text reverts to the previous value.
-            if (this.Text.Length == 6)
+            // Only a full six-digit entry that CheckValue accepts is kept. Other text reverts to
+            // the previous value.
+            if (this.Text.Length == 6 && CheckValue(this.Text))
                 m_yymm = this.Text;
             if (string.IsNullOrEmpty(m_yymm))
                 this.Text = "";

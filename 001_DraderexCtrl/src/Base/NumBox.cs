@@ -82,7 +82,7 @@ namespace Draderex.Ctrl.Base
 
             // Same frame as DateBox: blue when focused, gray otherwise, with the window DC
             // released each time.
-            if (m.Msg == WM_NCPAINT)
+            if (m.Msg == WM_NCPAINT && Func.HasUser32)
             {
                 IntPtr hdc = GetWindowDC(this.Handle);
                 Pen pen = this.Focused ? Pens.CornflowerBlue : Pens.DarkGray;

@@ -61,8 +61,7 @@ namespace Draderex.Ctrl.Base
 
         private void UserPanel_Paint(object sender, PaintEventArgs e)
         {
-            // OutLineColor and OutLineWidth call this with null arguments, so those calls return
-            // here and draw nothing; the border is drawn only on a real Paint event.
+            // Returns at once when called with no event args.
             if (e == null || e.Graphics == null)
                 return;
             // Rounded panels, and a width of zero or less, skip both the fill and the border.
@@ -107,7 +106,7 @@ namespace Draderex.Ctrl.Base
             set
             {
                 this.m_OutLineColor = value;
-                UserPanel_Paint(null, null);
+                this.Invalidate();
             }
 
             get { return m_OutLineColor; }
@@ -121,7 +120,7 @@ namespace Draderex.Ctrl.Base
             set
             {
                 this.m_OutLineWidth = value;
-                UserPanel_Paint(null, null);
+                this.Invalidate();
             }
 
             get { return m_OutLineWidth; }

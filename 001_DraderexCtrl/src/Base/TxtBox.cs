@@ -22,7 +22,7 @@ namespace Draderex.Ctrl.Base
             // Base paints first so the border is drawn over the default non-client frame rather
             // than beneath it.
             base.WndProc(ref m);
-            if (m.Msg == WM_NCPAINT)
+            if (m.Msg == WM_NCPAINT && Func.HasUser32)
             {
                 // The window DC spans the non-client area too, and must be released after every
                 // paint.

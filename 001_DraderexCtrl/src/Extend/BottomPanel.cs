@@ -30,7 +30,7 @@ namespace Draderex.Ctrl.Extend
 
 		private void BottomPanel_Paint(object sender, PaintEventArgs e)
 		{
-			// Returns at once when called with no event args, as the OutLineColor setter does.
+			// Returns at once when called with no event args.
 			if (e == null || e.Graphics == null) return;
 
 			// Last pixel column and row: a 100-px-wide panel draws its line from x 0 to 99.
@@ -58,7 +58,8 @@ namespace Draderex.Ctrl.Extend
 			set
 			{
 				m_OutLineColor = value;
-				BottomPanel_Paint(null, null);
+				pen = new Pen(m_OutLineColor);
+				this.Invalidate();
 			}
 		}
 

@@ -34,7 +34,7 @@ namespace Draderex.Ctrl.Extend
 
 		private void SearchPanel_Paint(object sender, PaintEventArgs e)
 		{
-			// Returns at once when called directly with no event args, as the property setters do.
+			// Returns at once when called directly with no event args.
 			if (e == null || e.Graphics == null) return;
 
 			int iMaxX = this.Width - 1;
@@ -48,7 +48,7 @@ namespace Draderex.Ctrl.Extend
 			e.Graphics.FillRectangle(brush, rect);
 
 			e.Graphics.DrawLine(penTop, 0, 0, iMaxX, 0);
-			e.Graphics.DrawLine(penBottom, 0, iMaxY, iMaxX, iMaxY);
+			e.Graphics.DrawLine(pen, 0, iMaxY, iMaxX, iMaxY);
 
 			// The side lines use the top pen and run the full height, so they meet both horizontal
 			// lines at the corners.
@@ -75,7 +75,7 @@ namespace Draderex.Ctrl.Extend
 			set
 			{
 				m_OutLineColor = value;
-				SearchPanel_Paint(null, null);
+				this.Invalidate();
 			}
 		}
 
@@ -88,7 +88,7 @@ namespace Draderex.Ctrl.Extend
 			set
 			{
 				m_VerticalOutLine = value;
-				SearchPanel_Paint(null, null);
+				this.Invalidate();
 			}
 		}
 

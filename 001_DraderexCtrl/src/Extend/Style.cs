@@ -79,4 +79,21 @@ namespace Draderex.Ctrl.Extend
             CloseMouseDownColor = _closeMouseDownColor;
         }
     }
+
+    /// <summary>
+    /// TabBox样式: the strip's background, its bottom line and the colours of its tabs.
+    /// </summary>
+    public class TabBoxColor
+    {
+        public Color BackColor = DraderexColor.DarkGray;
+        public Color BottomLineColor = Color.White;
+        public TabItemColor ItemStyleColor = new TabItemColor();
+
+        public TabBoxColor() { }
+        public TabBoxColor(Color _backColor, Color _bottomLineColor, TabItemColor _tabItemColor) {
+            BackColor = _backColor;
+            BottomLineColor = _bottomLineColor;
+            ItemStyleColor = _tabItemColor;
+        }
+    }
 }
