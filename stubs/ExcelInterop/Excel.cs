@@ -1,0 +1,108 @@
+// Stand-in for the Excel automation objects (Microsoft.Office.Interop.Excel) that DraderexVote03.ExcelLoad
+// calls: open a workbook and read the cells of its first sheet. The workbook (.xls or .xlsx) is read
+// with the ExcelDataReader package; nothing is started and nothing is written.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using ExcelDataReader;
+
+namespace Microsoft.Office.Interop.Excel
+{
+    public class Application
+    {
+        public Workbooks Workbooks { get; } = new Workbooks();
+        public bool Visible { get; set; }
+        public void Quit() { }
+    }
+
+    public class Workbooks
+    {
+        /// <summary>Reads the whole workbook at Filename.</summary>
+        public Workbook Open(string Filename)
+        {
+            using (FileStream fs = File.Open(Filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            using (IExcelDataReader reader = ExcelReaderFactory.CreateReader(fs))
+            {
+                var sheets = new List<Worksheet>();
+                do
+                {
+                    var rows = new List<object[]>();
+                    while (reader.Read())
+                    {
+                        object[] values = new object[reader.FieldCount];
+                        reader.GetValues(values);
+                        rows.Add(values);
+                    }
+                    sheets.Add(new Worksheet(rows));
+                } while (reader.NextResult());
+                return new Workbook(sheets);
+            }
+        }
+    }
+
+    public class Workbook
+    {
+        internal Workbook(List<Worksheet> sheets) { Worksheets = new Sheets(sheets); }
+        public Sheets Worksheets { get; }
+        public void Close(bool SaveChanges = false) { }
+    }
+
+    /// <summary>The sheets of a workbook, numbered from 1.</summary>
+    public class Sheets
+    {
+        readonly List<Worksheet> list;
+        internal Sheets(List<Worksheet> list) { this.list = list; }
+        public Worksheet this[int index] => list[index - 1];
+        public int Count => list.Count;
+    }
+
+    public class Worksheet
+    {
+        readonly List<object[]> rows;
+        internal Worksheet(List<object[]> rows) { this.rows = rows; }
+
+        /// <summary>From A1 to the last row and column that hold anything.</summary>
+        public Range UsedRange
+        {
+            get
+            {
+                int cols = 0;
+                foreach (object[] r in rows) cols = Math.Max(cols, r.Length);
+                return new Range(this, rows.Count, cols, null);
+            }
+        }
+
+        /// <summary>Cells[row, column], both from 1.</summary>
+        public Range Cells => new Range(this, rows.Count, UsedRange.Columns.Count, null);
+
+        internal object Value(int row, int col)
+        {
+            if (row < 1 || row > rows.Count || col < 1 || col > rows[row - 1].Length) return null;
+            object v = rows[row - 1][col - 1];
+            return v == DBNull.Value ? null : v;
+        }
+    }
+
+    public class Range
+    {
+        readonly Worksheet sheet;
+        readonly int rowCount, colCount;
+        readonly object value;
+
+        internal Range(Worksheet sheet, int rowCount, int colCount, object value)
+        {
+            this.sheet = sheet; this.rowCount = rowCount; this.colCount = colCount; this.value = value;
+        }
+
+        public Range Rows => new Range(sheet, rowCount, rowCount, null);
+        public Range Columns => new Range(sheet, colCount, colCount, null);
+        public int Count => rowCount;
+
+        /// <summary>The cell at (row, column) of the sheet, both from 1.</summary>
+        public Range this[int row, int col] => new Range(sheet, 1, 1, sheet.Value(row, col));
+
+        /// <summary>The cell's value: text, a number as double, a date as DateTime; null when empty.</summary>
+        public object Value2 => value;
+    }
+}
