@@ -69,6 +69,7 @@ CREATE TABLE vote_common (
 GO
 -- 01 vote kinds, 02 vote types (0/1 candidates, 2/3 agenda items; 1 and 3 are yes/no votes),
 -- 03 state names of the state codes the lists compute (0 before, 1 open, 2 paused, 9 ended, 10 counted).
+INSERT INTO vote_common (CommKind, CommCode, CommName, SeqNo) VALUES ('01', '0', N'일반 투표', 0)
 INSERT INTO vote_common (CommKind, CommCode, CommName, SeqNo) VALUES ('01', '1', N'동대표 선거', 1)
 INSERT INTO vote_common (CommKind, CommCode, CommName, SeqNo) VALUES ('01', '2', N'회장 선거', 2)
 INSERT INTO vote_common (CommKind, CommCode, CommName, SeqNo) VALUES ('01', '3', N'감사 선거', 3)

@@ -121,7 +121,6 @@ namespace Draderex.Vote.DraderexVote
             this.panelBox5.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.FlexResult)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c1Chart1)).BeginInit();
             this.contextMenuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -1067,7 +1066,6 @@ namespace Draderex.Vote.DraderexVote
             this.panelBox5.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.FlexResult)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c1Chart1)).EndInit();
             this.contextMenuStrip1.ResumeLayout(false);
             this.ResumeLayout(false);
         }

@@ -382,10 +382,10 @@ namespace Draderex.Vote.DraderexVote
                         cmbMinute_S.Items.Add(i.ToString().PadLeft(2, '0'));
                         cmbMinute_E.Items.Add(i.ToString().PadLeft(2, '0'));
                     }
-                    cmbVoteKind.SelectedValue = 0;
+                    cmbVoteKind.SelectedValue = "0";
                     txtSubject.Text = "";
                     richTxtVoteC.Text = "";
-                    cmbType.SelectedValue = 0;
+                    cmbType.SelectedValue = "0";
 
                     voteitem.ItemName = "";
                     voteitem.DongHo = "";
@@ -568,10 +568,10 @@ namespace Draderex.Vote.DraderexVote
                         cmbMinute_S.Items.Add(i.ToString().PadLeft(2, '0'));
                         cmbMinute_E.Items.Add(i.ToString().PadLeft(2, '0'));
                     }
-                    cmbVoteKind.SelectedValue = 0;
+                    cmbVoteKind.SelectedValue = "0";
                     txtSubject.Text = "";
                     richTxtVoteC.Text = "";
-                    cmbType.SelectedValue = 0;
+                    cmbType.SelectedValue = "0";
                     ChkDetail.Checked = true;
                     btnVoteContent.Visible = false;
 

@@ -1,10 +1,13 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Net;
+using System.Globalization;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using Draderex.Vote.Comm;
@@ -22,11 +25,45 @@ namespace Vote.Tests
         public static readonly Action<Form> No = f => f.DialogResult = DialogResult.No;
         public static readonly Action<Form> Ok = f => f.DialogResult = DialogResult.OK;
 
-        public static List<string> Run(Action act, params Action<Form>[] answers)
+        static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+
+        static Ui()
+        {
+            var t = new Thread(() =>
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("ko-KR");
+                foreach (var a in work.GetConsumingEnumerable()) a();
+            }) { IsBackground = true };
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            Web.Start();
+        }
+
+        /// <summary>Runs a test body on the one UI thread (Korean culture, as the date boxes read).</summary>
+        public static void Test(Action body)
+        {
+            ExceptionDispatchInfo err = null;
+            var done = new ManualResetEventSlim();
+            work.Add(() =>
+            {
+                try { body(); }
+                catch (Exception e) { err = ExceptionDispatchInfo.Capture(e); }
+                finally
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    done.Set();
+                }
+            });
+            if (!done.Wait(TimeSpan.FromSeconds(120))) throw new TimeoutException("UI thread hung");
+            err?.Throw();
+        }
+
+        public static List<string> Do(Action act, params Action<Form>[] answers)
         {
             var queue = new Queue<Action<Form>>(answers);
             var messages = new List<string>();
             var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            var opened = new List<Form>();
             var timer = new System.Windows.Forms.Timer { Interval = 30 };
             timer.Tick += (s, e) =>
             {
@@ -34,6 +71,7 @@ namespace Vote.Tests
                 {
                     if (seen.Contains(f) || !f.Visible || !f.Modal) continue;
                     seen.Add(f);
+                    opened.Add(f);
                     FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     if (text != null) messages.Add(f.Text + ": " + text.GetValue(f));
                     Action<Form> answer = queue.Count > 0 ? queue.Dequeue() : null;
@@ -46,6 +84,9 @@ namespace Vote.Tests
             try { act(); }
             finally { timer.Stop(); timer.Dispose(); }
             Application.DoEvents();
+            // The program leaves its dialogs to the collector; under Mono a form finalized on the
+            // finalizer thread lays out its owner there, so they are disposed here on the UI thread.
+            foreach (Form f in opened) if (!f.IsDisposed) f.Dispose();
             if (queue.Count > 0) messages.Add("NOT OPENED: " + queue.Count + " answer(s) left");
             return messages;
         }
@@ -58,6 +99,13 @@ namespace Vote.Tests
         public static void Click(object form, string button)
         {
             Get<Button>(form, button).PerformClick();
+        }
+
+        /// <summary>The texts a Preview window shows on all its pages.</summary>
+        public static List<string> Printed(Form preview)
+        {
+            var report = Get<GrapeCity.ActiveReports.SectionReport>(preview, "report");
+            return report.Document.Pages.SelectMany(p => p.Items.OfType<GrapeCity.ActiveReports.Document.TextItem>().Select(t => t.Text)).ToList();
         }
 
         /// <summary>The main window of the vote program for the apartment, shown and loaded.</summary>
@@ -93,15 +141,17 @@ namespace Vote.Tests
             DBVote.SqlUpdate(cmd);
         }
 
+        public static void Clear(string apt)
+        {
+            Exec("DELETE FROM vote_item WHERE VoteKey IN (SELECT VoteKey FROM vote_master WHERE AptCode=@p0)", apt);
+            Exec("DELETE FROM vote_voter WHERE AptCode=@p0", apt);
+            Exec("DELETE FROM vote_master WHERE AptCode=@p0", apt);
+        }
+
         /// <summary>Removes the votes of an apartment, then adds one; returns its key.</summary>
         public static int NewVote(string apt, string subject, DateTime start, DateTime end, string type = "0", int isStop = 0, bool clear = true)
         {
-            if (clear)
-            {
-                Exec("DELETE FROM vote_item WHERE VoteKey IN (SELECT VoteKey FROM vote_master WHERE AptCode=@p0)", apt);
-                Exec("DELETE FROM vote_voter WHERE AptCode=@p0", apt);
-                Exec("DELETE FROM vote_master WHERE AptCode=@p0", apt);
-            }
+            if (clear) Clear(apt);
             Exec(@"INSERT INTO vote_master (AptCode,Subject,VoteDate_S,VoteDate_E,VoteKind,VoteType,IsStop,RegUserID,AptName,VoteContent,UseDetail,VoteNo,VoteSecurity,TargetCount,InfoKind)
                    VALUES (@p0,@p1,@p2,@p3,'1',@p4,@p5,'admin','Test Apt','',0,1,0,0,0)", apt, subject, start, end, type, isStop);
             return Convert.ToInt32(Scalar("SELECT MAX(VoteKey) FROM vote_master WHERE AptCode=@p0", apt));
@@ -136,7 +186,7 @@ namespace Vote.Tests
             if (listener != null) return;
             int port = 18080 + Environment.TickCount % 1000;
             listener = new HttpListener();
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Prefixes.Add("http://*:" + port + "/");
             listener.Start();
             new Thread(() =>
             {
