@@ -65,9 +65,20 @@ namespace Vote.Tests
             var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             var opened = new List<Form>();
             var timer = new System.Windows.Forms.Timer { Interval = 30 };
+            var answered = new Dictionary<Form, DateTime>();
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                List<Form> open = Application.OpenForms.Cast<Form>().ToList();
+                // A dialog still open 3 s after its answer, with nothing opened above it, waits for
+                // nobody: it is closed and reported instead of hanging the run.
+                Form top = open.LastOrDefault(x => x.Visible && x.Modal);
+                if (top != null && answered.ContainsKey(top) && (DateTime.Now - answered[top]).TotalSeconds > 3)
+                {
+                    answered.Remove(top);
+                    messages.Add("LEFT OPEN " + top.GetType().Name);
+                    top.Close();
+                }
+                foreach (Form f in open)
                 {
                     if (seen.Contains(f) || !f.Visible || !f.Modal) continue;
                     seen.Add(f);
@@ -77,7 +88,12 @@ namespace Vote.Tests
                     Action<Form> answer = queue.Count > 0 ? queue.Dequeue() : null;
                     if (answer == null) messages.Add("UNANSWERED " + f.GetType().Name);
                     Form form = f;
-                    f.BeginInvoke((Action)(() => { if (answer != null) answer(form); else form.Close(); }));
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        try { if (answer != null) answer(form); else form.Close(); }
+                        catch (Exception ex) { messages.Add("ANSWER FAILED " + ex); form.Close(); }
+                        answered[form] = DateTime.Now;
+                    }));
                 }
             };
             timer.Start();
@@ -88,6 +104,8 @@ namespace Vote.Tests
             // finalizer thread lays out its owner there, so they are disposed here on the UI thread.
             foreach (Form f in opened) if (!f.IsDisposed) f.Dispose();
             if (queue.Count > 0) messages.Add("NOT OPENED: " + queue.Count + " answer(s) left");
+            string wrong = messages.FirstOrDefault(m => m.StartsWith("ANSWER FAILED") || m.StartsWith("UNANSWERED") || m.StartsWith("NOT OPENED") || m.StartsWith("LEFT OPEN"));
+            if (wrong != null) throw new InvalidOperationException(string.Join("\n", messages));
             return messages;
         }
 

@@ -155,11 +155,21 @@ namespace Vote.Tests
                 var msgs = Ui.Do(() => Ui.Click(f, "btn_Direct"), Ui.Yes, d =>
                 {
                     var grid = Ui.Get<DataGridView>(d, "grid");
-                    grid.Rows[0].Cells["DirectCnt"].Value = 3;
+                    grid.Rows[0].Cells["DirectCnt"].Value = 2;
                     Ui.Click(d, "btnSave");
-                }, Ui.Ok);
-                Assert.Equal(3, Convert.ToInt32(Db.Scalar("SELECT DirectCnt FROM vote_item WHERE VoteKey=@p0 AND ItemNo=1", key)));
-                Assert.Equal("1. 김철수  (당선)", Grid(f, "FlexResult")[1, "ResultItemName"]);
+                    grid.Rows[0].Cells["DirectCnt"].Value = 1;
+                    Ui.Click(d, "btnSave");
+                }, Ui.Ok, Ui.Ok);
+                Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT DirectCnt FROM vote_item WHERE VoteKey=@p0 AND ItemNo=1", key)));
+                Assert.Equal("100% (4 / 4)", Ui.Get<LabelBox>(f, "lblVoteP").Text);
+                Assert.Contains("대상세대를 넘습니다", msgs[1]);
+                var result = Grid(f, "FlexResult");
+                for (int r = 1; r <= 2; r++)
+                {
+                    Assert.Equal(1, Convert.ToInt32(result[r, "VoteRank"]));
+                    Assert.EndsWith("(당선)", result[r, "ResultItemName"].ToString());
+                    Assert.Equal(2, Convert.ToInt32(result[r, "VoteCount"]));
+                }
             });
         }
 
