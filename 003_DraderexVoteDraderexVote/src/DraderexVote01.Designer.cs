@@ -489,6 +489,7 @@ namespace Draderex.Vote.DraderexVote
             this.tabPage1.Controls.Add(this.label10);
             this.tabPage1.Controls.Add(this.panel3);
             this.tabPage1.Controls.Add(this.lblVoteP);
+            this.tabPage1.Controls.Add(this.lblVotePercent);
             this.tabPage1.Controls.Add(this.label19);
             this.tabPage1.Controls.Add(this.panelBox2);
             this.tabPage1.Location = new System.Drawing.Point(4, 22);
@@ -608,7 +609,6 @@ namespace Draderex.Vote.DraderexVote
             // panel3 (turnout bar: label12 is 4 pixels a percent)
             // 
             this.panel3.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.panel3.Controls.Add(this.lblVotePercent);
             this.panel3.Controls.Add(this.label12);
             this.panel3.IsRound = false;
             this.panel3.Location = new System.Drawing.Point(100, 161);
@@ -629,12 +629,10 @@ namespace Draderex.Vote.DraderexVote
             // 
             // lblVotePercent
             // 
-            this.lblVotePercent.BackColor = System.Drawing.Color.Transparent;
-            this.lblVotePercent.Location = new System.Drawing.Point(1, 1);
+            this.lblVotePercent.Location = new System.Drawing.Point(770, 164);
             this.lblVotePercent.Name = "lblVotePercent";
-            this.lblVotePercent.Size = new System.Drawing.Size(400, 16);
-            this.lblVotePercent.TabIndex = 1;
-            this.lblVotePercent.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblVotePercent.Size = new System.Drawing.Size(100, 14);
+            this.lblVotePercent.TabIndex = 17;
             // 
             // lblVoteP
             // 
