@@ -66,6 +66,8 @@ namespace GrapeCity.ActiveReports
 		float pageWidth, pageHeight, bodyBottom;
 		public float Y;
 		bool pageHasBody, pendingBreak;
+		int column = -1;
+		float columnTop, columnBottom;
 
 		public ReportRun(SectionReport report, ReportRun parent)
 		{
@@ -217,6 +219,7 @@ namespace GrapeCity.ActiveReports
 			Y = r.PageSettings.Margins.Top;
 			bodyBottom = pageHeight - r.PageSettings.Margins.Bottom - (pf?.Height ?? 0);
 			pageHasBody = false;
+			column = -1;
 			if (withHeader) PlaceHeader();
 		}
 
@@ -252,15 +255,31 @@ namespace GrapeCity.ActiveReports
 			Bind(s, level);
 			s.OnFormat();
 			if (!s.Visible) return;
-			if (Paged && (pendingBreak || (s.NewPage == SectionReportModel.NewPage.Before || s.NewPage == SectionReportModel.NewPage.BeforeAfter) && pageHasBody))
-				NewPage();
-			pendingBreak = false;
 			var items = new List<PageItem>();
 			float h = Build(s, items);
-			if (Paged && Y + h > bodyBottom && pageHasBody) NewPage();
-			Add(items, Y);
-			if (!(s is GroupHeader gh && gh.UnderlayNext)) Y += h;
-			pageHasBody = true;
+			if (h > 0 || items.Count > 0)
+			{
+				// A section that prints nothing takes no room and starts no page.
+				if (Paged && (pendingBreak || (s.NewPage == SectionReportModel.NewPage.Before || s.NewPage == SectionReportModel.NewPage.BeforeAfter) && pageHasBody))
+					NewPage();
+				pendingBreak = false;
+				// Group headers and footers flow in the detail's columns too.
+				int columns = Paged && (s is Detail || s is GroupHeader || s is GroupFooter) ? Math.Max(1, (detail as Detail)?.ColumnCount ?? 1) : 1;
+				if (columns == 1 && column >= 0) { Y = columnBottom; column = -1; }
+				if (Paged && Y + h > bodyBottom && pageHasBody)
+				{
+					// Detail columns fill down the page, then the next column from the same top.
+					if (column >= 0 && column + 1 < columns) { column++; Y = columnTop; }
+					else NewPage();
+				}
+				if (columns > 1 && column < 0) { column = 0; columnTop = columnBottom = Y; }
+				float dx = columns > 1 ? column * r.PrintWidth / columns : 0;
+				foreach (PageItem it in items) Offset(it, dx, 0);
+				Add(items, Y);
+				if (!(s is GroupHeader gh && gh.UnderlayNext)) Y += h;
+				if (columns > 1) columnBottom = Math.Max(columnBottom, Y);
+				pageHasBody = true;
+			}
 			s.OnAfterPrint();
 			if (s.NewPage == SectionReportModel.NewPage.After || s.NewPage == SectionReportModel.NewPage.BeforeAfter) pendingBreak = true;
 		}
