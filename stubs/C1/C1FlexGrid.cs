@@ -166,7 +166,7 @@ namespace C1.Win.C1FlexGrid
                     View.ListChanged += View_ListChanged;
                     Cols.List.Clear();
                     foreach (DataColumn dc in View.Table.Columns)
-                        Cols.List.Add(new Column { Name = dc.ColumnName, DataType = dc.DataType });
+                        Cols.List.Add(new Column { Name = dc.ColumnName });
                     row = View.Count > 0 ? Rows.Fixed : -1;
                 }
                 else
@@ -257,10 +257,11 @@ namespace C1.Win.C1FlexGrid
             return View[row - Rows.Fixed].Row;
         }
 
+        // A column is a check box when its DataType is bool or, with no DataType set, its field is bool.
         private bool IsBool(Column c)
         {
-            if (c.DataType == typeof(bool)) return true;
-            return c.DataType == null && View != null && View.Table.Columns.Contains(c.Name) && View.Table.Columns[c.Name].DataType == typeof(bool);
+            if (c.DataType != null) return c.DataType == typeof(bool);
+            return View != null && View.Table.Columns.Contains(c.Name) && View.Table.Columns[c.Name].DataType == typeof(bool);
         }
 
         private void View_ListChanged(object sender, ListChangedEventArgs e)
@@ -367,6 +368,7 @@ namespace C1.Win.C1FlexGrid
                         x += col.Width;
                         Color back = BackColor, fore = ForeColor;
                         if (r < Rows.Fixed) { back = SystemColors.Control; fore = SystemColors.ControlText; }
+                        else if (r == row && c == this.col && Focused) { back = Styles.Focus.BackColor; fore = Styles.Focus.ForeColor; }
                         else if (r == row) { back = Styles.Highlight.BackColor; fore = Styles.Highlight.ForeColor; }
                         using (SolidBrush b = new SolidBrush(back)) g.FillRectangle(b, rc);
                         g.DrawRectangle(grid, rc.X, rc.Y, rc.Width - 1, rc.Height - 1);
