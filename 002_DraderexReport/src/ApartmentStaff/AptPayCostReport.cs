@@ -146,7 +146,7 @@ namespace Draderex.Report.ApartmentStaff
 		private GrapeCity.ActiveReports.SectionReportModel.Line line50;
 		private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox2;
 		/// <summary>
-		/// These bind to the same PayCost fields as the detail row.
+		/// These total the same PayCost fields as the detail row.
 		/// </summary>
 		private GrapeCity.ActiveReports.SectionReportModel.TextBox txtPayCost012;
 		private GrapeCity.ActiveReports.SectionReportModel.TextBox txtPayCost022;
@@ -1919,6 +1919,8 @@ namespace Draderex.Report.ApartmentStaff
             this.txtPayCost012.Name = "txtPayCost012";
             this.txtPayCost012.OutputFormat = resources.GetString("txtPayCost012.OutputFormat");
             this.txtPayCost012.Style = "font-size: 8.5pt; text-align: right; ddo-char-set: 1";
+            this.txtPayCost012.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.All;
+            this.txtPayCost012.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.GrandTotal;
             this.txtPayCost012.Text = "txtPayCost012";
             this.txtPayCost012.Top = 0.01968504F;
             this.txtPayCost012.Width = 0.6712599F;
@@ -1932,6 +1934,8 @@ namespace Draderex.Report.ApartmentStaff
             this.txtPayCost022.Name = "txtPayCost022";
             this.txtPayCost022.OutputFormat = resources.GetString("txtPayCost022.OutputFormat");
             this.txtPayCost022.Style = "font-size: 8.5pt; text-align: right; ddo-char-set: 1";
+            this.txtPayCost022.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.All;
+            this.txtPayCost022.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.GrandTotal;
             this.txtPayCost022.Text = "txtPayCost022";
             this.txtPayCost022.Top = 0.01968504F;
             this.txtPayCost022.Width = 0.6929135F;
@@ -1945,6 +1949,8 @@ namespace Draderex.Report.ApartmentStaff
             this.txtPayCost032.Name = "txtPayCost032";
             this.txtPayCost032.OutputFormat = resources.GetString("txtPayCost032.OutputFormat");
             this.txtPayCost032.Style = "font-size: 8.5pt; text-align: right; ddo-char-set: 1";
+            this.txtPayCost032.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.All;
+            this.txtPayCost032.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.GrandTotal;
             this.txtPayCost032.Text = "txtPayCost032";
             this.txtPayCost032.Top = 0.01968504F;
             this.txtPayCost032.Width = 0.7145669F;
@@ -1958,6 +1964,8 @@ namespace Draderex.Report.ApartmentStaff
             this.txtPayCost042.Name = "txtPayCost042";
             this.txtPayCost042.OutputFormat = resources.GetString("txtPayCost042.OutputFormat");
             this.txtPayCost042.Style = "font-size: 8.5pt; text-align: right; ddo-char-set: 1";
+            this.txtPayCost042.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.All;
+            this.txtPayCost042.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.GrandTotal;
             this.txtPayCost042.Text = "txtPayCost042";
             this.txtPayCost042.Top = 0.01968504F;
             this.txtPayCost042.Width = 0.6429136F;
@@ -1971,6 +1979,8 @@ namespace Draderex.Report.ApartmentStaff
             this.txtPayCost052.Name = "txtPayCost052";
             this.txtPayCost052.OutputFormat = resources.GetString("txtPayCost052.OutputFormat");
             this.txtPayCost052.Style = "font-size: 8.5pt; text-align: right; ddo-char-set: 1";
+            this.txtPayCost052.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.All;
+            this.txtPayCost052.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.GrandTotal;
             this.txtPayCost052.Text = "txtPayCost052";
             this.txtPayCost052.Top = 0.01968504F;
             this.txtPayCost052.Width = 0.7110238F;
@@ -1984,6 +1994,8 @@ namespace Draderex.Report.ApartmentStaff
             this.txtPayCost062.Name = "txtPayCost062";
             this.txtPayCost062.OutputFormat = resources.GetString("txtPayCost062.OutputFormat");
             this.txtPayCost062.Style = "font-size: 8.5pt; text-align: right; ddo-char-set: 1";
+            this.txtPayCost062.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.All;
+            this.txtPayCost062.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.GrandTotal;
             this.txtPayCost062.Text = "txtPayCost062";
             this.txtPayCost062.Top = 0.01968504F;
             this.txtPayCost062.Width = 0.7039371F;
@@ -1997,6 +2009,8 @@ namespace Draderex.Report.ApartmentStaff
             this.txtPayCost072.Name = "txtPayCost072";
             this.txtPayCost072.OutputFormat = resources.GetString("txtPayCost072.OutputFormat");
             this.txtPayCost072.Style = "font-size: 8.5pt; text-align: right; ddo-char-set: 1";
+            this.txtPayCost072.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.All;
+            this.txtPayCost072.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.GrandTotal;
             this.txtPayCost072.Text = "txtPayCost072";
             this.txtPayCost072.Top = 0.01968504F;
             this.txtPayCost072.Width = 0.6838584F;
@@ -2010,6 +2024,8 @@ namespace Draderex.Report.ApartmentStaff
             this.txtPayCost082.Name = "txtPayCost082";
             this.txtPayCost082.OutputFormat = resources.GetString("txtPayCost082.OutputFormat");
             this.txtPayCost082.Style = "font-size: 8.5pt; text-align: right; ddo-char-set: 1";
+            this.txtPayCost082.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.All;
+            this.txtPayCost082.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.GrandTotal;
             this.txtPayCost082.Text = "txtPayCost082";
             this.txtPayCost082.Top = 0.01968504F;
             this.txtPayCost082.Width = 0.7086616F;
@@ -2023,6 +2039,8 @@ namespace Draderex.Report.ApartmentStaff
             this.txtPayCost092.Name = "txtPayCost092";
             this.txtPayCost092.OutputFormat = resources.GetString("txtPayCost092.OutputFormat");
             this.txtPayCost092.Style = "font-size: 8.5pt; text-align: right; ddo-char-set: 1";
+            this.txtPayCost092.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.All;
+            this.txtPayCost092.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.GrandTotal;
             this.txtPayCost092.Text = "txtPayCost092";
             this.txtPayCost092.Top = 0.01968504F;
             this.txtPayCost092.Width = 0.705512F;
@@ -2036,6 +2054,8 @@ namespace Draderex.Report.ApartmentStaff
             this.txtPayCost102.Name = "txtPayCost102";
             this.txtPayCost102.OutputFormat = resources.GetString("txtPayCost102.OutputFormat");
             this.txtPayCost102.Style = "font-size: 8.5pt; text-align: right; ddo-char-set: 1";
+            this.txtPayCost102.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.All;
+            this.txtPayCost102.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.GrandTotal;
             this.txtPayCost102.Text = "txtPayCost102";
             this.txtPayCost102.Top = 0.01968504F;
             this.txtPayCost102.Width = 0.7003937F;
@@ -2049,6 +2069,8 @@ namespace Draderex.Report.ApartmentStaff
             this.txtPayCost112.Name = "txtPayCost112";
             this.txtPayCost112.OutputFormat = resources.GetString("txtPayCost112.OutputFormat");
             this.txtPayCost112.Style = "font-size: 8.5pt; text-align: right; ddo-char-set: 1";
+            this.txtPayCost112.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.All;
+            this.txtPayCost112.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.GrandTotal;
             this.txtPayCost112.Text = "txtPayCost112";
             this.txtPayCost112.Top = 0.01968504F;
             this.txtPayCost112.Width = 0.6929131F;
@@ -2062,6 +2084,8 @@ namespace Draderex.Report.ApartmentStaff
             this.txtPayCost122.Name = "txtPayCost122";
             this.txtPayCost122.OutputFormat = resources.GetString("txtPayCost122.OutputFormat");
             this.txtPayCost122.Style = "font-size: 8.5pt; text-align: right; ddo-char-set: 1";
+            this.txtPayCost122.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.All;
+            this.txtPayCost122.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.GrandTotal;
             this.txtPayCost122.Text = "txtPayCost122";
             this.txtPayCost122.Top = 0.01968504F;
             this.txtPayCost122.Width = 0.7102365F;
@@ -2075,6 +2099,8 @@ namespace Draderex.Report.ApartmentStaff
             this.txtPayCost002.Name = "txtPayCost002";
             this.txtPayCost002.OutputFormat = resources.GetString("txtPayCost002.OutputFormat");
             this.txtPayCost002.Style = "font-size: 8.5pt; text-align: right; ddo-char-set: 1";
+            this.txtPayCost002.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.All;
+            this.txtPayCost002.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.GrandTotal;
             this.txtPayCost002.Text = "txtPayCost002";
             this.txtPayCost002.Top = 0.01968504F;
             this.txtPayCost002.Width = 0.8661413F;
