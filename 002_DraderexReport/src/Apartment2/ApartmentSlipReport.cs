@@ -1,7 +1,7 @@
 using System;
 
 namespace Draderex.Report.Apartment2 {
-	public class ApartmentSlipReport : GrapeCity.ActiveReports.SectionReport {
+	public partial class ApartmentSlipReport : GrapeCity.ActiveReports.SectionReport {
 
 		public System.Data.DataTable dtWork = null;
 		private System.Data.DataTable dtWorkM = new System.Data.DataTable();

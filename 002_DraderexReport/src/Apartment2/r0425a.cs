@@ -23,8 +23,8 @@ namespace Draderex.Report.Apartment2
         /// Each SubReport control gets its own instance, one for the office copy and one for the
         /// resident copy.
         /// </summary>
-        private r0425a1 rpt1 = new r0425a1();
-        private r0425a1 rpt2 = new r0425a1();
+        private ArrearsDetailReport rpt1 = new ArrearsDetailReport();
+        private ArrearsDetailReport rpt2 = new ArrearsDetailReport();
 
         public r0425a()
         {
