@@ -260,7 +260,7 @@ namespace GrapeCity.ActiveReports
 			if (Paged && Y + h > bodyBottom && pageHasBody) NewPage();
 			Add(items, Y);
 			if (!(s is GroupHeader gh && gh.UnderlayNext)) Y += h;
-			pageHasBody = true;
+			if (h > 0) pageHasBody = true;
 			s.OnAfterPrint();
 			if (s.NewPage == SectionReportModel.NewPage.After || s.NewPage == SectionReportModel.NewPage.BeforeAfter) pendingBreak = true;
 		}
