@@ -1,12 +1,9 @@
 using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using DDTools;
-using DDReport;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Controls;
 using GrapeCity.ActiveReports.SectionReportModel;
-using ZALLENIXService;
 
 namespace Draderex.Report.Apartment
 {
