@@ -79,24 +79,36 @@ namespace Report.Tests.Apartment
 			Assert.Contains("5,300", all);
 		}
 
-		/// <summary>Three reports group by SumKind and dong with a dong subtotal and a total.</summary>
+		static DataTable DongRows(string cols) => T(cols,
+			"1", "101", "1001", 1.0m, 20000m,
+			"1", "101", "1002", 2.0m, 40000m,
+			"1", "102", "2001", 4.0m, 25000m);
+
+		/// <summary>Both group by SumKind and dong with a dong subtotal and a total.</summary>
 		[Theory]
-		[InlineData("LevyReport")]
-		[InlineData("r0335")]
-		[InlineData("ApartmentLevyReport3")]
-		public void GroupedLevyReports_SubtotalPerDongAndTotal(string name)
+		[InlineData(false)]
+		[InlineData(true)]
+		public void GroupedLevyReports_SubtotalPerDongAndTotal(bool cars)
 		{
-			bool cars = name == "ApartmentLevyReport3";
-			var r = (SectionReport)Activator.CreateInstance(typeof(LevyReport).Assembly.GetType("Draderex.Report.Apartment." + name));
-			r.DataSource = T(cars ? "SumKind,DongNo,HouseNo,CarCnt,LevyCost" : "SumKind,DongName,HouseName,Amt,LevyCost",
-				"1", "101", "1001", 1.0m, 20000m,
-				"1", "101", "1002", 2.0m, 40000m,
-				"1", "102", "2001", 4.0m, 25000m);
+			SectionReport r = cars ? (SectionReport)new ApartmentLevyReport3() : new LevyReport();
+			r.DataSource = DongRows(cars ? "SumKind,DongNo,HouseNo,CarCnt,LevyCost" : "SumKind,DongName,HouseName,Amt,LevyCost");
 			var all = ReportText.All(r);
 			Assert.Contains("60,000", all);
 			Assert.Contains("85,000", all);
 			Assert.Contains("3", all);
 			Assert.Contains("7", all);
+		}
+
+		/// <summary>r0335 keeps its group footers hidden: amounts under the caller's caption, no subtotals.</summary>
+		[Fact]
+		public void R0335_PrintsAmountsWithoutSubtotals()
+		{
+			var r = new r0335 { DataSource = DongRows("SumKind,DongName,HouseName,Amt,LevyCost") };
+			P(r, "p_AmtName", "사용량");
+			var all = ReportText.All(r);
+			Assert.Equal(3, Count(all, "사용량"));
+			Assert.Contains("40,000", all);
+			Assert.DoesNotContain("60,000", all);
 		}
 
 		[Fact]

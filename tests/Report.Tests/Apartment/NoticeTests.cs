@@ -1,8 +1,10 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using Draderex.Report.Apartment;
 using GrapeCity.ActiveReports;
+using GrapeCity.ActiveReports.Document;
 using Xunit;
 using static Report.Tests.Apartment.Rows;
 
@@ -38,9 +40,18 @@ namespace Report.Tests.Apartment
 		[InlineData(false)]
 		public void Notice_PrintsEachHouseholdWithItsOwnRows(bool fee)
 		{
-			var pages = ReportText.Pages(Notice(fee));
+			var r = Notice(fee);
+			var pages = ReportText.Pages(r);
 			var a = pages.Single(p => p.Contains("101 동  1001 호 귀하"));
 			var b = pages.Single(p => p.Contains("102 동  1002 호 귀하"));
+			// The chart draws the household's own months in the report's colour (bars, or a line): two for a, one for b.
+			Color c = fee ? Color.Orange : Color.Gray;
+			var drawn = new[] { a, b }.Select(p => r.Document.Pages[pages.IndexOf(p)].Items
+				.Count(i => i is BoxItem x && x.BackColor == c || i is LineItem l && l.Color == c)).ToList();
+			Assert.Equal(1, drawn[0] - drawn[1]);
+			Assert.Equal(fee ? 4 : 1, r.Document.Pages[pages.IndexOf(a)].Items.OfType<PictureItem>().Count(i => i.Image != null));
+			Assert.Contains("01", a);
+			Assert.DoesNotContain("01", b);
 
 			Assert.Contains("2024.03 월분", a);
 			Assert.Contains("2024 년 03 월분", a);
