@@ -28,7 +28,7 @@ namespace Report.Tests.Apartment
 		{
 			SectionReport r;
 			var end = new DateTime(2024, 4, 25);
-			if (fee) r = new ManagementFeeNotice { drInfo = Info, dtItem = Items, dtCheck = Checks, dtUseAmt = UseAmt, EndDate = end, IsViewAT = true };
+			if (fee) r = new ManagementFeeNotice { drInfo = Info, dtItem = Items, dtCheck = Checks, dtUseAmt = UseAmt, EndDate = end, IsViewAT = true, IsChange = true };
 			else r = new MaintenanceNoticeReport { drInfo = Info, dtItem = Items, dtCheck = Checks, dtUseAmt = UseAmt, EndDate = end, IsViewAT = true };
 			P(r, "p_AptName", "드라데렉스", "p_NoticeYYMM", "2024-03");
 			r.DataSource = Main;
@@ -59,6 +59,7 @@ namespace Report.Tests.Apartment
 			Assert.Contains("입주자번호: N-1", a);
 			Assert.Contains("182,000", a);
 			Assert.Contains("3월 소독 안내", a);
+			Assert.Equal(fee, a.Contains("조정분"));
 			// Auto-debit household: the mark and the bank text; the other gets the office's text.
 			Assert.Contains("자동이체세대", a);
 			Assert.Contains(a, t => t.Contains("금융기관: 국민은행"));
