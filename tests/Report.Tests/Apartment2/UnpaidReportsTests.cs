@@ -63,7 +63,8 @@ namespace Report.Tests.Apartment2
 		public void UnpaidFeeReportGivesEachHouseholdItsDueDateAndArrears()
 		{
 			var r = new UnpaidFeeReport { EndDate = D(2026, 3, 31) }.With(Arrears(), "p_Title", "미납관리비 안내", "p_Memo", "기한 내 납부 바랍니다");
-			var pages = ReportText.Pages(r).Where(p => p.Count > 0).ToList();
+			var pages = ReportText.Pages(r);
+			Assert.Equal(2, pages.Count);
 			var first = pages.Single(p => p.Contains("101 동   1203 호"));
 			var second = pages.Single(p => p.Contains("102 동   304 호"));
 			Assert.Contains("납부기한:    2026 년    3 월    31 일", first);
@@ -77,8 +78,8 @@ namespace Report.Tests.Apartment2
 		public void R0425aTypeChoosesTheReceiptBlockAndBothCopiesListTheArrears()
 		{
 			string[] p = { "p_Title", "미납", "p_Memo", "메모", "p_AptName", "한빛" };
-			var a = ReportText.Pages(new r0425a { EndDate = D(2026, 3, 31) }.With(Arrears(), p)).Where(x => x.Count > 0).ToList();
-			var b = ReportText.Pages(new r0425a { Type = "B", EndDate = D(2026, 3, 31) }.With(Arrears(), p)).Where(x => x.Count > 0).ToList();
+			var a = ReportText.Pages(new r0425a { EndDate = D(2026, 3, 31) }.With(Arrears(), p));
+			var b = ReportText.Pages(new r0425a { Type = "B", EndDate = D(2026, 3, 31) }.With(Arrears(), p));
 			Assert.Equal(2, a.Count);
 			var a1 = a.Single(x => x.Contains("101 동   1203 호"));
 			Assert.Subset(a1.ToHashSet(), new[] { "미납 확인서", "관리비 미납", "수령일자 :", "2026 년    3 월    31 일" }.ToHashSet());
