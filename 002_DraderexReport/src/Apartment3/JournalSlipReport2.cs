@@ -7,7 +7,6 @@ using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
 using GrapeCity.ActiveReports.Extensibility;
-using Draderex.Core;
 using Draderex.Report;
 
 namespace Draderex.Report.Apartment3

@@ -5,7 +5,6 @@ using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
 using System.Data;
-using Draderex.Global;
 using Draderex.Report.Comm;
 
 namespace Draderex.Report.Apartment3

@@ -144,9 +144,9 @@ namespace Draderex.Report.Apartment3 {
 			int iGubun = Convert.ToInt16(this.Fields[@"PageNo"].Value);
 			
 			if(iGubun == 0)
-				txtp_Title1.Text = "메출처별 세금계산서 합계표(갑)";
+				txtp_Title1.Text = "매출처별 세금계산서 합계표(갑)";
 			else
-				txtp_Title1.Text = "메출처별 세금계산서 합계표(을)";
+				txtp_Title1.Text = "매출처별 세금계산서 합계표(을)";
 
 			txtp_Between1.Text	 = "( " + p_YYMM + " )";
 			txtCompNo.Text		 = p_CompNo;
