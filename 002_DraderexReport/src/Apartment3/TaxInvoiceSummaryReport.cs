@@ -101,7 +101,7 @@ namespace Draderex.Report.Apartment3 {
 				
 				// The first page gets its own subreport layout and the company and total values.
 				// Continuation pages get none of these.
-				TaxSummaryFirstPageReport firstPage = new TaxSummaryFirstPageReport();
+				Apartment.SalesTaxSummaryFormA firstPage = new Apartment.SalesTaxSummaryFormA();
 				firstPage.DataSource = dtWork.DefaultView;
 				
 				firstPage.p_CompNo = p_CompNo;
@@ -130,7 +130,7 @@ namespace Draderex.Report.Apartment3 {
 			{
 				dtWork.DefaultView.RowFilter = @"PageNo=" + iGubun;
 
-				TaxSummaryContinuationReport continuationPage = new TaxSummaryContinuationReport();
+				Apartment.SalesTaxSummaryFormB continuationPage = new Apartment.SalesTaxSummaryFormB();
 				continuationPage.DataSource = dtWork.DefaultView;
 
 				subReport1.Report = continuationPage; 
