@@ -58,7 +58,7 @@ namespace Draderex.Report.Apartment3
             }
 
             if(IsPageDiv)
-                txtp_Title1.Text = this.Parameters["p_Title"].Value.ToLower() + " (" + txtActName1.Text + ")";
+                txtp_Title1.Text = this.Parameters["p_Title"].Value.ToLower() + " (" + this.Fields["ActName"].Value.ToString() + ")";
         }
 
         private void detail_Format(object sender, EventArgs e)
