@@ -66,7 +66,7 @@ namespace ControlsExample
             panel.Controls.Add(new ChkBox { Text = "생년월일 사용", Location = new Point(250, 16), AutoSize = true, Checked = true });
             panel.Controls.Add(new RadioBox { Text = "찬성", Location = new Point(250, 46), AutoSize = true, Checked = true });
             panel.Controls.Add(new RadioBox { Text = "반대", Location = new Point(360, 46), AutoSize = true });
-            var round = new PanelBox { Location = new Point(450, 16), Size = new Size(220, 120), BackColor = Color.AliceBlue };
+            var round = new PanelBox { Location = new Point(480, 16), Size = new Size(200, 120), BackColor = Color.AliceBlue };
             round.IsRound = true;
             round.Round = 12;
             round.Controls.Add(new LabelBox { Text = "둥근 PanelBox", Location = new Point(60, 50), AutoSize = true });

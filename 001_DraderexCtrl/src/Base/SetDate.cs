@@ -73,6 +73,7 @@ namespace Draderex.Ctrl.Base
             this.btnClear = new Button();
             this.SuspendLayout();
             // calendar
+            this.calendar.Font = new Font("굴림", 8F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(129)));
             this.calendar.Location = new Point(0, 0);
             this.calendar.MaxSelectionCount = 1;
             this.calendar.Name = "calendar";
