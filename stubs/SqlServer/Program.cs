@@ -71,6 +71,8 @@ BEGIN
   IF pg_typeof(v) = 'boolean'::regtype THEN RETURN CASE WHEN v::text = 'true' THEN 1 ELSE 0 END; END IF;
   RETURN trim(v::text)::numeric;
 END $$;
+-- SQL Server stores the numbers 0 and 1 in a bit column.
+UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'integer'::regtype AND casttarget = 'boolean'::regtype;
 DO $$ BEGIN
   IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '+' AND oprleft = 'text'::regtype AND oprright = 'text'::regtype) THEN
     CREATE OPERATOR public.+ (LEFTARG = text, RIGHTARG = text, FUNCTION = textcat);

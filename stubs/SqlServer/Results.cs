@@ -36,7 +36,7 @@ namespace SqlServerStandIn
 
         static TdsType TypeOf(string pgType, List<object[]> rows, int i)
         {
-            string t = pgType.Split('(')[0].Trim();
+            string t = System.Text.RegularExpressions.Regex.Replace(pgType, @"\(\d+(,\d+)?\)", "").Trim();
             switch (t)
             {
                 case "smallint": return TdsType.Of(0x26, 2);

@@ -357,9 +357,14 @@ namespace SqlServerStandIn
         static List<Tok> Rewrite(List<Tok> t)
         {
             var r = new List<Tok>();
+            bool update = t.Count > 0 && t[0].Is("UPDATE"), assigning = false;
+            int depth = 0;
             for (int i = 0; i < t.Count; i++)
             {
                 var x = t[i];
+                if (x.Kind == K.LP) depth++;
+                if (x.Kind == K.RP) depth--;
+                if (update && depth == 0 && x.Kind == K.Word) assigning = x.Is("SET") || (assigning && !x.Is("WHERE") && !x.Is("FROM"));
                 Tok At(int k) => i + k < t.Count ? t[i + k] : new Tok(K.Semi, "");
                 if (x.IsName && At(1).Kind == K.Dot && At(2).Kind == K.Dot)            // db..table
                 { r.Add(new Tok(K.Quoted, x.Text)); r.Add(At(1)); i += 2; continue; }
@@ -395,7 +400,7 @@ namespace SqlServerStandIn
                     i = end;
                     continue;
                 }
-                if (x.Kind == K.Op && Comparators.Contains(x.Text) && (At(1).Kind == K.Num || (At(1).Text == "-" && At(2).Kind == K.Num)))
+                if (!(assigning && depth == 0) && x.Kind == K.Op && Comparators.Contains(x.Text) && (At(1).Kind == K.Num || (At(1).Text == "-" && At(2).Kind == K.Num)))
                 {
                     // SQL Server turns the other side into a number: wrap a column reference in tsql_num().
                     int k = r.Count - 1;
