@@ -129,6 +129,12 @@ namespace SqlServerStandIn
             {
                 pg = new NpgsqlConnection(settings.Postgres);
                 pg.Open();
+                // GETDATE() is the local time of this machine, as the program's DateTime.Now is.
+                using (var tz = new NpgsqlCommand("SELECT set_config('TimeZone', @z, false)", pg))
+                {
+                    tz.Parameters.AddWithValue("z", TimeZoneInfo.Local.Id);
+                    try { tz.ExecuteNonQuery(); } catch (PostgresException) { }
+                }
                 Use(loginDb, null);
             }
             catch (Exception e)
