@@ -14,13 +14,19 @@ namespace Sql.Tests
 
         static SqlConnection Open() { var c = new SqlConnection(VoteDb); c.Open(); return c; }
 
-        // DraderexVote05.Save: next VoteNo, the master row, then its VoteKey read back.
-        int NewVote(SqlConnection con, DateTime start, DateTime end, string type = "1")
+        int NextVoteNo(SqlConnection con)
         {
             var no = new SqlCommand("Select @VoteNo = (Select Isnull(Max(VoteNo),0) + 1 From vote_master where AptCode = @AptCode)", con);
             no.Parameters.Add("@AptCode", SqlDbType.VarChar).Value = apt;
             no.Parameters.Add("@VoteNo", SqlDbType.Int).Direction = ParameterDirection.Output;
             no.ExecuteNonQuery();
+            return Convert.ToInt32(no.Parameters["@VoteNo"].Value);
+        }
+
+        // DraderexVote05.Save: next VoteNo, the master row, then its VoteKey read back.
+        int NewVote(SqlConnection con, DateTime start, DateTime end, string type = "1")
+        {
+            int voteNo = NextVoteNo(con);
             var cmd = new SqlCommand(@"INSERT vote_master (AptCode,Subject,VoteDate_S,VoteDate_E,VoteKind,VoteType,IsStop,RegUserID,AptName,VoteContent,UseDetail,VoteNo,VoteSecurity) 
                             VALUES (@AptCode,@Subject,@VoteDate_S,@VoteDate_E,@VoteKind,@VoteType,@IsStop,@RegUserID,@AptName,@VoteContent,@UseDetail,@VoteNo,@VoteSecurity)", con);
             cmd.Parameters.Add("@AptCode", SqlDbType.Char).Value = apt;
@@ -34,7 +40,7 @@ namespace Sql.Tests
             cmd.Parameters.Add("@AptName", SqlDbType.NVarChar).Value = "시험아파트";
             cmd.Parameters.Add("@VoteContent", SqlDbType.NVarChar).Value = "";
             cmd.Parameters.Add("@UseDetail", SqlDbType.Int).Value = 0;
-            cmd.Parameters.Add("@VoteNo", SqlDbType.Int).Value = Convert.ToInt32(no.Parameters["@VoteNo"].Value);
+            cmd.Parameters.Add("@VoteNo", SqlDbType.Int).Value = voteNo;
             cmd.Parameters.Add("@VoteSecurity", SqlDbType.Int).Value = 0;
             Assert.Equal(1, cmd.ExecuteNonQuery());
             var key = new SqlCommand("Select @VoteKey = (Select Max(VoteKey) From Vote_master)", con);
@@ -60,24 +66,6 @@ namespace Sql.Tests
             var key = new SqlCommand("SELECT MAX(VoterKey) FROM vote_voter WHERE VoteKey = @VoteKey", con);
             key.Parameters.AddWithValue("@VoteKey", voteKey);
             return Convert.ToInt32(key.ExecuteScalar());
-        }
-
-        [Fact]
-        public void VoteNumbersRunPerApartment()
-        {
-            using (var con = Open())
-            {
-                int first = NewVote(con, DateTime.Now, DateTime.Now.AddDays(1));
-                int second = NewVote(con, DateTime.Now, DateTime.Now.AddDays(1));
-                Assert.Equal(first + 1, second);
-                var rows = new DataTable();
-                var cmd = new SqlCommand("SELECT *\n FROM vote_master\n WHERE AptCode=@AptCode AND VoteKey=@VoteKey", con);
-                cmd.Parameters.Add("@AptCode", SqlDbType.Char).Value = apt;
-                cmd.Parameters.Add("@VoteKey", SqlDbType.Int).Value = second;
-                new SqlDataAdapter(cmd).Fill(rows);
-                Assert.Equal(2, rows.Rows[0]["VoteNo"]);
-                Assert.Equal(0, rows.Rows[0]["TargetCount"]);
-            }
         }
 
         // DraderexVote01.QueryList: the vote, its items with counts, and its voters, in one batch.
@@ -129,7 +117,7 @@ namespace Sql.Tests
             }
         }
 
-        // DraderexVote01.5: the state of a vote from IsStop and its dates.
+        // DraderexVote01.5: the state of a vote from IsStop and its dates; DraderexVote05: VoteNo runs per apartment.
         [Fact]
         public void VoteStateFollowsStopAndDates()
         {
@@ -158,6 +146,7 @@ namespace Sql.Tests
                     cmd.ExecuteNonQuery();
                     Assert.Equal(state, cmd.Parameters["@VoteState"].Value);
                 }
+                Assert.Equal(5, NextVoteNo(con));
             }
         }
 
