@@ -10,7 +10,7 @@ namespace Draderex.Vote.DraderexVote
         /// <summary>
         /// Reads the voters of an Excel sheet laid out as the grid without its 선택 column: row 1 holds
         /// the captions, then one voter a row: 동, 호, 이름, 핸드폰번호, 관계, 생년월일. Rows without a
-        /// dong, ho or name are skipped. Each voter is marked O/X against the roll, then shown.
+        /// dong, ho, name or mobile number (the grid's '*' columns) are skipped. Each voter is marked O/X against the roll, then shown.
         /// </summary>
         private void ExcelLoad()
         {
@@ -39,7 +39,7 @@ namespace Draderex.Vote.DraderexVote
                         object o = ws.Cells[r, c].Value2;
                         v[c - 1] = o == null ? "" : (o is DateTime ? ((DateTime)o).ToString("yyyy-MM-dd") : o.ToString().Trim());
                     }
-                    if (v[0] == "" || v[1] == "" || v[2] == "") continue;
+                    if (v[0] == "" || v[1] == "" || v[2] == "" || v[3] == "") continue;
 
                     DataRow dr = dt.NewRow();
                     dr["IsCheck"] = false;

@@ -31,7 +31,7 @@ namespace Microsoft.Office.Interop.Excel
                     while (reader.Read())
                     {
                         object[] values = new object[reader.FieldCount];
-                        reader.GetValues(values);
+                        for (int i = 0; i < values.Length; i++) values[i] = reader.GetValue(i); // the package has no GetValues
                         rows.Add(values);
                     }
                     sheets.Add(new Worksheet(rows));
