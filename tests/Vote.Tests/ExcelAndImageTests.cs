@@ -126,11 +126,10 @@ namespace Vote.Tests
             Assert.Equal(new Size(40, 30), pic.Image.Size);
             edit.Close();
 
-            var main = Ui.Open("T_IMG");
-            var flex = Ui.Get<C1.Win.C1FlexGrid.C1FlexGrid>(main, "flex");
-            flex.Row = Enumerable.Range(1, flex.Rows.Count - 1).First(r => Convert.ToInt32(flex[r, "VoteKey"]) == key);
+            var main = Ui.Open("T_IMG"); // the apartment's one vote is selected
+            Ui.Get<TabControl>(main, "tabControl1").SelectedIndex = 2; // the items' page
             Ui.Get<C1.Win.C1FlexGrid.C1FlexGrid>(main, "flexItem").Row = 1;
-            Ui.Run(() => Ui.Click(main, "btnItemDel"), Ui.Yes);
+            Assert.Single(Ui.Run(() => Ui.Click(main, "btnItemDel"), Ui.Yes));
             main.Close();
             Assert.Null(Db.Scalar("SELECT ItemName FROM vote_item WHERE VoteKey=@p0", key));
             var gone = Assert.Throws<WebException>(() => new WebClient().DownloadData(url));
