@@ -5,6 +5,7 @@
 // outside its slice, with a line to it when Connected.
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
@@ -140,7 +141,7 @@ namespace C1.Win.C1Chart
         public LabelsCollection LabelsCollection { get; }
     }
 
-    public class C1Chart : Control
+    public class C1Chart : Control, ISupportInitialize
     {
         public C1Chart()
         {
@@ -153,6 +154,10 @@ namespace C1.Win.C1Chart
         public Area ChartArea { get; } = new Area();
         public ChartGroups ChartGroups { get; }
         public ChartLabels ChartLabels { get; }
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
 
         protected override void OnPaint(PaintEventArgs pe)
         {
