@@ -103,8 +103,8 @@ namespace Vote.Tests
             int key = Db.NewVote(Apt, "회장 선거", DateTime.Now.AddDays(-1), DateTime.Now.AddDays(1), "0");
             Db.NewItem(key, 1, "김철수");
             Db.NewVoter(key, Apt, 102, 101, "가", "010-2222-0001", 1);
-            Db.NewVoter(key, Apt, 102, 102, "나", "010-2222-0002");
-            Db.NewVoter(key, Apt, 102, 103, "다", "010-2222-0003");
+            // Enough voters for one send to queue several messages within a millisecond.
+            for (int ho = 102; ho < 132; ho++) Db.NewVoter(key, Apt, 102, ho, "나", "010-2222-0" + ho);
             DraderexVote01 main = Ui.Open(Apt);
             try
             {
@@ -120,11 +120,11 @@ namespace Vote.Tests
                     },
                     Ui.Ok, Ui.Yes, Ui.Ok);
                 Assert.Contains("전송할 내용을 입력하세요", msgs[0]);
-                Assert.Contains("2명에게", msgs[1]);
+                Assert.Contains("30명에게", msgs[1]);
+                Assert.Contains("30건의 문자전송", msgs[2]);
                 DataTable sent = Db.Query("SELECT RecvNo, SendMsg, CMID FROM ami..tb_mng_SMSSend WHERE AptCode=@p0 AND MsgKey=@p1 ORDER BY RecvNo", Apt, key.ToString());
-                Assert.Equal(2, sent.Rows.Count);
-                Assert.Equal("01022220002", sent.Rows[0]["RecvNo"]);
-                Assert.Equal("01022220003", sent.Rows[1]["RecvNo"]);
+                Assert.Equal(30, sent.Rows.Count);
+                Assert.Equal("01022220102", sent.Rows[0]["RecvNo"]);
                 Assert.Equal("내일 마감합니다", sent.Rows[0]["SendMsg"]);
                 Assert.Equal("내일 마감합니다", Db.Scalar("SELECT msg_body FROM SMS_ppurio..ums_data WHERE cmid=@p0", sent.Rows[1]["CMID"]));
             }
