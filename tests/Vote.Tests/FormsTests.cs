@@ -47,7 +47,7 @@ namespace Vote.Tests
                 Assert.Contains("저장되었습니다", msgs[1]);
                 Assert.Equal("기권", Db.Scalar("SELECT ItemName FROM vote_item WHERE VoteKey=@p0 AND ItemNo=3", key));
                 C1FlexGrid items = Ui.Get<C1FlexGrid>(main, "flexItem");
-                Assert.Equal(4, items.Rows.Count);
+                Assert.Equal("기권", items[3, "ItemName"]);
 
                 items.Row = 3;
                 msgs = Ui.Run(() => Ui.Click(main, "btnItemModify"),
@@ -55,6 +55,7 @@ namespace Vote.Tests
                     Ui.Ok);
                 Assert.Equal(1, msgs.Count);
                 Assert.Equal("무효", Db.Scalar("SELECT ItemName FROM vote_item WHERE VoteKey=@p0 AND ItemNo=3", key));
+                Assert.Equal("무효", Ui.Get<C1FlexGrid>(main, "flexItem")[3, "ItemName"]);
                 Assert.Equal("찬성", Db.Scalar("SELECT ItemName FROM vote_item WHERE VoteKey=@p0 AND ItemNo=1", key));
             }
             finally { main.Close(); }
@@ -77,14 +78,17 @@ namespace Vote.Tests
                     f =>
                     {
                         DataGridView grid = Ui.Get<DataGridView>(f, "grid");
+                        grid.Rows[1].Cells["DirectCnt"].Value = -1;
+                        Ui.Click(f, "btnSave");
                         grid.Rows[1].Cells["DirectCnt"].Value = 4;
                         Ui.Click(f, "btnSave");
                         grid.Rows[1].Cells["DirectCnt"].Value = 3;
                         Ui.Click(f, "btnSave");
                     },
-                    Ui.Ok, Ui.Ok);
-                Assert.Contains("대상세대를 넘습니다", msgs[1]);
-                Assert.Contains("저장되었습니다", msgs[2]);
+                    Ui.Ok, Ui.Ok, Ui.Ok);
+                Assert.Contains("0 이상이어야", msgs[1]);
+                Assert.Contains("대상세대를 넘습니다", msgs[2]);
+                Assert.Contains("저장되었습니다", msgs[3]);
                 Assert.Equal(3, Convert.ToInt32(Db.Scalar("SELECT DirectCnt FROM vote_item WHERE VoteKey=@p0 AND ItemNo=2", key)));
 
                 Assert.StartsWith("100% (5 / 5)", Ui.Get<Control>(main, "lblVoteP").Text);
@@ -102,7 +106,7 @@ namespace Vote.Tests
         {
             int key = Db.NewVote(Apt, "회장 선거", DateTime.Now.AddDays(-1), DateTime.Now.AddDays(1), "0");
             Db.NewItem(key, 1, "김철수");
-            Db.NewVoter(key, Apt, 102, 101, "가", "010-2222-0001", 1);
+            Db.NewVoter(key, Apt, 102, 101, "가", "", 1);
             // Enough voters for one send to queue several messages within a millisecond.
             for (int ho = 102; ho < 132; ho++) Db.NewVoter(key, Apt, 102, ho, "나", "010-2222-0" + ho);
             DraderexVote01 main = Ui.Open(Apt);
@@ -113,15 +117,19 @@ namespace Vote.Tests
                     {
                         Type(f, "richMsg", "");
                         Ui.Click(f, "btnSend");
+                        Type(f, "richMsg", "내일 마감합니다");
+                        Ui.Get<ComboBox>(f, "cmbTarget").SelectedIndex = 2;
+                        Ui.Click(f, "btnSend");
                         Ui.Get<ComboBox>(f, "cmbTarget").SelectedIndex = 1;
                         Type(f, "richMsg", "내일 마감합니다");
                         Ui.Click(f, "btnSend");
                         f.Close();
                     },
-                    Ui.Ok, Ui.Yes, Ui.Ok);
+                    Ui.Ok, Ui.Ok, Ui.Yes, Ui.Ok);
                 Assert.Contains("전송할 내용을 입력하세요", msgs[0]);
-                Assert.Contains("30명에게", msgs[1]);
-                Assert.Contains("30건의 문자전송", msgs[2]);
+                Assert.Contains("전송할 대상이 없습니다", msgs[1]);
+                Assert.Contains("30명에게", msgs[2]);
+                Assert.Contains("30건의 문자전송", msgs[3]);
                 DataTable sent = Db.Query("SELECT RecvNo, SendMsg, CMID FROM ami..tb_mng_SMSSend WHERE AptCode=@p0 AND MsgKey=@p1 ORDER BY RecvNo", Apt, key.ToString());
                 Assert.Equal(30, sent.Rows.Count);
                 Assert.Equal("01022220102", sent.Rows[0]["RecvNo"]);
