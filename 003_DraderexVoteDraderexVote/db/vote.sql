@@ -84,7 +84,7 @@ INSERT INTO vote_common (CommKind, CommCode, CommName, SeqNo) VALUES ('03', '9',
 INSERT INTO vote_common (CommKind, CommCode, CommName, SeqNo) VALUES ('03', '10', N'개찰', 5)
 GO
 CREATE TABLE SMS_ppurio.dbo.ums_data (
-    cmid         varchar(32)    NOT NULL PRIMARY KEY,
+    cmid         varchar(32)    NOT NULL,
     msg_type     int            NOT NULL,
     status       int            NOT NULL,
     request_time datetime       NULL,
