@@ -10,7 +10,8 @@ namespace Draderex.Vote.DraderexVote
         /// <summary>
         /// Reads the voters of an Excel sheet laid out as the grid without its 선택 column: row 1 holds
         /// the captions, then one voter a row: 동, 호, 이름, 핸드폰번호, 관계, 생년월일. Rows without a
-        /// dong, ho, name or mobile number (the grid's '*' columns) are skipped. Each voter is marked O/X against the roll, then shown.
+        /// dong, ho, name or mobile number (the grid's '*' columns) are skipped. Each voter is marked
+        /// O/X against the roll, then shown.
         /// </summary>
         private void ExcelLoad()
         {

@@ -81,6 +81,7 @@ namespace WebFilesStandIn
                     }
                     else Answer(net, 404, "text/plain", Encoding.ASCII.GetBytes("Not Found"));
                 }
+                catch (IOException) { } // closed before a whole request, as a port probe does
                 catch (Exception ex)
                 {
                     Console.WriteLine(ex.Message);
