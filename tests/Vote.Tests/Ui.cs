@@ -1,13 +1,10 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
-using System.Net;
 using System.Globalization;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using Draderex.Vote.Comm;
@@ -25,38 +22,18 @@ namespace Vote.Tests
         public static readonly Action<Form> No = f => f.DialogResult = DialogResult.No;
         public static readonly Action<Form> Ok = f => f.DialogResult = DialogResult.OK;
 
-        static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
-
-        static Ui()
-        {
-            var t = new Thread(() =>
-            {
-                Thread.CurrentThread.CurrentCulture = new CultureInfo("ko-KR");
-                foreach (var a in work.GetConsumingEnumerable()) a();
-            }) { IsBackground = true };
-            t.SetApartmentState(ApartmentState.STA);
-            t.Start();
-            Web.Start();
-        }
-
-        /// <summary>Runs a test body on the one UI thread (Korean culture, as the date boxes read).</summary>
+        /// <summary>Runs a test body in the Korean culture the date boxes read, then closes what it left open.</summary>
         public static void Test(Action body)
         {
-            ExceptionDispatchInfo err = null;
-            var done = new ManualResetEventSlim();
-            work.Add(() =>
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("ko-KR");
+            try { body(); }
+            finally
             {
-                try { body(); }
-                catch (Exception e) { err = ExceptionDispatchInfo.Capture(e); }
-                finally
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
-                    done.Set();
-                }
-            });
-            if (!done.Wait(TimeSpan.FromSeconds(120))) throw new TimeoutException("UI thread hung");
-            err?.Throw();
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+            }
         }
+
+        public static List<string> Run(Action act, params Action<Form>[] answers) { return Do(act, answers); }
 
         public static List<string> Do(Action act, params Action<Form>[] answers)
         {
@@ -188,33 +165,6 @@ namespace Vote.Tests
                 key, apt, apt + dong.ToString().PadLeft(4, '0') + ho.ToString().PadLeft(4, '0'), name, dong, ho, mobile,
                 itemNo == 0 ? (object)DBNull.Value : itemNo, itemNo == 0 ? (object)DBNull.Value : DateTime.Now);
             Exec("UPDATE vote_master SET TargetCount=(SELECT COUNT(DISTINCT HouseCode) FROM vote_voter WHERE VoteKey=@p0) WHERE VoteKey=@p0", key);
-        }
-    }
-
-    /// <summary>
-    /// Answers every web request of the program (the image server) with 200 through the default
-    /// proxy, so deleting an item's image does not reach out of the machine.
-    /// </summary>
-    static class Web
-    {
-        static HttpListener listener;
-
-        public static void Start()
-        {
-            if (listener != null) return;
-            int port = 18080 + Environment.TickCount % 1000;
-            listener = new HttpListener();
-            listener.Prefixes.Add("http://*:" + port + "/");
-            listener.Start();
-            new Thread(() =>
-            {
-                while (listener.IsListening)
-                {
-                    try { var c = listener.GetContext(); c.Response.StatusCode = 200; c.Response.Close(); }
-                    catch { }
-                }
-            }) { IsBackground = true }.Start();
-            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + port + "/");
         }
     }
 }

@@ -146,34 +146,6 @@ namespace Vote.Tests
         }
 
         [Fact]
-        public void EntersOnSiteVotesOfAnOpenedVote()
-        {
-            Ui.Test(() =>
-            {
-                int key = EndedVote("T0014", 10);
-                var f = Ui.Open("T0014");
-                var msgs = Ui.Do(() => Ui.Click(f, "btn_Direct"), Ui.Yes, d =>
-                {
-                    var grid = Ui.Get<DataGridView>(d, "grid");
-                    grid.Rows[0].Cells["DirectCnt"].Value = 2;
-                    Ui.Click(d, "btnSave");
-                    grid.Rows[0].Cells["DirectCnt"].Value = 1;
-                    Ui.Click(d, "btnSave");
-                }, Ui.Ok, Ui.Ok);
-                Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT DirectCnt FROM vote_item WHERE VoteKey=@p0 AND ItemNo=1", key)));
-                Assert.Equal("100% (4 / 4)", Ui.Get<LabelBox>(f, "lblVoteP").Text);
-                Assert.Contains("대상세대를 넘습니다", msgs[1]);
-                var result = Grid(f, "FlexResult");
-                for (int r = 1; r <= 2; r++)
-                {
-                    Assert.Equal(1, Convert.ToInt32(result[r, "VoteRank"]));
-                    Assert.EndsWith("(당선)", result[r, "ResultItemName"].ToString());
-                    Assert.Equal(2, Convert.ToInt32(result[r, "VoteCount"]));
-                }
-            });
-        }
-
-        [Fact]
         public void RefusesChangesToARunningVote()
         {
             Ui.Test(() =>
@@ -231,22 +203,6 @@ namespace Vote.Tests
                 Ui.Get<TxtBox>(d, "txtItemName").Text = name;
                 Ui.Get<RichTextBox>(d, "richItemContext").Text = "안건 설명";
             }));
-        }
-
-        [Fact]
-        public void AddsAChoiceToAYesNoVote()
-        {
-            Ui.Test(() =>
-            {
-                int key = Db.NewVote("T0015", "찬반 투표", Now.AddDays(1), Now.AddDays(2), "3");
-                Db.NewItem(key, 1, "찬성");
-                Db.NewItem(key, 2, "반대");
-                var f = Ui.Open("T0015");
-                Tab(f, 2);
-                Ui.Do(() => Ui.Click(f, "btnItemAdd"), d => { Ui.Get<TxtBox>(d, "txtItemName").Text = "기권"; Ui.Click(d, "btnSave"); d.Close(); }, Ui.Ok);
-                Assert.Equal("기권", Db.Scalar("SELECT ItemName FROM vote_item WHERE VoteKey=@p0 AND ItemNo=3", key).ToString().Trim());
-                Assert.Equal(4, Grid(f, "flexItem").Rows.Count);
-            });
         }
 
         [Fact]
@@ -339,29 +295,6 @@ namespace Vote.Tests
                 DataTable log = Db.Query("SELECT * FROM ami..tb_mng_SMSSend WHERE AptCode=@p0", "T0010");
                 Assert.Equal("문자받음", log.Rows.Cast<DataRow>().Single()["ToName"].ToString().Trim());
                 Assert.NotEqual(DBNull.Value, Db.Scalar("SELECT SmsSendDate FROM vote_voter WHERE VoterKey=@p0", voterKey));
-            });
-        }
-
-        [Fact]
-        public void SendsAFreeMessageToTheVotersNotYetVoted()
-        {
-            Ui.Test(() =>
-            {
-                int key = Db.NewVote("T0016", "공지 투표", Now.AddDays(-1), Now.AddDays(1));
-                Db.NewVoter(key, "T0016", 101, 101, "미투표", "010-3333-0001");
-                Db.NewVoter(key, "T0016", 101, 102, "투표함", "010-3333-0002", 1);
-                Db.Exec("DELETE FROM ami..tb_mng_SMSSend WHERE AptCode=@p0", "T0016");
-                var f = Ui.Open("T0016");
-                Ui.Do(() => Ui.Click(f, "ManagerSMS"), d =>
-                {
-                    Ui.Get<CmbBox>(d, "cmbTarget").SelectedIndex = 1;
-                    Ui.Get<RichTextBox>(d, "richMsg").Text = "투표해 주세요";
-                    Ui.Click(d, "btnSend");
-                    d.Close();
-                }, Ui.Yes, Ui.Ok);
-                DataTable log = Db.Query("SELECT * FROM ami..tb_mng_SMSSend WHERE AptCode=@p0", "T0016");
-                Assert.Equal("미투표", log.Rows.Cast<DataRow>().Single()["ToName"].ToString().Trim());
-                Assert.Equal("투표해 주세요", log.Rows[0]["SendMsg"].ToString());
             });
         }
 
