@@ -9,7 +9,7 @@ namespace Draderex.Vote.Report
     /// 투표결과: the result of an opened vote from DraderexVote01 (ResultReport). The data source is the
     /// ranked result (VoteRank, ResultItemName, VoteCount, VoteRate); dtSub1 (the items with their
     /// mobile and on-site counts) and dtSub2 (the mobile turnout, one column Percent) feed the two
-    /// sub-reports of the report footer. Parameters: AptName, Subject, VoteDate, Percent, TargetCount.
+    /// sub-reports under the list. Parameters: AptName, Subject, VoteDate, Percent, TargetCount.
     /// </summary>
     public class rVoteResult : GrapeCity.ActiveReports.SectionReport
     {
@@ -33,6 +33,7 @@ namespace Draderex.Vote.Report
         private TextBox txtVoteDate;
         private Label lblPercent;
         private TextBox txtPercent;
+        private Label lblPercentSign;
         private TextBox txtTargetCount;
         private Label lblVoteRank;
         private Label lblResultItemName;
@@ -53,14 +54,18 @@ namespace Draderex.Vote.Report
             InitializeComponent();
         }
 
+        private void groupFooter1_Format(object sender, EventArgs e)
+        {
+            rVoteResultSub2 sub2 = new rVoteResultSub2();
+            sub2.DataSource = dtSub2;
+            this.subReport2.Report = sub2;
+        }
+
         private void reportFooter1_Format(object sender, EventArgs e)
         {
             rVoteResultSub1 sub1 = new rVoteResultSub1();
             sub1.DataSource = dtSub1;
             this.subReport1.Report = sub1;
-            rVoteResultSub2 sub2 = new rVoteResultSub2();
-            sub2.DataSource = dtSub2;
-            this.subReport2.Report = sub2;
         }
 
         private void InitializeComponent()
@@ -82,6 +87,7 @@ namespace Draderex.Vote.Report
             this.txtVoteDate = new TextBox();
             this.lblPercent = new Label();
             this.txtPercent = new TextBox();
+            this.lblPercentSign = new Label();
             this.txtTargetCount = new TextBox();
             this.lblVoteRank = new Label();
             this.lblResultItemName = new Label();
@@ -101,7 +107,7 @@ namespace Draderex.Vote.Report
             // pageHeader
             //
             this.pageHeader.Controls.AddRange(new ARControl[] {
-            this.lblTitle, this.txtAptName, this.txtSubject, this.txtVoteDate, this.lblPercent, this.txtPercent, this.txtTargetCount});
+            this.lblTitle, this.txtAptName, this.txtSubject, this.txtVoteDate, this.lblPercent, this.txtPercent, this.lblPercentSign, this.txtTargetCount});
             this.pageHeader.Height = 1.3F;
             this.pageHeader.Name = "pageHeader";
             this.lblTitle.Height = 0.35F; this.lblTitle.Left = 0F; this.lblTitle.Name = "lblTitle"; this.lblTitle.Text = "투 표 결 과"; this.lblTitle.Top = 0F; this.lblTitle.Width = 7.1F;
@@ -114,9 +120,11 @@ namespace Draderex.Vote.Report
             this.txtVoteDate.Style = "font-family: 굴림; font-size: 9.75pt; text-align: right; ddo-char-set: 129";
             this.lblPercent.Height = 0.2F; this.lblPercent.Left = 0F; this.lblPercent.Name = "lblPercent"; this.lblPercent.Text = "투 표 율 :"; this.lblPercent.Top = 1F; this.lblPercent.Width = 0.8F;
             this.lblPercent.Style = "font-family: 굴림; font-size: 9.75pt; ddo-char-set: 129";
-            this.txtPercent.DataField = "param:Percent"; this.txtPercent.Height = 0.2F; this.txtPercent.Left = 0.8F; this.txtPercent.Name = "txtPercent"; this.txtPercent.Top = 1F; this.txtPercent.Width = 0.5F;
+            this.txtPercent.DataField = "param:Percent"; this.txtPercent.Height = 0.2F; this.txtPercent.Left = 0.8F; this.txtPercent.Name = "txtPercent"; this.txtPercent.Top = 1F; this.txtPercent.Width = 0.4F;
             this.txtPercent.Style = "font-family: 굴림; font-size: 9.75pt; font-weight: bold; text-align: right; ddo-char-set: 129";
-            this.txtTargetCount.DataField = "param:TargetCount"; this.txtTargetCount.Height = 0.2F; this.txtTargetCount.Left = 1.3F; this.txtTargetCount.Name = "txtTargetCount"; this.txtTargetCount.Top = 1F; this.txtTargetCount.Width = 2.5F;
+            this.lblPercentSign.Height = 0.2F; this.lblPercentSign.Left = 1.2F; this.lblPercentSign.Name = "lblPercentSign"; this.lblPercentSign.Text = "%"; this.lblPercentSign.Top = 1F; this.lblPercentSign.Width = 0.2F;
+            this.lblPercentSign.Style = "font-family: 굴림; font-size: 9.75pt; font-weight: bold; ddo-char-set: 129";
+            this.txtTargetCount.DataField = "param:TargetCount"; this.txtTargetCount.Height = 0.2F; this.txtTargetCount.Left = 1.45F; this.txtTargetCount.Name = "txtTargetCount"; this.txtTargetCount.Top = 1F; this.txtTargetCount.Width = 2.5F;
             this.txtTargetCount.Style = "font-family: 굴림; font-size: 9.75pt; ddo-char-set: 129";
             //
             // groupHeader1: column captions
@@ -150,17 +158,22 @@ namespace Draderex.Vote.Report
             this.txtVoteRate.Style = "text-align: center; ddo-char-set: 129";
             this.lineDetail.Left = 0F; this.lineDetail.Name = "lineDetail"; this.lineDetail.Top = 0.29F; this.lineDetail.Width = 7.1F; this.lineDetail.LineColor = System.Drawing.Color.Silver;
             this.lineDetail.X1 = 0F; this.lineDetail.X2 = 7.1F; this.lineDetail.Y1 = 0.29F; this.lineDetail.Y2 = 0.29F;
-            this.groupFooter1.Height = 0.1F;
+            //
+            // groupFooter1: the mobile turnout
+            //
+            this.groupFooter1.Controls.AddRange(new ARControl[] { this.subReport2 });
+            this.groupFooter1.Height = 0.45F;
             this.groupFooter1.Name = "groupFooter1";
+            this.groupFooter1.Format += new System.EventHandler(this.groupFooter1_Format);
             //
-            // reportFooter1: counts by item, then the mobile turnout
+            // reportFooter1: counts by item
             //
-            this.reportFooter1.Controls.AddRange(new ARControl[] { this.subReport1, this.subReport2 });
+            this.reportFooter1.Controls.AddRange(new ARControl[] { this.subReport1 });
             this.reportFooter1.Height = 1F;
             this.reportFooter1.Name = "reportFooter1";
             this.reportFooter1.Format += new System.EventHandler(this.reportFooter1_Format);
             this.subReport1.CloseBorder = false; this.subReport1.Height = 0.5F; this.subReport1.Left = 0F; this.subReport1.Name = "subReport1"; this.subReport1.ReportName = "subReport1"; this.subReport1.Top = 0.2F; this.subReport1.Width = 7.1F;
-            this.subReport2.CloseBorder = false; this.subReport2.Height = 0.25F; this.subReport2.Left = 0F; this.subReport2.Name = "subReport2"; this.subReport2.ReportName = "subReport2"; this.subReport2.Top = 0.72F; this.subReport2.Width = 7.1F;
+            this.subReport2.CloseBorder = false; this.subReport2.Height = 0.25F; this.subReport2.Left = 0F; this.subReport2.Name = "subReport2"; this.subReport2.ReportName = "subReport2"; this.subReport2.Top = 0.15F; this.subReport2.Width = 7.1F;
             //
             // pageFooter
             //
