@@ -33,9 +33,7 @@ namespace Vote.Tests
             }
         }
 
-        public static List<string> Run(Action act, params Action<Form>[] answers) { return Do(act, answers); }
-
-        public static List<string> Do(Action act, params Action<Form>[] answers)
+        public static List<string> Run(Action act, params Action<Form>[] answers)
         {
             var queue = new Queue<Action<Form>>(answers);
             var messages = new List<string>();

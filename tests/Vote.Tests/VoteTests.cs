@@ -55,7 +55,7 @@ namespace Vote.Tests
             {
                 Db.Clear("T0002");
                 var f = Ui.Open("T0002");
-                var msgs = Ui.Do(() => Ui.Click(f, "btnAdd"), d =>
+                var msgs = Ui.Run(() => Ui.Click(f, "btnAdd"), d =>
                 {
                     Ui.Get<TxtBox>(d, "txtSubject").Text = "동대표 선거";
                     Ui.Get<DateBox>(d, "date_S").Value = Now.Date.AddDays(1);
@@ -70,7 +70,7 @@ namespace Vote.Tests
                 var flex = Grid(f, "flex");
                 Assert.Equal("동대표 선거", flex[1, "Subject"]);
 
-                Ui.Do(() => Ui.Click(f, "BtnModify"), d =>
+                Ui.Run(() => Ui.Click(f, "BtnModify"), d =>
                 {
                     Ui.Get<TxtBox>(d, "txtSubject").Text = "동대표 보궐선거";
                     Ui.Click(d, "btnSave");
@@ -89,7 +89,7 @@ namespace Vote.Tests
                 Db.NewItem(key, 1, "후보");
                 Db.NewVoter(key, "T0003", 101, 1001, "김하나", "01011112222");
                 var f = Ui.Open("T0003");
-                Ui.Do(() => Ui.Click(f, "btn_Del"), Ui.Yes);
+                Ui.Run(() => Ui.Click(f, "btn_Del"), Ui.Yes);
                 Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM vote_master WHERE VoteKey=@p0", key)));
                 Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM vote_item WHERE VoteKey=@p0", key)));
                 Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM vote_voter WHERE VoteKey=@p0", key)));
@@ -104,10 +104,10 @@ namespace Vote.Tests
             {
                 int key = Db.NewVote("T0004", "진행중", Now.AddDays(-1), Now.AddDays(1));
                 var f = Ui.Open("T0004");
-                Ui.Do(() => Ui.Click(f, "btn_Stop"), Ui.Yes);
+                Ui.Run(() => Ui.Click(f, "btn_Stop"), Ui.Yes);
                 Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT IsStop FROM vote_master WHERE VoteKey=@p0", key)));
                 Assert.Equal(2, new VoteCommon().State(key));
-                Ui.Do(() => Ui.Click(f, "btnVoteStart"), Ui.Yes);
+                Ui.Run(() => Ui.Click(f, "btnVoteStart"), Ui.Yes);
                 Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT IsStop FROM vote_master WHERE VoteKey=@p0", key)));
                 Assert.Equal(1, new VoteCommon().State(key));
             });
@@ -133,7 +133,7 @@ namespace Vote.Tests
             {
                 int key = EndedVote("T0005", 0);
                 var f = Ui.Open("T0005");
-                Ui.Do(() => Ui.Click(f, "btnWicket"), Ui.Yes);
+                Ui.Run(() => Ui.Click(f, "btnWicket"), Ui.Yes);
                 Assert.Equal(10, new VoteCommon().State(key));
                 var result = Grid(f, "FlexResult");
                 Assert.Equal(3, result.Rows.Count);
@@ -154,12 +154,12 @@ namespace Vote.Tests
                 var f = Ui.Open("T0013");
                 foreach (string button in new[] { "BtnModify", "btn_Del", "btnWicket", "btnVoteStart" })
                 {
-                    var msgs = Ui.Do(() => Ui.Click(f, button), Ui.Ok);
+                    var msgs = Ui.Run(() => Ui.Click(f, button), Ui.Ok);
                     Assert.Single(msgs);
                     Assert.Contains("상태이므로 작업을 진행할 수 없습니다", msgs[0]);
                 }
                 Tab(f, 2);
-                Assert.Contains("상태이므로", Ui.Do(() => Ui.Click(f, "btnItemAdd"), Ui.Ok).Single());
+                Assert.Contains("상태이므로", Ui.Run(() => Ui.Click(f, "btnItemAdd"), Ui.Ok).Single());
                 Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM vote_master WHERE VoteKey=@p0", key)));
             });
         }
@@ -170,17 +170,17 @@ namespace Vote.Tests
             int key = Db.NewVote(apt, "항목 투표", Now.AddDays(1), Now.AddDays(2), type);
             var f = Ui.Open(apt);
             Tab(f, 2);
-            Ui.Do(() => Ui.Click(f, "btnItemAdd"), d => { fill(d, "첫째"); Ui.Click(d, "btnSave"); d.Close(); }, Ui.Ok);
+            Ui.Run(() => Ui.Click(f, "btnItemAdd"), d => { fill(d, "첫째"); Ui.Click(d, "btnSave"); d.Close(); }, Ui.Ok);
             Assert.Equal("첫째", Db.Scalar("SELECT ItemName FROM vote_item WHERE VoteKey=@p0 AND ItemNo=1", key).ToString().Trim());
             var items = Grid(f, "flexItem");
             Assert.Equal(2, items.Rows.Count);
 
             items.Row = 1;
-            Ui.Do(() => Ui.Click(f, "btnItemModify"), d => { fill(d, "둘째"); Ui.Click(d, "btnSave"); }, Ui.Ok);
+            Ui.Run(() => Ui.Click(f, "btnItemModify"), d => { fill(d, "둘째"); Ui.Click(d, "btnSave"); }, Ui.Ok);
             Assert.Equal("둘째", Db.Scalar("SELECT ItemName FROM vote_item WHERE VoteKey=@p0 AND ItemNo=1", key).ToString().Trim());
 
             items.Row = 1;
-            Ui.Do(() => Ui.Click(f, "btnItemDel"), Ui.Yes);
+            Ui.Run(() => Ui.Click(f, "btnItemDel"), Ui.Yes);
             Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM vote_item WHERE VoteKey=@p0", key)));
             Assert.Equal(1, items.Rows.Count);
         }
@@ -231,7 +231,7 @@ namespace Vote.Tests
                 }
                 var f = Ui.Open("T0008");
                 Tab(f, 1);
-                var msgs = Ui.Do(() => Ui.Get<ToolStripMenuItem>(f, "menu_importDB").PerformClick(), d =>
+                var msgs = Ui.Run(() => Ui.Get<ToolStripMenuItem>(f, "menu_importDB").PerformClick(), d =>
                 {
                     Ui.Click(d, "btnQuery");
                     Ui.Get<ChkBox>(d, "chkAll").Checked = true;
@@ -264,7 +264,7 @@ namespace Vote.Tests
                 Assert.Equal(3, voters.Rows.Count);
                 Assert.Equal("지울사람", voters[1, "VoterName"]);
                 voters.ClickCell(1, 0);
-                Ui.Do(() => Ui.Click(f, "btnDelvoter"), Ui.Yes);
+                Ui.Run(() => Ui.Click(f, "btnDelvoter"), Ui.Yes);
                 DataTable left = Db.Query("SELECT VoterName FROM vote_voter WHERE VoteKey=@p0 ORDER BY HouseCode", key);
                 Assert.Equal(new[] { "투표함", "남을사람" }, left.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
                 Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT TargetCount FROM vote_master WHERE VoteKey=@p0", key)));
@@ -284,7 +284,7 @@ namespace Vote.Tests
                 var f = Ui.Open("T0010");
                 Tab(f, 1);
                 Ui.Get<ChkBox>(f, "chkAll").Checked = true;
-                var msgs = Ui.Do(() => Ui.Click(f, "btnSend"), Ui.Yes, Ui.Ok);
+                var msgs = Ui.Run(() => Ui.Click(f, "btnSend"), Ui.Yes, Ui.Ok);
                 Assert.Contains("1건의 문자전송", msgs[1]);
                 int voterKey = Convert.ToInt32(Db.Scalar("SELECT VoterKey FROM vote_voter WHERE VoteKey=@p0 AND VoterName=@p1", key, "문자받음"));
                 DataTable sms = Db.Query("SELECT * FROM SMS_ppurio..ums_data WHERE cmid LIKE @p0", "%_T0010");
@@ -309,7 +309,7 @@ namespace Vote.Tests
                 var f = Ui.Open("T0011");
                 Tab(f, 1);
                 System.Collections.Generic.List<string> printed = null;
-                Ui.Do(() => Ui.Click(f, "btnreport"), p => { printed = Ui.Printed(p); p.Close(); });
+                Ui.Run(() => Ui.Click(f, "btnreport"), p => { printed = Ui.Printed(p); p.Close(); });
                 Assert.Contains("전자 투표 선거인명부", printed);
                 Assert.Contains("[ Test Apt ]", printed);
                 Assert.Contains("투 표 명 : 명부 출력", printed);
@@ -326,7 +326,7 @@ namespace Vote.Tests
                 var f = Ui.Open("T0012");
                 System.Collections.Generic.List<string> printed = null;
                 Tab(f, 3);
-                Ui.Do(() => Ui.Click(f, "BtnResultReport"), p => { printed = Ui.Printed(p); p.Close(); });
+                Ui.Run(() => Ui.Click(f, "BtnResultReport"), p => { printed = Ui.Printed(p); p.Close(); });
                 Assert.Contains("2. 이영희  (당선)", printed);
                 Assert.Contains("이영희 : 2", printed);
                 Assert.Contains("75", printed);
