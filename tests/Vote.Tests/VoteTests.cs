@@ -164,6 +164,32 @@ namespace Vote.Tests
             });
         }
 
+        [Fact]
+        public void RefusesVoterJobsOutOfTurn()
+        {
+            Ui.Test(() =>
+            {
+                int ended = Db.NewVote("T0017", "끝난 투표", Now.AddDays(-3), Now.AddDays(-2));
+                Db.NewVoter(ended, "T0017", 101, 101, "미투표", "01044440001");
+                int paused = Db.NewVote("T0017", "중지된 투표", Now.AddDays(-1), Now.AddDays(1), isStop: 1, clear: false);
+                Db.NewVoter(paused, "T0017", 101, 101, "투표함", "01044440002", 1);
+                Db.Exec("DELETE FROM ami..tb_mng_SMSSend WHERE AptCode=@p0", "T0017");
+                var f = Ui.Open("T0017");
+                Tab(f, 1);
+                Ui.Get<ChkBox>(f, "chkAll").Checked = true;
+                Assert.Contains("종료된 투표이므로", Ui.Run(() => Ui.Click(f, "btnSend"), Ui.Ok).Single());
+                Tab(f, 3);
+                Assert.Contains("개찰시 출력할수 있습니다", Ui.Run(() => Ui.Click(f, "BtnResultReport"), Ui.Ok).Single());
+
+                Grid(f, "flex").Row = 2;
+                Tab(f, 1);
+                Grid(f, "flexVoter").ClickCell(1, 0);
+                Assert.Contains("투표를 완료한 선거인이 있습니다", Ui.Run(() => Ui.Click(f, "btnDelvoter"), Ui.Ok).Single());
+                Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM vote_voter WHERE VoteKey=@p0", paused)));
+                Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM ami..tb_mng_SMSSend WHERE AptCode=@p0", "T0017")));
+            });
+        }
+
         /// <summary>Adds, renames and deletes an item of a vote of the given type through its dialog.</summary>
         static void AddEditDeleteItem(string apt, string type, Action<Form, string> fill)
         {
