@@ -236,6 +236,12 @@ namespace GrapeCity.ActiveReports
 		void EndPage()
 		{
 			if (pf == null) return;
+			// Summaries of the other sections hold their running values for the page footer's handlers.
+			foreach (Section s in r.Sections)
+				if (s != pf)
+					foreach (ARControl c in s.Controls)
+						if (c is TextBox tb && tb.SummaryType != SummaryType.None && !string.IsNullOrEmpty(tb.DataField) && !tb.DataField.StartsWith("param:", StringComparison.OrdinalIgnoreCase))
+							tb.Value = Summary(tb, s is GroupHeader gh ? ghs.IndexOf(gh) : s is GroupFooter gf ? gfs.IndexOf(gf) : -1);
 			Bind(pf, -1);
 			pf.OnFormat();
 			if (!pf.Visible) return;
@@ -257,11 +263,16 @@ namespace GrapeCity.ActiveReports
 			if (!s.Visible) return;
 			var items = new List<PageItem>();
 			float h = Build(s, items);
+			// NewPage.Before breaks a page that has content, even from a section of no height.
+			if (Paged && (s.NewPage == SectionReportModel.NewPage.Before || s.NewPage == SectionReportModel.NewPage.BeforeAfter) && pageHasBody)
+			{
+				NewPage();
+				pendingBreak = false;
+			}
 			if (h > 0 || items.Count > 0)
 			{
-				// A section that prints nothing takes no room and starts no page.
-				if (Paged && (pendingBreak || (s.NewPage == SectionReportModel.NewPage.Before || s.NewPage == SectionReportModel.NewPage.BeforeAfter) && pageHasBody))
-					NewPage();
+				// A section that prints nothing takes no room, and a pending NewPage.After waits for one that does.
+				if (Paged && pendingBreak) NewPage();
 				pendingBreak = false;
 				// Group headers and footers flow in the detail's columns too.
 				int columns = Paged && (s is Detail || s is GroupHeader || s is GroupFooter) ? Math.Max(1, (detail as Detail)?.ColumnCount ?? 1) : 1;
