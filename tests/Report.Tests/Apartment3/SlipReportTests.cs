@@ -14,7 +14,7 @@ namespace Report.Tests.Apartment3
 		static readonly string Long = "관리비 " + new string('가', 45);
 
 		/// <summary>Deposit slip 7 over two pages and transfer slip 8 on one.</summary>
-		internal static DataTable Slips()
+		static DataTable Slips()
 		{
 			return A3.Table("AccSlipNo,GroupPage,GroupTotal,SlipDate,SlipNo,SlipKind,No,ActCodeDr,ActNameDr,SummaryDr,CostDr,ActCodeCr,ActNameCr,SummaryCr,CostCr",
 				new object[] { "A7", 1, 2, D1, 7, "0", "1", "4101", "관리비수입", Long, 1000m, "", "", "", 0m },
