@@ -102,6 +102,8 @@ namespace GrapeCity.ActiveReports
 			{
 				PageSettings ps = r.PageSettings;
 				float w = ps.PaperWidth, h = ps.PaperHeight;
+				// A report that names A4 paper gets its size; otherwise the PaperWidth and PaperHeight it sets.
+				if (!ps.DefaultPaperSize && ps.PaperKind == System.Drawing.Printing.PaperKind.A4) { w = 8.27f; h = 11.69f; }
 				pageWidth = ps.Orientation == PageOrientation.Landscape ? Math.Max(w, h) : w;
 				pageHeight = ps.Orientation == PageOrientation.Landscape ? Math.Min(w, h) : h;
 				StartPage(rh == null);
