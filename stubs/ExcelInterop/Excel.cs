@@ -12,7 +12,6 @@ namespace Microsoft.Office.Interop.Excel
     public class Application
     {
         public Workbooks Workbooks { get; } = new Workbooks();
-        public bool Visible { get; set; }
         public void Quit() { }
     }
 
@@ -54,7 +53,6 @@ namespace Microsoft.Office.Interop.Excel
         readonly List<Worksheet> list;
         internal Sheets(List<Worksheet> list) { this.list = list; }
         public Worksheet this[int index] => list[index - 1];
-        public int Count => list.Count;
     }
 
     public class Worksheet
@@ -62,19 +60,11 @@ namespace Microsoft.Office.Interop.Excel
         readonly List<object[]> rows;
         internal Worksheet(List<object[]> rows) { this.rows = rows; }
 
-        /// <summary>From A1 to the last row and column that hold anything.</summary>
-        public Range UsedRange
-        {
-            get
-            {
-                int cols = 0;
-                foreach (object[] r in rows) cols = Math.Max(cols, r.Length);
-                return new Range(this, rows.Count, cols, null);
-            }
-        }
+        /// <summary>From A1 to the last row that holds anything.</summary>
+        public Range UsedRange => new Range(this, rows.Count, null);
 
         /// <summary>Cells[row, column], both from 1.</summary>
-        public Range Cells => new Range(this, rows.Count, UsedRange.Columns.Count, null);
+        public Range Cells => new Range(this, rows.Count, null);
 
         internal object Value(int row, int col)
         {
@@ -87,20 +77,19 @@ namespace Microsoft.Office.Interop.Excel
     public class Range
     {
         readonly Worksheet sheet;
-        readonly int rowCount, colCount;
+        readonly int rowCount;
         readonly object value;
 
-        internal Range(Worksheet sheet, int rowCount, int colCount, object value)
+        internal Range(Worksheet sheet, int rowCount, object value)
         {
-            this.sheet = sheet; this.rowCount = rowCount; this.colCount = colCount; this.value = value;
+            this.sheet = sheet; this.rowCount = rowCount; this.value = value;
         }
 
-        public Range Rows => new Range(sheet, rowCount, rowCount, null);
-        public Range Columns => new Range(sheet, colCount, colCount, null);
+        public Range Rows => this;
         public int Count => rowCount;
 
         /// <summary>The cell at (row, column) of the sheet, both from 1.</summary>
-        public Range this[int row, int col] => new Range(sheet, 1, 1, sheet.Value(row, col));
+        public Range this[int row, int col] => new Range(sheet, 1, sheet.Value(row, col));
 
         /// <summary>The cell's value: text, a number as double, a date as DateTime; null when empty.</summary>
         public object Value2 => value;
