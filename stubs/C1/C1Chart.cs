@@ -99,10 +99,11 @@ namespace C1.Win.C1Chart
         public bool ShowOutline { get; set; } = true;
     }
 
+    /// <summary>The chart's groups: group 0, the only one the program draws from.</summary>
     public class ChartGroups
     {
         private readonly ChartGroup[] groups;
-        internal ChartGroups(Control owner) { groups = new[] { new ChartGroup(owner), new ChartGroup(owner) }; }
+        internal ChartGroups(Control owner) { groups = new[] { new ChartGroup(owner) }; }
         public ChartGroup this[int index] { get { return groups[index]; } }
     }
 

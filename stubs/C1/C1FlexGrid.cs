@@ -237,13 +237,6 @@ namespace C1.Win.C1FlexGrid
             AfterEdit?.Invoke(this, new RowColEventArgs(row, col));
         }
 
-        /// <summary>Does what a user's double click on the cell does: the click, then DoubleClick.</summary>
-        public void DoubleClickCell(int row, int col)
-        {
-            ClickCell(row, col);
-            OnDoubleClick(EventArgs.Empty);
-        }
-
         internal void ClampRow()
         {
             if (row >= Rows.Count) row = Rows.Count - 1;
