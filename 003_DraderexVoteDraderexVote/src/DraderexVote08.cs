@@ -106,7 +106,7 @@ namespace Draderex.Vote.DraderexVote
                 sqlComm = "Select @VoteSubject = (Select Subject From Vote_master Where VoteKey = @VoteKey)";
                 SqlCommand command3 = new SqlCommand(sqlComm, conn);
                 command3.Parameters.Add("@VoteKey", SqlDbType.Int).Value = this.Votekey;
-                command3.Parameters.Add("@VoteSubject", SqlDbType.VarChar, 100);
+                command3.Parameters.Add("@VoteSubject", SqlDbType.NVarChar, 100);
                 command3.Parameters["@VoteSubject"].Direction = ParameterDirection.Output;
                 command3.ExecuteNonQuery();
                 string subject = command3.Parameters["@VoteSubject"].Value.ToString();
