@@ -83,7 +83,8 @@ namespace Draderex.Vote.DraderexVote
 
         private void DisplayTotal()
         {
-            this.lblTotal.Text = string.Format("현장투표 합계 : {0:N0}   투표 합계 : {1:N0} / {2:N0}", this.DirectTotal(), this.DirectTotal() + this.MobileHouse, this.TargetCount);
+            int direct = this.DirectTotal();
+            this.lblTotal.Text = string.Format("현장투표 합계 : {0:N0}   투표 합계 : {1:N0} / {2:N0}", direct, direct + this.MobileHouse, this.TargetCount);
         }
 
         private void Grid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
