@@ -105,8 +105,8 @@ namespace Draderex.Vote.DraderexVote
             }
             try
             {
-                // One message id a voter: the voter key, not the apartment code, follows the time, as
-                // several messages of one send fall in the same millisecond.
+                // One message id a voter: the time, then the voter key, as several messages of one
+                // send fall in the same millisecond.
                 string execSql = @"
                     DECLARE @CMID VARCHAR(32)
                     SET @CMID = CONVERT(VARCHAR(8),GETDATE(),112)+REPLACE(CONVERT(VARCHAR(30),GETDATE(),114),':','')+'_'+CONVERT(VARCHAR(10),@VoterKey)
