@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Drawing;
-using System.Globalization;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -20,11 +19,6 @@ namespace Vote.Tests
     /// </summary>
     public class ExcelAndImageTests
     {
-        public ExcelAndImageTests()
-        {
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("ko-KR");
-        }
-
         /// <summary>Answers an open-file dialog with the given file.</summary>
         static Action<Form> Pick(string file) => f =>
         {
@@ -68,72 +62,78 @@ namespace Vote.Tests
         [Fact]
         public void ExcelImport_MarksRegisteredVoters_AndSavesTheChecked()
         {
-            int key = Db.NewVote("T_XL", "엑셀 명부", DateTime.Now.AddDays(1), DateTime.Now.AddDays(2));
-            Db.NewVoter(key, "T_XL", 101, 1001, "김철수", "01011112222");
-            string book = Workbook(
-                new object[] { "동", "호", "이름", "핸드폰번호", "관계", "생년월일" },
-                new object[] { 101, 1001, "김철수", "010-1111-2222", "세대주", "1970-01-01" },
-                new object[] { 101, 1002, "이영희", "010-3333-4444", "배우자", "" },
-                new object[] { 102, 201, "박민수", "010 5555 6666", "세대주", "1985-05-05" },
-                new object[] { 103, 301, "최번호", "", "세대주", "" });
+            Ui.Test(() =>
+            {
+                int key = Db.NewVote("T_XL", "엑셀 명부", DateTime.Now.AddDays(1), DateTime.Now.AddDays(2));
+                Db.NewVoter(key, "T_XL", 101, 1001, "김철수", "01011112222");
+                string book = Workbook(
+                    new object[] { "동", "호", "이름", "핸드폰번호", "관계", "생년월일" },
+                    new object[] { 101, 1001, "김철수", "010-1111-2222", "세대주", "1970-01-01" },
+                    new object[] { 101, 1002, "이영희", "010-3333-4444", "배우자", "" },
+                    new object[] { 102, 201, "박민수", "010 5555 6666", "세대주", "1985-05-05" },
+                    new object[] { 103, 301, "최번호", "", "세대주", "" });
 
-            Draderex.Vote.Comm.VoteCommon.AptCode = "T_XL"; // set by the main window, which opens this one
-            var f = new DraderexVote03(key);
-            f.Show();
-            Assert.Empty(Ui.Run(() => Ui.Click(f, "btnExLoad"), Pick(book)));
-            DataTable dt = Ui.Get<DataTable>(f, "dt");
-            Assert.Equal(new[] { "O", "X", "X" }, dt.Rows.Cast<DataRow>().Select(r => r["Existence_YN"].ToString()));
+                Draderex.Vote.Comm.VoteCommon.AptCode = "T_XL"; // set by the main window, which opens this one
+                var f = new DraderexVote03(key);
+                f.Show();
+                Assert.Empty(Ui.Run(() => Ui.Click(f, "btnExLoad"), Pick(book)));
+                DataTable dt = Ui.Get<DataTable>(f, "dt");
+                Assert.Equal(new[] { "O", "X", "X" }, dt.Rows.Cast<DataRow>().Select(r => r["Existence_YN"].ToString()));
 
-            Ui.Get<CheckBox>(f, "chkAll").Checked = true;
-            Assert.Equal(new object[] { false, true, true }, dt.Rows.Cast<DataRow>().Select(r => r["IsCheck"]));
-            Ui.Run(() => Ui.Click(f, "btnSave"), Ui.Ok);
-            f.Close();
+                Ui.Get<CheckBox>(f, "chkAll").Checked = true;
+                Assert.Equal(new object[] { false, true, true }, dt.Rows.Cast<DataRow>().Select(r => r["IsCheck"]));
+                Ui.Run(() => Ui.Click(f, "btnSave"), Ui.Ok);
+                f.Close();
 
-            DataTable saved = Db.Query("SELECT VoterName,MobileNo,Birthday,HouseCode FROM vote_voter WHERE VoteKey=@p0 ORDER BY DongNo,HouseNo", key);
-            Assert.Equal(new[] { "김철수", "이영희", "박민수" }, saved.Rows.Cast<DataRow>().Select(r => r["VoterName"].ToString()));
-            Assert.Equal("01033334444", saved.Rows[1]["MobileNo"]);
-            Assert.Equal(DBNull.Value, saved.Rows[1]["Birthday"]);
-            Assert.Equal("1985-05-05", saved.Rows[2]["Birthday"]);
-            Assert.Equal("T_XL01020201", saved.Rows[2]["HouseCode"]);
-            Assert.Equal(3, Convert.ToInt32(Db.Scalar("SELECT TargetCount FROM vote_master WHERE VoteKey=@p0", key)));
+                DataTable saved = Db.Query("SELECT VoterName,MobileNo,Birthday,HouseCode FROM vote_voter WHERE VoteKey=@p0 ORDER BY DongNo,HouseNo", key);
+                Assert.Equal(new[] { "김철수", "이영희", "박민수" }, saved.Rows.Cast<DataRow>().Select(r => r["VoterName"].ToString()));
+                Assert.Equal("01033334444", saved.Rows[1]["MobileNo"]);
+                Assert.Equal(DBNull.Value, saved.Rows[1]["Birthday"]);
+                Assert.Equal("1985-05-05", saved.Rows[2]["Birthday"]);
+                Assert.Equal("T_XL01020201", saved.Rows[2]["HouseCode"]);
+                Assert.Equal(3, Convert.ToInt32(Db.Scalar("SELECT TargetCount FROM vote_master WHERE VoteKey=@p0", key)));
+            });
         }
 
         [Fact]
         public void CandidateImage_UploadedWithTheCandidate_ShownOnOpen_DeletedWithIt()
         {
-            int key = Db.NewVote("T_IMG", "이미지", DateTime.Now.AddDays(1), DateTime.Now.AddDays(2));
-            Directory.SetCurrentDirectory(Path.GetTempPath()); // the program writes the upload copy here
-            string png = Path.Combine(Path.GetTempPath(), "candidate_" + key + ".png");
-            using (var bmp = new Bitmap(40, 30)) { bmp.SetPixel(1, 1, Color.Red); bmp.Save(png); }
-            string url = $"http://www.vote-images.example/vote/itemimages/v_{key}_1.png";
+            Ui.Test(() =>
+            {
+                int key = Db.NewVote("T_IMG", "이미지", DateTime.Now.AddDays(1), DateTime.Now.AddDays(2));
+                Directory.SetCurrentDirectory(Path.GetTempPath()); // the program writes the upload copy here
+                string png = Path.Combine(Path.GetTempPath(), "candidate_" + key + ".png");
+                using (var bmp = new Bitmap(40, 30)) { bmp.SetPixel(1, 1, Color.Red); bmp.Save(png); }
+                string url = $"http://www.vote-images.example/vote/itemimages/v_{key}_1.png";
 
-            var add = new DraderexVote06(key);
-            add.Show();
-            LinkLabel link = Ui.Get<LinkLabel>(add, "linkImageAdd");
-            Ui.Run(() => typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) }), Pick(png));
-            Ui.Get<TextBox>(add, "txtItemName").Text = "홍길동";
-            Ui.Run(() => Ui.Click(add, "btnSave"), Ui.Ok);
-            add.Close();
-            Assert.Equal(40, Convert.ToInt32(Db.Scalar("SELECT ImgWidth FROM vote_item WHERE VoteKey=@p0 AND ItemNo=1", key)));
+                var add = new DraderexVote06(key);
+                add.Show();
+                LinkLabel link = Ui.Get<LinkLabel>(add, "linkImageAdd");
+                Ui.Run(() => typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) }), Pick(png));
+                Ui.Get<TextBox>(add, "txtItemName").Text = "홍길동";
+                Ui.Run(() => Ui.Click(add, "btnSave"), Ui.Ok);
+                add.Close();
+                Assert.Equal(40, Convert.ToInt32(Db.Scalar("SELECT ImgWidth FROM vote_item WHERE VoteKey=@p0 AND ItemNo=1", key)));
 
-            var edit = new DraderexVote06(key, 1);
-            PictureBox pic = Ui.Get<PictureBox>(edit, "pictureBox1");
-            bool loaded = false;
-            pic.LoadCompleted += (s, e) => loaded = e.Error == null;
-            edit.Show();
-            for (int i = 0; i < 100 && !loaded; i++) { Application.DoEvents(); Thread.Sleep(50); }
-            Assert.Equal(new Size(40, 30), pic.Image.Size);
-            edit.Close();
+                var edit = new DraderexVote06(key, 1);
+                PictureBox pic = Ui.Get<PictureBox>(edit, "pictureBox1");
+                bool loaded = false;
+                pic.LoadCompleted += (s, e) => loaded = e.Error == null;
+                edit.Show();
+                for (int i = 0; i < 100 && !loaded; i++) { Application.DoEvents(); Thread.Sleep(50); }
+                Assert.Equal(new Size(40, 30), pic.Image.Size);
+                edit.Close();
 
-            var main = Ui.Open("T_IMG"); // the apartment's one vote is selected
-            Ui.Get<TabControl>(main, "tabControl1").SelectedIndex = 2; // the items' page
-            Ui.Get<C1.Win.C1FlexGrid.C1FlexGrid>(main, "flexItem").Row = 1;
-            Assert.Single(Ui.Run(() => Ui.Click(main, "btnItemDel"), Ui.Yes));
-            main.Close();
-            Assert.Null(Db.Scalar("SELECT ItemName FROM vote_item WHERE VoteKey=@p0", key));
-            var gone = Assert.Throws<WebException>(() => new WebClient().DownloadData(url));
-            Assert.Equal(HttpStatusCode.NotFound, ((HttpWebResponse)gone.Response).StatusCode);
+                var main = Ui.Open("T_IMG"); // the apartment's one vote is selected
+                Ui.Get<TabControl>(main, "tabControl1").SelectedIndex = 2; // the items' page
+                Ui.Get<C1.Win.C1FlexGrid.C1FlexGrid>(main, "flexItem").Row = 1;
+                Assert.Single(Ui.Run(() => Ui.Click(main, "btnItemDel"), Ui.Yes));
+                main.Close();
+                Assert.Null(Db.Scalar("SELECT ItemName FROM vote_item WHERE VoteKey=@p0", key));
+                var gone = Assert.Throws<WebException>(() => new WebClient().DownloadData(url));
+                Assert.Equal(HttpStatusCode.NotFound, ((HttpWebResponse)gone.Response).StatusCode);
+            });
         }
     }
 }

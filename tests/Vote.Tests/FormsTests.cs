@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using System.Globalization;
-using System.Threading;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using Draderex.Vote.DraderexVote;
@@ -14,11 +12,6 @@ namespace Vote.Tests
     {
         const string Apt = "F0001";
 
-        public FormsTests()
-        {
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("ko-KR");
-        }
-
         static void Type(Form f, string field, string text)
         {
             Ui.Get<Control>(f, field).Text = text;
@@ -27,12 +20,12 @@ namespace Vote.Tests
         [Fact]
         public void YesNoItemIsAddedAndRenamed()
         {
-            int key = Db.NewVote(Apt, "관리규약 개정", DateTime.Now.AddDays(1), DateTime.Now.AddDays(2), "3");
-            Db.NewItem(key, 1, "찬성");
-            Db.NewItem(key, 2, "반대");
-            DraderexVote01 main = Ui.Open(Apt);
-            try
+            Ui.Test(() =>
             {
+                int key = Db.NewVote(Apt, "관리규약 개정", DateTime.Now.AddDays(1), DateTime.Now.AddDays(2), "3");
+                Db.NewItem(key, 1, "찬성");
+                Db.NewItem(key, 2, "반대");
+                DraderexVote01 main = Ui.Open(Apt);
                 Ui.Get<TabControl>(main, "tabControl1").SelectedIndex = 2;
                 var msgs = Ui.Run(() => Ui.Click(main, "btnItemAdd"),
                     f =>
@@ -57,22 +50,21 @@ namespace Vote.Tests
                 Assert.Equal("무효", Db.Scalar("SELECT ItemName FROM vote_item WHERE VoteKey=@p0 AND ItemNo=3", key));
                 Assert.Equal("무효", Ui.Get<C1FlexGrid>(main, "flexItem")[3, "ItemName"]);
                 Assert.Equal("찬성", Db.Scalar("SELECT ItemName FROM vote_item WHERE VoteKey=@p0 AND ItemNo=1", key));
-            }
-            finally { main.Close(); }
+            });
         }
 
         [Fact]
         public void OnSiteVotesChangeCountAndRanking()
         {
-            int key = Db.NewVote(Apt, "동대표 선거", DateTime.Now.AddDays(-2), DateTime.Now.AddDays(-1), "0", 10);
-            Db.NewItem(key, 1, "김철수");
-            Db.NewItem(key, 2, "이영희");
-            Db.NewVoter(key, Apt, 101, 101, "가", "01011112222", 1);
-            Db.NewVoter(key, Apt, 101, 102, "나", "01011113333", 1);
-            for (int ho = 103; ho <= 105; ho++) Db.NewVoter(key, Apt, 101, ho, "다", "01011114444");
-            DraderexVote01 main = Ui.Open(Apt);
-            try
+            Ui.Test(() =>
             {
+                int key = Db.NewVote(Apt, "동대표 선거", DateTime.Now.AddDays(-2), DateTime.Now.AddDays(-1), "0", 10);
+                Db.NewItem(key, 1, "김철수");
+                Db.NewItem(key, 2, "이영희");
+                Db.NewVoter(key, Apt, 101, 101, "가", "01011112222", 1);
+                Db.NewVoter(key, Apt, 101, 102, "나", "01011113333", 1);
+                for (int ho = 103; ho <= 105; ho++) Db.NewVoter(key, Apt, 101, ho, "다", "01011114444");
+                DraderexVote01 main = Ui.Open(Apt);
                 var msgs = Ui.Run(() => Ui.Click(main, "btn_Direct"),
                     Ui.Yes,
                     f =>
@@ -97,21 +89,20 @@ namespace Vote.Tests
                 Assert.Equal("2. 이영희  (당선)", result[1, "ResultItemName"]);
                 Assert.Equal(3, Convert.ToInt32(result[1, "VoteCount"]));
                 Assert.Equal(2, Convert.ToInt32(result[2, "VoteRank"]));
-            }
-            finally { main.Close(); }
+            });
         }
 
         [Fact]
         public void FreeSmsIsQueuedForTheChosenVoters()
         {
-            int key = Db.NewVote(Apt, "회장 선거", DateTime.Now.AddDays(-1), DateTime.Now.AddDays(1), "0");
-            Db.NewItem(key, 1, "김철수");
-            Db.NewVoter(key, Apt, 102, 101, "가", "", 1);
-            // Enough voters for one send to queue several messages within a millisecond.
-            for (int ho = 102; ho < 132; ho++) Db.NewVoter(key, Apt, 102, ho, "나", "010-2222-0" + ho);
-            DraderexVote01 main = Ui.Open(Apt);
-            try
+            Ui.Test(() =>
             {
+                int key = Db.NewVote(Apt, "회장 선거", DateTime.Now.AddDays(-1), DateTime.Now.AddDays(1), "0");
+                Db.NewItem(key, 1, "김철수");
+                Db.NewVoter(key, Apt, 102, 101, "가", "", 1);
+                // Enough voters for one send to queue several messages within a millisecond.
+                for (int ho = 102; ho < 132; ho++) Db.NewVoter(key, Apt, 102, ho, "나", "010-2222-0" + ho);
+                DraderexVote01 main = Ui.Open(Apt);
                 var msgs = Ui.Run(() => Ui.Click(main, "ManagerSMS"),
                     f =>
                     {
@@ -135,8 +126,7 @@ namespace Vote.Tests
                 Assert.Equal("01022220102", sent.Rows[0]["RecvNo"]);
                 Assert.Equal("내일 마감합니다", sent.Rows[0]["SendMsg"]);
                 Assert.Equal("내일 마감합니다", Db.Scalar("SELECT msg_body FROM SMS_ppurio..ums_data WHERE cmid=@p0", sent.Rows[1]["CMID"]));
-            }
-            finally { main.Close(); }
+            });
         }
     }
 }
