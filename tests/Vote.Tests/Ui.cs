@@ -19,7 +19,6 @@ namespace Vote.Tests
     static class Ui
     {
         public static readonly Action<Form> Yes = f => f.DialogResult = DialogResult.Yes;
-        public static readonly Action<Form> No = f => f.DialogResult = DialogResult.No;
         public static readonly Action<Form> Ok = f => f.DialogResult = DialogResult.OK;
 
         /// <summary>Runs a test body in the Korean culture the date boxes read, then closes what it left open.</summary>
@@ -150,9 +149,9 @@ namespace Vote.Tests
             return Convert.ToInt32(Scalar("SELECT MAX(VoteKey) FROM vote_master WHERE AptCode=@p0", apt));
         }
 
-        public static void NewItem(int key, int no, string name, int direct = 0)
+        public static void NewItem(int key, int no, string name)
         {
-            Exec("INSERT INTO vote_item (VoteKey,ItemNo,ItemName,ImgWidth,ImgHeight,DirectCnt) VALUES (@p0,@p1,@p2,0,0,@p3)", key, no, name, direct);
+            Exec("INSERT INTO vote_item (VoteKey,ItemNo,ItemName,ImgWidth,ImgHeight,DirectCnt) VALUES (@p0,@p1,@p2,0,0,0)", key, no, name);
         }
 
         /// <summary>A voter of household (dong, ho); itemNo is the item chosen on the web page, or 0 for not voted.</summary>
