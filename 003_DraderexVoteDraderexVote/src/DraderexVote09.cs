@@ -51,7 +51,7 @@ namespace Draderex.Vote.DraderexVote
             SqlCommand command = new SqlCommand(sql);
             command.Parameters.Add("@VoteKey", SqlDbType.Int).Value = this.Votekey;
             this.dtItem = DBVote.QueryTable(command);
-            // An emptied cell is refused (DataError) instead of leaving a null the totals cannot add.
+            // Every count is a number the totals add: an emptied cell is refused (DataError).
             this.dtItem.Columns["DirectCnt"].AllowDBNull = false;
 
             SqlCommand command2 = new SqlCommand("SELECT COUNT(DISTINCT HouseCode) AS Cnt FROM vote_voter WHERE VoteKey=@VoteKey AND ItemNo IS NOT NULL");
