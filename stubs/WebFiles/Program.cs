@@ -158,13 +158,7 @@ namespace WebFilesStandIn
         static byte[] ReadBody(Stream net, Dictionary<string, string> headers)
         {
             var body = new MemoryStream();
-            if (headers.TryGetValue("Transfer-Encoding", out string te) && te.Contains("chunked", StringComparison.OrdinalIgnoreCase))
-            {
-                for (int size; (size = Convert.ToInt32(ReadLine(net).Split(';')[0].Trim(), 16)) > 0; ReadLine(net))
-                    Copy(net, body, size);
-                while (ReadLine(net) != "") { }
-            }
-            else if (headers.TryGetValue("Content-Length", out string cl)) Copy(net, body, long.Parse(cl));
+            if (headers.TryGetValue("Content-Length", out string cl)) Copy(net, body, long.Parse(cl));
             return body.ToArray();
         }
 
