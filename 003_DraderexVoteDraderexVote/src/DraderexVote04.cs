@@ -55,7 +55,7 @@ namespace Draderex.Vote.DraderexVote
         private void Query()
         {
             string sql = @"
-                SELECT a.VoterKey, a.VoterName, a.MobileNo
+                SELECT a.VoterName, a.MobileNo
                 FROM vote_voter a
                 WHERE a.VoteKey = @VoteKey
                     AND (@Kind = 0
@@ -105,11 +105,10 @@ namespace Draderex.Vote.DraderexVote
             }
             try
             {
-                // One message id a voter: the time, then the voter key, as several messages of one
-                // send fall in the same millisecond.
+                // The message id as the voting-link SMS makes it: the time, then the apartment code.
                 string execSql = @"
                     DECLARE @CMID VARCHAR(32)
-                    SET @CMID = CONVERT(VARCHAR(8),GETDATE(),112)+REPLACE(CONVERT(VARCHAR(30),GETDATE(),114),':','')+'_'+CONVERT(VARCHAR(10),@VoterKey)
+                    SET @CMID = CONVERT(VARCHAR(8),GETDATE(),112)+REPLACE(CONVERT(VARCHAR(30),GETDATE(),114),':','')+'_'+@AptCode
 
                     INSERT INTO SMS_ppurio..ums_data (cmid, msg_type, status, request_time, dest_phone, send_phone, msg_body)
                         VALUES (@CMID, 5, 0, GETDATE(), @RecvNo, @SendNo, @SendMsg)
@@ -124,13 +123,11 @@ namespace Draderex.Vote.DraderexVote
                 cmd.Parameters.Add("@SendMsg", SqlDbType.NVarChar).Value = this.richMsg.Text;
                 cmd.Parameters.Add("@RecvNo", SqlDbType.NVarChar);
                 cmd.Parameters.Add("@ToName", SqlDbType.NVarChar);
-                cmd.Parameters.Add("@VoterKey", SqlDbType.Int);
                 cmd.Connection.Open();
                 foreach (DataRow dr in this.dtVoter.Rows)
                 {
                     cmd.Parameters["@RecvNo"].Value = dr["MobileNo"].ToString().Replace("(", "").Replace(")", "").Replace("-", "").Replace(" ", "");
                     cmd.Parameters["@ToName"].Value = dr["VoterName"].ToString();
-                    cmd.Parameters["@VoterKey"].Value = Convert.ToInt32(dr["VoterKey"]);
                     cmd.ExecuteNonQuery();
                 }
                 cmd.Connection.Close();
