@@ -256,14 +256,13 @@ namespace SqlServerStandIn
                 {
                     switch (st.Kind)
                     {
-                        case StmtKind.Nothing: continue;
                         case StmtKind.Use: Use(st.Name, w); continue;
                         case StmtKind.CreateDatabase:
                             Exec("CREATE SCHEMA IF NOT EXISTS \"" + Schema(st.Name) + "\"");
                             continue;
                         case StmtKind.Declare:
-                            for (int i = 0; i < st.Targets.Count; i++) { vars[st.Targets[i]] = null; types[st.Targets[i]] = st.Types[i]; }
-                            if (st.Body != null) vars[st.Targets[0]] = Scalar(st.Body, types[st.Targets[0]], Var);
+                            vars[st.Targets[0]] = null;
+                            types[st.Targets[0]] = st.Type;
                             continue;
                         case StmtKind.Set:
                             Var(st.Targets[0]);

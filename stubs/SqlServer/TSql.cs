@@ -26,14 +26,14 @@ namespace SqlServerStandIn
         public TSqlError(int number, string message) : base(message) { Number = number; }
     }
 
-    enum StmtKind { Query, Assign, Declare, Set, Use, CreateDatabase, Nothing }
+    enum StmtKind { Query, Assign, Declare, Set, Use, CreateDatabase }
 
     sealed class Stmt
     {
         public StmtKind Kind;
         public List<Tok> Body;                         // rewritten PostgreSQL tokens (@variables kept)
         public List<string> Targets = new List<string>(); // Assign: variable per select item; Declare/Set: variable
-        public List<string> Types = new List<string>();   // Declare: PostgreSQL type per variable
+        public string Type;                            // Declare: PostgreSQL type of the variable
         public string Name;                            // Use / CreateDatabase: database name
         public int CurCmd;                             // TDS DONE curcmd
         public Dictionary<string, string> Names = new Dictionary<string, string>(); // lower-case name -> spelling
@@ -41,12 +41,6 @@ namespace SqlServerStandIn
 
     static class TSql
     {
-        static readonly HashSet<string> Comparators = new HashSet<string> { "=", "<>", "!=", "<", ">", "<=", ">=" };
-        static readonly HashSet<string> NotColumns = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
-            { "END", "NULL", "THEN", "ELSE", "WHEN", "AND", "OR", "NOT", "WHERE", "ON", "SET", "SELECT", "CASE" };
-        static readonly HashSet<string> ListEnd = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
-            { "FROM", "WHERE", "GROUP", "ORDER", "HAVING", "UNION", "INTO" };
-
         public static List<Tok> Lex(string s)
         {
             var r = new List<Tok>();
@@ -56,7 +50,6 @@ namespace SqlServerStandIn
                 char c = s[i];
                 if (char.IsWhiteSpace(c)) { i++; continue; }
                 if (c == '-' && i + 1 < n && s[i + 1] == '-') { while (i < n && s[i] != '\n') i++; continue; }
-                if (c == '/' && i + 1 < n && s[i + 1] == '*') { int e = s.IndexOf("*/", i + 2, StringComparison.Ordinal); i = e < 0 ? n : e + 2; continue; }
                 if (c == '\'' || ((c == 'N' || c == 'n') && i + 1 < n && s[i + 1] == '\''))
                 {
                     if (c != '\'') i++;
@@ -70,35 +63,32 @@ namespace SqlServerStandIn
                     r.Add(new Tok(K.Str, sb.Append('\'').ToString()));
                     continue;
                 }
-                if (c == '[' || c == '"')
+                if (c == '[')
                 {
-                    char close = c == '[' ? ']' : '"';
-                    var sb = new StringBuilder();
-                    i++;
-                    while (i < n) { if (s[i] == close) { if (i + 1 < n && s[i + 1] == close) { sb.Append(close); i += 2; continue; } i++; break; } sb.Append(s[i++]); }
-                    r.Add(new Tok(K.Quoted, sb.ToString()));
+                    int e = s.IndexOf(']', i);
+                    if (e < 0) e = n;
+                    r.Add(new Tok(K.Quoted, s.Substring(i + 1, e - i - 1)));
+                    i = e + 1;
                     continue;
                 }
                 if (c == '@')
                 {
                     int st = i++;
-                    while (i < n && (char.IsLetterOrDigit(s[i]) || s[i] == '_' || s[i] == '@' || s[i] == '#' || s[i] == '$')) i++;
+                    while (i < n && (char.IsLetterOrDigit(s[i]) || s[i] == '_')) i++;
                     r.Add(new Tok(K.Var, s.Substring(st, i - st)));
                     continue;
                 }
-                if (char.IsDigit(c) || (c == '.' && i + 1 < n && char.IsDigit(s[i + 1])))
+                if (char.IsDigit(c))
                 {
                     int st = i;
                     while (i < n && (char.IsDigit(s[i]) || s[i] == '.')) i++;
-                    if (i < n && (s[i] == 'e' || s[i] == 'E') && i + 1 < n && (char.IsDigit(s[i + 1]) || s[i + 1] == '-' || s[i + 1] == '+'))
-                    { i += 2; while (i < n && char.IsDigit(s[i])) i++; }
                     r.Add(new Tok(K.Num, s.Substring(st, i - st)));
                     continue;
                 }
-                if (char.IsLetter(c) || c == '_' || c == '#')
+                if (char.IsLetter(c) || c == '_')
                 {
                     int st = i;
-                    while (i < n && (char.IsLetterOrDigit(s[i]) || s[i] == '_' || s[i] == '#' || s[i] == '$')) i++;
+                    while (i < n && (char.IsLetterOrDigit(s[i]) || s[i] == '_')) i++;
                     r.Add(new Tok(K.Word, s.Substring(st, i - st)));
                     continue;
                 }
@@ -110,8 +100,7 @@ namespace SqlServerStandIn
                     case '.': r.Add(new Tok(K.Dot, ".")); i++; continue;
                     case ';': r.Add(new Tok(K.Semi, ";")); i++; continue;
                 }
-                string two = i + 1 < n ? s.Substring(i, 2) : "";
-                if (two == "<=" || two == ">=" || two == "<>" || two == "!=" || two == "||") { r.Add(new Tok(K.Op, two)); i += 2; continue; }
+                if (c == '!' && i + 1 < n && s[i + 1] == '=') { r.Add(new Tok(K.Op, "!=")); i += 2; continue; }
                 r.Add(new Tok(K.Op, c.ToString()));
                 i++;
             }
@@ -143,12 +132,9 @@ namespace SqlServerStandIn
             switch (w)
             {
                 case "INSERT": case "UPDATE": case "DELETE": case "DECLARE": case "USE": case "CREATE":
-                case "DROP": case "ALTER": case "TRUNCATE":
-                    return !(prev.Is("ON") || prev.Is("FOR"));
-                case "SELECT":
-                    if (prev.Is("UNION") || prev.Is("ALL") || prev.Is("EXCEPT") || prev.Is("INTERSECT")) return false;
-                    if (cur[0].Is("INSERT") && !TopLevel(cur).Any(x => x.Is("VALUES") || x.Is("SELECT"))) return false;
                     return true;
+                case "SELECT":
+                    return !prev.Is("UNION");
                 case "SET":
                     return !(cur[0].Is("UPDATE") && !TopLevel(cur).Any(x => x.Is("SET")));
             }
@@ -179,27 +165,18 @@ namespace SqlServerStandIn
             var first = t[0];
             if (first.Is("DECLARE"))
             {
+                // DECLARE @name type
                 st.Kind = StmtKind.Declare;
-                foreach (var item in SplitArgs(t.GetRange(1, t.Count - 1)))
-                {
-                    int eq = item.FindIndex(x => x.Kind == K.Op && x.Text == "=");
-                    var type = eq < 0 ? item.GetRange(1, item.Count - 1) : item.GetRange(1, eq - 1);
-                    if (type.Count > 0 && type[0].Is("AS")) type.RemoveAt(0);
-                    st.Targets.Add(item[0].Text);
-                    st.Types.Add(PgType(type));
-                    if (eq >= 0) st.Body = Rewrite(item.GetRange(eq + 1, item.Count - eq - 1));
-                }
+                st.Targets.Add(t[1].Text);
+                st.Type = PgType(t.GetRange(2, t.Count - 2));
                 return st;
             }
             if (first.Is("SET"))
             {
-                if (t.Count > 2 && t[1].Kind == K.Var && t[2].Text == "=")
-                {
-                    st.Kind = StmtKind.Set;
-                    st.Targets.Add(t[1].Text);
-                    st.Body = Rewrite(t.GetRange(3, t.Count - 3));
-                }
-                else st.Kind = StmtKind.Nothing; // SET NOCOUNT ON and other session options
+                // SET @name = expr
+                st.Kind = StmtKind.Set;
+                st.Targets.Add(t[1].Text);
+                st.Body = Rewrite(t.GetRange(3, t.Count - 3));
                 return st;
             }
             if (first.Is("USE")) { st.Kind = StmtKind.Use; st.Name = t[1].Text; return st; }
@@ -241,7 +218,7 @@ namespace SqlServerStandIn
             int d = 0;
             for (int i = 1; i < t.Count; i++)
             {
-                if (d == 0 && t[i].Kind == K.Word && ListEnd.Contains(t[i].Text)) break;
+                if (d == 0 && t[i].Is("FROM")) break;
                 if (t[i].Kind == K.LP) d++;
                 if (t[i].Kind == K.RP) d--;
                 if (d == 0 && t[i].Kind == K.Comma) { NameOf(items, names); items.Clear(); continue; }
@@ -272,7 +249,6 @@ namespace SqlServerStandIn
                     r.Add(new Tok(K.Raw, "GENERATED BY DEFAULT AS IDENTITY"));
                     continue;
                 }
-                if (x.Is("CLUSTERED") || x.Is("NONCLUSTERED")) continue;
                 if (x.Is("DEFAULT") && i + 1 < t.Count && t[i + 1].Kind == K.Num) { r.Add(x); r.Add(new Tok(K.Str, "'" + t[++i].Text + "'")); continue; }
                 if (x.Kind == K.Word && IsTypeName(x.Text) && i >= 2 && t[i - 1].IsName && (t[i - 2].Kind == K.LP || t[i - 2].Kind == K.Comma))
                 {
@@ -291,10 +267,7 @@ namespace SqlServerStandIn
         {
             switch (w.ToLowerInvariant())
             {
-                case "varchar": case "nvarchar": case "char": case "nchar": case "int": case "integer": case "bigint":
-                case "smallint": case "tinyint": case "bit": case "datetime": case "datetime2": case "smalldatetime":
-                case "date": case "decimal": case "numeric": case "float": case "real": case "money": case "text":
-                case "ntext": case "image": case "varbinary": case "uniqueidentifier":
+                case "varchar": case "nvarchar": case "char": case "int": case "bit": case "datetime":
                     return true;
             }
             return false;
@@ -305,25 +278,15 @@ namespace SqlServerStandIn
         {
             if (type.Count == 0) throw new TSqlError(102, "Incorrect syntax: a type is missing.");
             string name = type[0].Text.ToLowerInvariant();
-            var args = type.Where(x => x.Kind == K.Num || x.Is("max")).Select(x => x.Text.ToLowerInvariant()).ToList();
-            string len = args.Count > 0 ? args[0] : (convert ? "30" : "1");
+            var num = type.FirstOrDefault(x => x.Kind == K.Num);
+            string len = num != null ? num.Text : (convert ? "30" : "1");
             switch (name)
             {
-                case "varchar": case "nvarchar": return len == "max" ? "text" : "varchar(" + len + ")";
-                case "char": case "nchar": return "char(" + len + ")";
-                case "int": case "integer": return "integer";
-                case "bigint": return "bigint";
-                case "smallint": case "tinyint": return "smallint";
+                case "varchar": case "nvarchar": return "varchar(" + len + ")";
+                case "char": return "char(" + len + ")";
+                case "int": return "integer";
                 case "bit": return "boolean";
-                case "datetime": case "datetime2": case "smalldatetime": return "timestamp(3)";
-                case "date": return "date";
-                case "decimal": case "numeric": return "numeric(" + (args.Count > 0 ? string.Join(",", args) : "18,0") + ")";
-                case "float": return "double precision";
-                case "real": return "real";
-                case "money": return "numeric(19,4)";
-                case "text": case "ntext": return "text";
-                case "image": case "varbinary": return "bytea";
-                case "uniqueidentifier": return "uuid";
+                case "datetime": return "timestamp(3)";
             }
             throw new TSqlError(243, "Type " + type[0].Text + " is not a defined system type.");
         }
@@ -353,24 +316,18 @@ namespace SqlServerStandIn
             throw new TSqlError(102, "Incorrect syntax near '('.");
         }
 
-        // The expression forms: names across databases, ISNULL, GETDATE, CONVERT, and a text code compared with a number.
+        // The expression forms: names across databases, ISNULL, GETDATE, CONVERT, and a column compared with a number.
         static List<Tok> Rewrite(List<Tok> t)
         {
             var r = new List<Tok>();
-            bool update = t.Count > 0 && t[0].Is("UPDATE"), assigning = false;
-            int depth = 0;
             for (int i = 0; i < t.Count; i++)
             {
                 var x = t[i];
-                if (x.Kind == K.LP) depth++;
-                if (x.Kind == K.RP) depth--;
-                if (update && depth == 0 && x.Kind == K.Word) assigning = x.Is("SET") || (assigning && !x.Is("WHERE") && !x.Is("FROM"));
                 Tok At(int k) => i + k < t.Count ? t[i + k] : new Tok(K.Semi, "");
                 if (x.IsName && At(1).Kind == K.Dot && At(2).Kind == K.Dot)            // db..table
                 { r.Add(new Tok(K.Quoted, x.Text)); r.Add(At(1)); i += 2; continue; }
                 if (x.IsName && At(1).Kind == K.Dot && At(2).Is("dbo") && At(3).Kind == K.Dot) // db.dbo.table
                 { r.Add(new Tok(K.Quoted, x.Text)); r.Add(At(1)); i += 3; continue; }
-                if (x.Is("dbo") && At(1).Kind == K.Dot && (i == 0 || t[i - 1].Kind != K.Dot)) { i++; continue; }
                 if (x.Is("ISNULL") && At(1).Kind == K.LP) { r.Add(new Tok(K.Word, "COALESCE")); continue; }
                 if (x.Is("GETDATE") && At(1).Kind == K.LP && At(2).Kind == K.RP) { r.Add(new Tok(K.Raw, "LOCALTIMESTAMP(3)")); i += 2; continue; }
                 if (x.Is("CONVERT") && At(1).Kind == K.LP)
@@ -387,8 +344,6 @@ namespace SqlServerStandIn
                         {
                             case "112": fmt = "YYYYMMDD"; break;
                             case "114": fmt = "HH24:MI:SS:MS"; break;
-                            case "120": fmt = "YYYY-MM-DD HH24:MI:SS"; break;
-                            case "23": fmt = "YYYY-MM-DD"; break;
                             default: throw new TSqlError(281, args[2][0].Text + " is not a valid style number when converting to a character type.");
                         }
                         r.Add(new Tok(K.Raw, "to_char("));
@@ -400,11 +355,11 @@ namespace SqlServerStandIn
                     i = end;
                     continue;
                 }
-                if (!(assigning && depth == 0) && x.Kind == K.Op && Comparators.Contains(x.Text) && (At(1).Kind == K.Num || (At(1).Text == "-" && At(2).Kind == K.Num)))
+                if (x.Kind == K.Op && (x.Text == "=" || x.Text == "!=") && At(1).Kind == K.Num)
                 {
                     // SQL Server turns the other side into a number: wrap a column reference in tsql_num().
                     int k = r.Count - 1;
-                    if (k >= 0 && r[k].IsName && !NotColumns.Contains(r[k].Text))
+                    if (k >= 0 && r[k].IsName)
                     {
                         int from = k >= 2 && r[k - 1].Kind == K.Dot && r[k - 2].IsName ? k - 2 : k;
                         var col = r.GetRange(from, r.Count - from);
