@@ -39,21 +39,18 @@ namespace SqlServerStandIn
             string t = System.Text.RegularExpressions.Regex.Replace(pgType, @"\(\d+(,\d+)?\)", "").Trim();
             switch (t)
             {
-                case "smallint": return TdsType.Of(0x26, 2);
                 case "integer": return TdsType.Of(0x26, 4);
                 case "bigint":
                     foreach (var r in rows) if (r[i] != null && (long)r[i] is var v && (v > int.MaxValue || v < int.MinValue)) return TdsType.Of(0x26, 8);
                     return TdsType.Of(0x26, 4);
                 case "boolean": return TdsType.Of(0x68, 1);
-                case "real": case "double precision": return TdsType.Of(0x6D, 8);
                 case "numeric":
                 {
                     byte scale = 0;
                     foreach (var r in rows) if (r[i] is decimal d) scale = Math.Max(scale, (byte)((decimal.GetBits(d)[3] >> 16) & 0xFF));
                     return TdsType.Of(0x6C, 17, scale);
                 }
-                case "timestamp without time zone": case "timestamp with time zone": case "date": return TdsType.Of(0x6F, 8);
-                case "bytea": return TdsType.Of(0xA5, 8000);
+                case "timestamp without time zone": return TdsType.Of(0x6F, 8);
             }
             for (int k = 0; k < rows.Count; k++)
             {

@@ -229,15 +229,7 @@ namespace SqlServerStandIn
         static object Cast(object v, TdsType t)
         {
             if (v == null || v is DBNull) return null;
-            switch (t.Type)
-            {
-                case 0x26: return Convert.ToInt64(v, CultureInfo.InvariantCulture);
-                case 0x68: return v is string s ? s.Trim() == "1" || s.Trim().Equals("true", StringComparison.OrdinalIgnoreCase) : Convert.ToBoolean(v);
-                case 0x6D: return Convert.ToDouble(v, CultureInfo.InvariantCulture);
-                case 0x6F: return Convert.ToDateTime(v, CultureInfo.InvariantCulture);
-                case 0x6C: return Convert.ToDecimal(v, CultureInfo.InvariantCulture);
-                case 0xA5: return v as byte[];
-            }
+            if (t.Type == 0x26) return Convert.ToInt64(v, CultureInfo.InvariantCulture);
             return Literal.Text(v);
         }
 
@@ -326,7 +318,6 @@ namespace SqlServerStandIn
         public static string Of(object v)
         {
             if (v == null || v is DBNull) return "NULL";
-            if (v is byte[] b) return "'\\x" + Convert.ToHexString(b) + "'::bytea";
             return "'" + Text(v).Replace("'", "''") + "'";
         }
 
@@ -335,7 +326,6 @@ namespace SqlServerStandIn
             switch (v)
             {
                 case DateTime d: return d.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
-                case bool b: return b ? "1" : "0";
                 case IFormattable f: return f.ToString(null, CultureInfo.InvariantCulture);
             }
             return Convert.ToString(v, CultureInfo.InvariantCulture);
