@@ -16,10 +16,10 @@ namespace SqlServerStandIn
 {
     sealed class Settings
     {
-        public int Port { get; set; } = 14330;
-        public string Postgres { get; set; } = "Host=127.0.0.1;Port=54329;Username=postgres;Database=draderex";
-        public string DefaultDatabase { get; set; } = "DordeRo";
-        public List<string> Schema { get; set; } = new List<string>();
+        public int Port { get; set; }
+        public string Postgres { get; set; }
+        public string DefaultDatabase { get; set; }
+        public List<string> Schema { get; set; }
         public Dictionary<string, string> Names = new Dictionary<string, string>();
     }
 
@@ -29,7 +29,6 @@ namespace SqlServerStandIn
         {
             Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
             string file = args.Length > 0 ? args[0] : "settings.json";
-            if (!File.Exists(file)) file = Path.Combine(AppContext.BaseDirectory, "..", "..", "..", "settings.json");
             string dir = Path.GetDirectoryName(Path.GetFullPath(file));
             var settings = JsonSerializer.Deserialize<Settings>(File.ReadAllText(file));
             var schemaFiles = new List<string>();

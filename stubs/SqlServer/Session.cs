@@ -117,7 +117,6 @@ namespace SqlServerStandIn
 
         void Login(byte[] d)
         {
-            var r = new TdsReader(d);
             uint version = BitConverter.ToUInt32(d, 4);
             int packet = BitConverter.ToInt32(d, 8);
             string Field(int at) { int off = BitConverter.ToUInt16(d, at), len = BitConverter.ToUInt16(d, at + 2); return Encoding.Unicode.GetString(d, off, len * 2); }
@@ -184,9 +183,8 @@ namespace SqlServerStandIn
 
         void Batch(byte[] d)
         {
-            var r = new TdsReader(d);
-            r.Pos = BitConverter.ToInt32(d, 0); // ALL_HEADERS
-            string sql = Encoding.Unicode.GetString(d, r.Pos, d.Length - r.Pos);
+            int pos = BitConverter.ToInt32(d, 0); // after ALL_HEADERS
+            string sql = Encoding.Unicode.GetString(d, pos, d.Length - pos);
             var w = new TokenWriter();
             Run(sql, new List<RpcParam>(), w, false);
             Send(w);
