@@ -121,8 +121,9 @@ namespace Ctrl.Tests
             Ui.Raise(Ui.Field<Label>(d, "labelBtn"), "OnClick");
             var pop = Application.OpenForms.OfType<SetDate>().Single();
             Assert.True(pop.TopMost);
-            Assert.Equal(d.Value, pop.SelectedDate);
-            pop.Controls.OfType<MonthCalendar>().Single().SetDate(new DateTime(2024, 2, 29));
+            var calendar = pop.Controls.OfType<MonthCalendar>().Single();
+            Assert.Equal(d.Value, calendar.SelectionStart.Date);
+            calendar.SetDate(new DateTime(2024, 2, 29));
             Ui.Down(pop, Keys.Return);
             Assert.Equal(new DateTime(2024, 2, 29), d.Value);
             Assert.Equal(1, changed);

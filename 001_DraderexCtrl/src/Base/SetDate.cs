@@ -27,14 +27,6 @@ namespace Draderex.Ctrl.Base
         }
 
         /// <summary>
-        /// The date now chosen in the calendar.
-        /// </summary>
-        public DateTime SelectedDate
-        {
-            get { return calendar.SelectionStart.Date; }
-        }
-
-        /// <summary>
         /// Sets the date into the DateBox, raises its ButtonChange and closes.
         /// </summary>
         public void Pick(DateTime date)
