@@ -88,12 +88,5 @@ namespace Draderex.Ctrl.Extend
         public Color BackColor = DraderexColor.DarkGray;
         public Color BottomLineColor = Color.White;
         public TabItemColor ItemStyleColor = new TabItemColor();
-
-        public TabBoxColor() { }
-        public TabBoxColor(Color _backColor, Color _bottomLineColor, TabItemColor _tabItemColor) {
-            BackColor = _backColor;
-            BottomLineColor = _bottomLineColor;
-            ItemStyleColor = _tabItemColor;
-        }
     }
 }
