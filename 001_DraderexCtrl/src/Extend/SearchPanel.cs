@@ -14,7 +14,6 @@ namespace Draderex.Ctrl.Extend
 		private Color m_OutLineColor = Color.Silver;
 		private bool m_VerticalOutLine = false;
 		private Pen penTop = new Pen(Color.LightGray, 1);
-		private Pen penBottom = new Pen(Color.Silver, 1);
 		private IContainer components = null;
 
 		public SearchPanel()
