@@ -41,7 +41,7 @@ namespace SqlServerStandIn
                         case 0x01: Reset(status); Batch(data); break;
                         case 0x03: Reset(status); Rpc(data); break;
                         case 0x06: { var w = new TokenWriter(); w.Done(0xFD, 0x0020, 0, 0); Send(w); break; }
-                        default: { var w = new TokenWriter(); Error(w, 0, 16, "Request type " + type + " is not served."); w.Done(0xFD, 0x0002, 0, 0); Send(w); break; }
+                        default: { var w = new TokenWriter(); w.Error(0, 16, "Request type " + type + " is not served."); w.Done(0xFD, 0x0002, 0, 0); Send(w); break; }
                     }
                 }
             }
@@ -138,7 +138,7 @@ namespace SqlServerStandIn
             }
             catch (Exception e)
             {
-                Error(w, e is TSqlError te ? te.Number : 4060, 11, e.Message);
+                w.Error(e is TSqlError te ? te.Number : 4060, 11, e.Message);
                 w.Done(0xFD, 0x0002, 0, 0);
                 Send(w);
                 return;
@@ -200,10 +200,10 @@ namespace SqlServerStandIn
             r.U16(); // option flags
             List<RpcParam> ps;
             try { ps = Tds.ReadParams(r); }
-            catch (TSqlError e) { Error(w, e.Number, 16, e.Message); w.Done(0xFE, 0x0002, 0xE0, 0); Send(w); return; }
+            catch (TSqlError e) { w.Error(e.Number, 16, e.Message); w.Done(0xFE, 0x0002, 0xE0, 0); Send(w); return; }
             if (!proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase) || ps.Count == 0)
             {
-                Error(w, 2812, 16, "Could not find stored procedure '" + proc + "'.");
+                w.Error(2812, 16, "Could not find stored procedure '" + proc + "'.");
                 w.Done(0xFE, 0x0002, 0xE0, 0);
                 Send(w);
                 return;
@@ -287,7 +287,7 @@ namespace SqlServerStandIn
             {
                 var (number, text) = Errors.Of(e);
                 lastError = text;
-                Error(w, number, 16, text);
+                w.Error(number, 16, text);
                 w.Done(rpc ? (byte)0xFE : (byte)0xFD, 0x0002, 0, 0);
                 return null;
             }
@@ -306,8 +306,6 @@ namespace SqlServerStandIn
         }
 
         void Exec(string text) { using (var c = new NpgsqlCommand(text, pg)) c.ExecuteNonQuery(); }
-
-        void Error(TokenWriter w, int number, byte cls, string text) => w.Message(true, number, 1, cls, text, "127.0.0.1", 1);
     }
 
     // Values of parameters and variables written into the statement as SQL Server would convert them.

@@ -109,10 +109,8 @@ namespace SqlServerStandIn
         readonly BinaryWriter w;
         public TokenWriter() { w = new BinaryWriter(ms, Encoding.Unicode); }
         public byte[] ToArray() => ms.ToArray();
-        public int Length => (int)ms.Length;
 
         void BVarChar(string s) { s ??= ""; w.Write((byte)s.Length); w.Write(Encoding.Unicode.GetBytes(s)); }
-        void UsVarChar(string s) { s ??= ""; w.Write((ushort)s.Length); w.Write(Encoding.Unicode.GetBytes(s)); }
 
         public void EnvChange(byte type, string now, string before)
         {
@@ -140,16 +138,18 @@ namespace SqlServerStandIn
             w.Write(new byte[] { 11, 0, 0x0C, 0x38 });
         }
 
-        public void Message(bool error, int number, byte state, byte cls, string text, string server, int line)
+        // An ERROR token: state 1, server 127.0.0.1, no procedure, line 1.
+        public void Error(int number, byte cls, string text)
         {
+            const string server = "127.0.0.1";
             var body = new MemoryStream();
             var bw = new BinaryWriter(body);
-            bw.Write(number); bw.Write(state); bw.Write(cls);
+            bw.Write(number); bw.Write((byte)1); bw.Write(cls);
             bw.Write((ushort)text.Length); bw.Write(Encoding.Unicode.GetBytes(text));
             bw.Write((byte)server.Length); bw.Write(Encoding.Unicode.GetBytes(server));
             bw.Write((byte)0);
-            bw.Write(line);
-            w.Write(error ? (byte)0xAA : (byte)0xAB); w.Write((ushort)body.Length); w.Write(body.ToArray());
+            bw.Write(1);
+            w.Write((byte)0xAA); w.Write((ushort)body.Length); w.Write(body.ToArray());
         }
 
         public void Done(byte token, ushort status, ushort curCmd, long count)
