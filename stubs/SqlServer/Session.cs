@@ -192,22 +192,13 @@ namespace SqlServerStandIn
 
         void Rpc(byte[] d)
         {
-            var r = new TdsReader(d);
-            r.Pos = BitConverter.ToInt32(d, 0);
+            // After ALL_HEADERS: 0xFFFF and procedure id 10 (SqlClient sends a command with parameters
+            // as sp_executesql), the option flags, then @stmt, @params and the values.
+            var r = new TdsReader(d, BitConverter.ToInt32(d, 0) + 6);
             var w = new TokenWriter();
-            ushort nameLen = r.U16();
-            string proc = nameLen == 0xFFFF ? (r.U16() == 10 ? "sp_executesql" : "?") : r.Unicode(nameLen);
-            r.U16(); // option flags
             List<RpcParam> ps;
             try { ps = Tds.ReadParams(r); }
             catch (TSqlError e) { w.Error(e.Number, 16, e.Message); w.Done(0xFE, 0x0002, 0xE0, 0); Send(w); return; }
-            if (!proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase) || ps.Count == 0)
-            {
-                w.Error(2812, 16, "Could not find stored procedure '" + proc + "'.");
-                w.Done(0xFE, 0x0002, 0xE0, 0);
-                Send(w);
-                return;
-            }
             string sql = Convert.ToString(ps[0].Value);
             var args = ps.Skip(2).ToList();
             var vars = Run(sql, args, w, true);

@@ -28,8 +28,8 @@ namespace SqlServerStandIn
     sealed class TdsReader
     {
         readonly byte[] b;
-        public int Pos;
-        public TdsReader(byte[] data, int pos = 0) { b = data; Pos = pos; }
+        int Pos;
+        public TdsReader(byte[] data, int pos) { b = data; Pos = pos; }
         public bool More => Pos < b.Length;
         public byte U8() => b[Pos++];
         public ushort U16() { var v = BitConverter.ToUInt16(b, Pos); Pos += 2; return v; }
@@ -45,15 +45,12 @@ namespace SqlServerStandIn
         public static readonly byte[] Collation = { 0x12, 0x04, 0xD0, 0x00, 0x00 }; // Korean_Wansung_CI_AS (LCID 0x0412, code page 949)
         static readonly DateTime Epoch = new DateTime(1900, 1, 1);
 
-        // Reads the parameters of an RPC request (after the procedure name and option flags).
+        // Reads the parameters of an RPC request (after the procedure id and option flags).
         public static List<RpcParam> ReadParams(TdsReader r)
         {
             var list = new List<RpcParam>();
             while (r.More)
             {
-                byte first = r.U8();
-                if (first == 0x80 || first == 0xFF) break; // next RPC in the same request: not used by the program
-                r.Pos--;
                 var p = new RpcParam { Name = r.BVarChar() };
                 p.Output = (r.U8() & 0x01) != 0;
                 ReadTypeAndValue(r, p);
