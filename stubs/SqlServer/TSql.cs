@@ -399,7 +399,7 @@ namespace SqlServerStandIn
                 int open = s.FindIndex(x => x.Kind == K.LP);
                 if (open < 0) continue;
                 foreach (var item in SplitArgs(s.GetRange(open + 1, Close(s, open) - open - 1)))
-                    if (item.Count > 0 && item[0].IsName && !item[0].Is("CONSTRAINT") && !item[0].Is("PRIMARY") && !item[0].Is("UNIQUE"))
+                    if (item.Count > 0 && item[0].IsName && !item[0].Is("PRIMARY"))
                         names[item[0].Text.ToLowerInvariant()] = item[0].Text;
             }
         }
