@@ -41,7 +41,7 @@ namespace SqlServerStandIn
                         case 0x01: Reset(status); Batch(data); break;
                         case 0x03: Reset(status); Rpc(data); break;
                         case 0x06: { var w = new TokenWriter(); w.Done(0xFD, 0x0020, 0, 0); Send(w); break; }
-                        default: { var w = new TokenWriter(); Error(w, 0, 16, "Request type " + type + " is not served."); w.Done(0xFD, 0x0002, 0, 0); Send(w); break; }
+                        default: { var w = new TokenWriter(); w.Error(0, 16, "Request type " + type + " is not served."); w.Done(0xFD, 0x0002, 0, 0); Send(w); break; }
                     }
                 }
             }
@@ -117,7 +117,6 @@ namespace SqlServerStandIn
 
         void Login(byte[] d)
         {
-            var r = new TdsReader(d);
             uint version = BitConverter.ToUInt32(d, 4);
             int packet = BitConverter.ToInt32(d, 8);
             string Field(int at) { int off = BitConverter.ToUInt16(d, at), len = BitConverter.ToUInt16(d, at + 2); return Encoding.Unicode.GetString(d, off, len * 2); }
@@ -139,7 +138,7 @@ namespace SqlServerStandIn
             }
             catch (Exception e)
             {
-                Error(w, e is TSqlError te ? te.Number : 4060, 11, e.Message);
+                w.Error(e is TSqlError te ? te.Number : 4060, 11, e.Message);
                 w.Done(0xFD, 0x0002, 0, 0);
                 Send(w);
                 return;
@@ -184,9 +183,8 @@ namespace SqlServerStandIn
 
         void Batch(byte[] d)
         {
-            var r = new TdsReader(d);
-            r.Pos = BitConverter.ToInt32(d, 0); // ALL_HEADERS
-            string sql = Encoding.Unicode.GetString(d, r.Pos, d.Length - r.Pos);
+            int pos = BitConverter.ToInt32(d, 0); // after ALL_HEADERS
+            string sql = Encoding.Unicode.GetString(d, pos, d.Length - pos);
             var w = new TokenWriter();
             Run(sql, new List<RpcParam>(), w, false);
             Send(w);
@@ -194,22 +192,13 @@ namespace SqlServerStandIn
 
         void Rpc(byte[] d)
         {
-            var r = new TdsReader(d);
-            r.Pos = BitConverter.ToInt32(d, 0);
+            // After ALL_HEADERS: 0xFFFF and procedure id 10 (SqlClient sends a command with parameters
+            // as sp_executesql), the option flags, then @stmt, @params and the values.
+            var r = new TdsReader(d, BitConverter.ToInt32(d, 0) + 6);
             var w = new TokenWriter();
-            ushort nameLen = r.U16();
-            string proc = nameLen == 0xFFFF ? (r.U16() == 10 ? "sp_executesql" : "?") : r.Unicode(nameLen);
-            r.U16(); // option flags
             List<RpcParam> ps;
             try { ps = Tds.ReadParams(r); }
-            catch (TSqlError e) { Error(w, e.Number, 16, e.Message); w.Done(0xFE, 0x0002, 0xE0, 0); Send(w); return; }
-            if (!proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase) || ps.Count == 0)
-            {
-                Error(w, 2812, 16, "Could not find stored procedure '" + proc + "'.");
-                w.Done(0xFE, 0x0002, 0xE0, 0);
-                Send(w);
-                return;
-            }
+            catch (TSqlError e) { w.Error(e.Number, 16, e.Message); w.Done(0xFE, 0x0002, 0xE0, 0); Send(w); return; }
             string sql = Convert.ToString(ps[0].Value);
             var args = ps.Skip(2).ToList();
             var vars = Run(sql, args, w, true);
@@ -229,15 +218,7 @@ namespace SqlServerStandIn
         static object Cast(object v, TdsType t)
         {
             if (v == null || v is DBNull) return null;
-            switch (t.Type)
-            {
-                case 0x26: return Convert.ToInt64(v, CultureInfo.InvariantCulture);
-                case 0x68: return v is string s ? s.Trim() == "1" || s.Trim().Equals("true", StringComparison.OrdinalIgnoreCase) : Convert.ToBoolean(v);
-                case 0x6D: return Convert.ToDouble(v, CultureInfo.InvariantCulture);
-                case 0x6F: return Convert.ToDateTime(v, CultureInfo.InvariantCulture);
-                case 0x6C: return Convert.ToDecimal(v, CultureInfo.InvariantCulture);
-                case 0xA5: return v as byte[];
-            }
+            if (t.Type == 0x26) return Convert.ToInt64(v, CultureInfo.InvariantCulture);
             return Literal.Text(v);
         }
 
@@ -256,14 +237,13 @@ namespace SqlServerStandIn
                 {
                     switch (st.Kind)
                     {
-                        case StmtKind.Nothing: continue;
                         case StmtKind.Use: Use(st.Name, w); continue;
                         case StmtKind.CreateDatabase:
                             Exec("CREATE SCHEMA IF NOT EXISTS \"" + Schema(st.Name) + "\"");
                             continue;
                         case StmtKind.Declare:
-                            for (int i = 0; i < st.Targets.Count; i++) { vars[st.Targets[i]] = null; types[st.Targets[i]] = st.Types[i]; }
-                            if (st.Body != null) vars[st.Targets[0]] = Scalar(st.Body, types[st.Targets[0]], Var);
+                            vars[st.Targets[0]] = null;
+                            types[st.Targets[0]] = st.Type;
                             continue;
                         case StmtKind.Set:
                             Var(st.Targets[0]);
@@ -298,7 +278,7 @@ namespace SqlServerStandIn
             {
                 var (number, text) = Errors.Of(e);
                 lastError = text;
-                Error(w, number, 16, text);
+                w.Error(number, 16, text);
                 w.Done(rpc ? (byte)0xFE : (byte)0xFD, 0x0002, 0, 0);
                 return null;
             }
@@ -317,8 +297,6 @@ namespace SqlServerStandIn
         }
 
         void Exec(string text) { using (var c = new NpgsqlCommand(text, pg)) c.ExecuteNonQuery(); }
-
-        void Error(TokenWriter w, int number, byte cls, string text) => w.Message(true, number, 1, cls, text, "127.0.0.1", 1);
     }
 
     // Values of parameters and variables written into the statement as SQL Server would convert them.
@@ -327,7 +305,6 @@ namespace SqlServerStandIn
         public static string Of(object v)
         {
             if (v == null || v is DBNull) return "NULL";
-            if (v is byte[] b) return "'\\x" + Convert.ToHexString(b) + "'::bytea";
             return "'" + Text(v).Replace("'", "''") + "'";
         }
 
@@ -336,7 +313,6 @@ namespace SqlServerStandIn
             switch (v)
             {
                 case DateTime d: return d.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
-                case bool b: return b ? "1" : "0";
                 case IFormattable f: return f.ToString(null, CultureInfo.InvariantCulture);
             }
             return Convert.ToString(v, CultureInfo.InvariantCulture);
