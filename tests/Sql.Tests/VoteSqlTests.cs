@@ -81,7 +81,8 @@ namespace Sql.Tests
                 Assert.Equal(2, items.ExecuteNonQuery());
                 int voter = AddVoter(con, vote, 101, 1203, "김철수");
                 AddVoter(con, vote, 102, 301, "이영희");
-                var cast = new SqlCommand("UPDATE vote_voter SET ItemNo = 1, VoteDate = GETDATE() WHERE VoterKey = @VoterKey", con);
+                var cast = new SqlCommand("UPDATE vote_voter SET ItemNo = @ItemNo, VoteDate = GETDATE() WHERE VoterKey = @VoterKey", con);
+                cast.Parameters.AddWithValue("@ItemNo", 1);
                 cast.Parameters.AddWithValue("@VoterKey", voter);
                 cast.ExecuteNonQuery();
                 var target = new SqlCommand(@"UPDATE vote_master
