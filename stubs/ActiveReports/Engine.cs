@@ -15,13 +15,10 @@ namespace GrapeCity.ActiveReports
 {
 	public partial class SectionReport
 	{
-		object currentRow;
-
 		internal Field RowField(string name)
 		{
-			DataRow row = currentRow is DataRowView rv ? rv.Row : currentRow as DataRow;
-			if (row == null || !row.Table.Columns.Contains(name)) return null;
-			return new Field { Name = name, Value = currentRow is DataRowView v ? v[name] : row[name] };
+			object value = ReportRun.Value(CurrentRow, name);
+			return value == null ? null : new Field { Name = name, Value = value };
 		}
 
 		/// <summary>Runs the report and leaves its pages in Document.</summary>
@@ -42,7 +39,7 @@ namespace GrapeCity.ActiveReports
 		}
 
 		internal void OnReportStart() { ReportStart?.Invoke(this, EventArgs.Empty); }
-		internal object CurrentRow { get { return currentRow; } set { currentRow = value; } }
+		internal object CurrentRow { get; set; }
 	}
 
 	internal class ReportRun
@@ -161,7 +158,8 @@ namespace GrapeCity.ActiveReports
 			throw new NotSupportedException("Data source " + source.GetType().Name + " is not supported.");
 		}
 
-		static object Value(object row, string column)
+		/// <summary>The column's value in a DataRow or DataRowView (DBNull for a null), or null where it has no such column.</summary>
+		internal static object Value(object row, string column)
 		{
 			if (string.IsNullOrEmpty(column)) return null;
 			DataRow dr = row is DataRowView rv ? rv.Row : row as DataRow;
