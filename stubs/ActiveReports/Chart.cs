@@ -14,28 +14,22 @@ namespace GrapeCity.ActiveReports.Chart.Graphics
 
 	public class Line
 	{
-		public Color Color = Color.Black;
-		public int Thickness = 1;
-		public LineStyle Style;
 		public Line() { }
-		public Line(Color color, int thickness) : this(color, thickness, LineStyle.Solid) { }
-		public Line(Color color, int thickness, LineStyle style) { Color = color; Thickness = thickness; Style = style; }
+		public Line(Color color, int thickness) { }
+		public Line(Color color, int thickness, LineStyle style) { }
 	}
 
 	public class Backdrop
 	{
-		public BackdropStyle Style = BackdropStyle.Solid;
 		public Color Color = Color.Empty;
-		public Color Color2 = Color.Empty;
 		public Backdrop(Color color) { Color = color; }
 		public Backdrop(BackdropStyle style, Color color, Color color2, GradientType gradient, HatchStyle hatch, Image picture, PicturePutStyle put)
-		{ Style = style; Color = color; Color2 = color2; }
+		{ Color = color; }
 	}
 
 	public struct Point3d
 	{
-		public float X, Y, Z;
-		public Point3d(float x, float y, float z) { X = x; Y = y; Z = z; }
+		public Point3d(float x, float y, float z) { }
 	}
 }
 
@@ -52,29 +46,24 @@ namespace GrapeCity.ActiveReports.Chart
 
 	public class BackdropItem
 	{
-		public Color Color = Color.Empty;
-		public BackdropItem(Color color, int alpha) { Color = Color.FromArgb(alpha, color); }
-		public BackdropItem(Graphics.BackdropStyle style, Color color, Color color2, Graphics.GradientType gradient, HatchStyle hatch, Image picture, Graphics.PicturePutStyle put)
-		{ Color = style == Graphics.BackdropStyle.Transparent ? Color.Transparent : color; }
+		public BackdropItem(Color color, int alpha) { }
+		public BackdropItem(Graphics.BackdropStyle style, Color color, Color color2, Graphics.GradientType gradient, HatchStyle hatch, Image picture, Graphics.PicturePutStyle put) { }
 	}
 
 	public class Border
 	{
-		public Graphics.Line Line; public int Shadow; public Color ShadowColor;
-		public Border(Graphics.Line line, int shadow, Color shadowColor) { Line = line; Shadow = shadow; ShadowColor = shadowColor; }
+		public Border(Graphics.Line line, int shadow, Color shadowColor) { }
 	}
 
 	public class FontInfo
 	{
-		public Color Color; public Font Font; public float Angle;
-		public FontInfo(Color color, Font font) : this(color, font, 0f) { }
-		public FontInfo(Color color, Font font, float angle) { Color = color; Font = font; Angle = angle; }
+		public FontInfo(Color color, Font font) { }
+		public FontInfo(Color color, Font font, float angle) { }
 	}
 
 	public class Tick
 	{
-		public Tick(Graphics.Line gridLine, Graphics.Line tickLine, double step, float length, bool visible) { Step = step; Visible = visible; }
-		public double Step; public bool Visible;
+		public Tick(Graphics.Line gridLine, Graphics.Line tickLine, double step, float length, bool visible) { }
 	}
 
 	public class Light
@@ -84,27 +73,19 @@ namespace GrapeCity.ActiveReports.Chart
 
 	public class GridLayout
 	{
-		public int Rows, Columns;
-		public GridLayout(int rows, int columns) { Rows = rows; Columns = columns; }
+		public GridLayout(int rows, int columns) { }
 	}
 
 	public class LabelInfo { }
 
 	public class KeyValuePair
 	{
-		public string Key; public object Value;
-		public KeyValuePair(string key, object value) { Key = key; Value = value; }
+		public KeyValuePair(string key, object value) { }
 	}
 
 	public class CustomProperties
 	{
-		public readonly List<KeyValuePair> Items = new List<KeyValuePair>();
-		public CustomProperties(KeyValuePair[] items) { Items.AddRange(items); }
-	}
-
-	public class ItemList<T> : List<T>
-	{
-		public new void AddRange(IEnumerable<T> items) { base.AddRange(items); }
+		public CustomProperties(KeyValuePair[] items) { }
 	}
 
 	public abstract class AxisBase
@@ -118,7 +99,7 @@ namespace GrapeCity.ActiveReports.Chart
 
 	public class ChartArea
 	{
-		public string Name; public readonly ItemList<AxisBase> Axes = new ItemList<AxisBase>();
+		public string Name; public readonly List<AxisBase> Axes = new List<AxisBase>();
 		public BackdropItem Backdrop; public Border Border; public Light Light;
 	}
 

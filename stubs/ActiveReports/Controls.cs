@@ -52,7 +52,6 @@ namespace GrapeCity.ActiveReports.SectionReportModel
 		public string OutputFormat { get; set; }
 		public string Style { get; set; }
 		public bool MultiLine { get; set; }
-		public bool CanGrow { get; set; } = true;
 		public SummaryType SummaryType { get; set; }
 		public SummaryRunning SummaryRunning { get; set; }
 		/// <summary>Name of the GroupHeader whose break resets a SubTotal.</summary>

@@ -6,15 +6,14 @@ namespace DDCssLib
 	{
 		public string Css { get; }
 		public string Name { get; }
-		public string Parent { get; }
 
-		public StyleSheetRule(string css, string name) : this(css, name, null) { }
-
-		public StyleSheetRule(string css, string name, string parent)
+		public StyleSheetRule(string css, string name)
 		{
 			Css = css;
 			Name = name;
-			Parent = parent;
 		}
+
+		/// <summary>The parent rule is not read: a control's style is read over "Normal" alone.</summary>
+		public StyleSheetRule(string css, string name, string parent) : this(css, name) { }
 	}
 }
