@@ -8,12 +8,12 @@ using GrapeCity.ActiveReports.Document.Section;
 
 namespace GrapeCity.ActiveReports.SectionReportModel
 {
-	public enum SummaryType { None, GrandTotal, SubTotal, PageTotal }
+	public enum SummaryType { None, GrandTotal, SubTotal }
 	public enum SummaryRunning { None, Group, All }
 	public enum SummaryFunc { Sum, Count }
-	public enum LineStyle { Solid, Dash, Dot, DashDot, DashDotDot, Transparent }
+	public enum LineStyle { Solid, Dash, Dot, Transparent }
 	public enum ShapeType { Rectangle, RoundRect, Ellipse }
-	public enum SizeModes { Clip, Stretch, Zoom }
+	public enum SizeModes { Clip, Stretch }
 
 	public abstract class ARControl : ISupportInitialize
 	{
@@ -145,7 +145,7 @@ namespace GrapeCity.ActiveReports.SectionReportModel
 
 	public class Parameter
 	{
-		public enum DataType { String, Text, Date, Boolean }
+		public enum DataType { String, Text }
 
 		public string Key { get; set; }
 		public string DefaultValue { get; set; }

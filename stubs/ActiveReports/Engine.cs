@@ -264,7 +264,7 @@ namespace GrapeCity.ActiveReports
 			var items = new List<PageItem>();
 			float h = Build(s, items);
 			// NewPage.Before breaks a page that has content, even from a section of no height.
-			if (Paged && (s.NewPage == SectionReportModel.NewPage.Before || s.NewPage == SectionReportModel.NewPage.BeforeAfter) && pageHasBody)
+			if (Paged && s.NewPage == SectionReportModel.NewPage.Before && pageHasBody)
 			{
 				NewPage();
 				pendingBreak = false;
@@ -292,7 +292,7 @@ namespace GrapeCity.ActiveReports
 				pageHasBody = true;
 			}
 			s.OnAfterPrint();
-			if (s.NewPage == SectionReportModel.NewPage.After || s.NewPage == SectionReportModel.NewPage.BeforeAfter) pendingBreak = true;
+			if (s.NewPage == SectionReportModel.NewPage.After) pendingBreak = true;
 		}
 
 		float Emit(Section s, float top)

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace GrapeCity.ActiveReports.SectionReportModel
 {
-	public enum NewPage { None, Before, After, BeforeAfter }
+	public enum NewPage { None, Before, After }
 
 	public class ControlCollection : List<ARControl>
 	{
