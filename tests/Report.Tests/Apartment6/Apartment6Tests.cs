@@ -1,25 +1,13 @@
 using System;
-using System.Data;
 using System.Text.RegularExpressions;
 using Draderex.Report.Apartment6;
 using Xunit;
+using static Report.Tests.Apartment5.Apartment5Tests;
 
 namespace Report.Tests.Apartment6
 {
 	public class Apartment6Tests
 	{
-		static DataTable Table(string columns, params object[][] rows)
-		{
-			var t = new DataTable();
-			foreach (string c in columns.Split(','))
-			{
-				string[] nt = c.Split(':');
-				t.Columns.Add(nt[0], nt.Length > 1 ? Type.GetType("System." + nt[1]) : typeof(string));
-			}
-			foreach (object[] r in rows) t.Rows.Add(r);
-			return t;
-		}
-
 		[Fact]
 		public void EquipmentRegister_prints_rows_with_amount_formats_and_page_texts()
 		{
