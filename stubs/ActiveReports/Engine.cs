@@ -57,7 +57,7 @@ namespace GrapeCity.ActiveReports
 		Section rh, ph, detail, pf, rf;
 		List<GroupHeader> ghs = new List<GroupHeader>();
 		List<GroupFooter> gfs = new List<GroupFooter>();
-		int[] groupStart, groupEnd;
+		int[] groupStart;
 
 		Page page;
 		float pageWidth, pageHeight, bodyBottom;
@@ -92,7 +92,6 @@ namespace GrapeCity.ActiveReports
 			}
 			int n = ghs.Count;
 			groupStart = new int[n];
-			groupEnd = new int[n];
 			r.CurrentRow = rows.Count > 0 ? rows[0] : null;
 
 			if (Paged)
@@ -121,9 +120,6 @@ namespace GrapeCity.ActiveReports
 				for (int k = b; k < n; k++)
 				{
 					groupStart[k] = i;
-					int j = i;
-					while (j + 1 < rows.Count && SameGroup(rows[j + 1], rows[i], k)) j++;
-					groupEnd[k] = j;
 					Place(ghs[k], k);
 				}
 				Place(detail, n - 1);
@@ -142,12 +138,6 @@ namespace GrapeCity.ActiveReports
 		Section Footer(int k) => k < gfs.Count ? gfs[k] : null;
 
 		object Key(object row, int k) => Value(row, ghs[k].DataField)?.ToString();
-
-		bool SameGroup(object a, object b, int k)
-		{
-			for (int l = 0; l <= k; l++) if (!Equals(Key(a, l), Key(b, l))) return false;
-			return true;
-		}
 
 		static List<object> Rows(object source)
 		{
@@ -186,12 +176,9 @@ namespace GrapeCity.ActiveReports
 		{
 			int g = ghs.FindIndex(h => h.Name == tb.SummaryGroup);
 			if (g < 0) g = level;
-			int last = rows.Count - 1, from = 0, to = last;
-			if (tb.SummaryRunning == SummaryRunning.None)
-			{
-				if (tb.SummaryType == SummaryType.SubTotal && g >= 0) { from = groupStart[g]; to = groupEnd[g]; }
-			}
-			else
+			// Every SubTotal of the reports runs (Group or All); a summary that does not run covers all rows.
+			int from = 0, to = rows.Count - 1;
+			if (tb.SummaryRunning != SummaryRunning.None)
 			{
 				to = rowIndex;
 				if (tb.SummaryRunning == SummaryRunning.Group && g >= 0) from = groupStart[g];
