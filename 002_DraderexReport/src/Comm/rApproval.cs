@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using GrapeCity.ActiveReports.SectionReportModel;
 
 namespace Draderex.Report.Comm
@@ -21,7 +20,6 @@ namespace Draderex.Report.Comm
 
 		private ReportHeader reportHeader1;
 		private Detail detail;
-		private List<ARControl> controls = new List<ARControl>();
 
 		public rApproval(int approvalLine)
 		{
@@ -48,7 +46,7 @@ namespace Draderex.Report.Comm
 			caption.MultiLine = true;
 			caption.Style = "text-align: center; vertical-align: middle; font-size: 9pt";
 			caption.Text = "결\r\n\r\n재";
-			controls.Add(caption);
+			this.reportHeader1.Controls.Add(caption);
 			for (int i = 0; i < titles.Length; i++)
 			{
 				Label title = new Label();
@@ -59,7 +57,7 @@ namespace Draderex.Report.Comm
 				title.Height = titleHeight;
 				title.Style = "text-align: center; vertical-align: middle; font-size: 9pt";
 				title.Text = titles[i];
-				controls.Add(title);
+				this.reportHeader1.Controls.Add(title);
 			}
 			// Outer box, the line under the titles, and one divider left of each cell.
 			AddLine("lineTop", 0F, top, width, top);
@@ -69,7 +67,6 @@ namespace Draderex.Report.Comm
 			AddLine("lineTitle", left, top + titleHeight, width, top + titleHeight);
 			for (int i = 0; i < titles.Length; i++)
 				AddLine("lineCell" + i, left + cell * i, top, left + cell * i, top + height);
-			this.reportHeader1.Controls.AddRange(controls.ToArray());
 
 			this.MasterReport = false;
 			this.PrintWidth = width + 0.02F;
@@ -90,7 +87,7 @@ namespace Draderex.Report.Comm
 			line.Y1 = y1;
 			line.X2 = x2;
 			line.Y2 = y2;
-			controls.Add(line);
+			this.reportHeader1.Controls.Add(line);
 		}
 	}
 }
