@@ -7,13 +7,14 @@ namespace Report.Tests.Apartment
 	/// <summary>Builds the tables and parameters the Apartment reports are fed.</summary>
 	static class Rows
 	{
-		/// <summary>A table of the named columns ("A,B,C"), typed by the first row, filled row by row from vals.</summary>
+		/// <summary>A table of the named columns ("A,B,C"), typed by the first row (object where that is DBNull), filled
+		/// row by row from vals.</summary>
 		public static DataTable T(string cols, params object[] vals)
 		{
 			var t = new DataTable();
 			string[] names = cols.Split(',');
 			for (int i = 0; i < names.Length; i++)
-				t.Columns.Add(names[i], vals.Length > i && vals[i] != null ? vals[i].GetType() : typeof(string));
+				t.Columns.Add(names[i], vals.Length <= i || vals[i] == null ? typeof(string) : vals[i] is DBNull ? typeof(object) : vals[i].GetType());
 			for (int i = 0; i + names.Length <= vals.Length; i += names.Length)
 			{
 				object[] row = new object[names.Length];

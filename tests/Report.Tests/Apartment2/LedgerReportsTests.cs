@@ -1,6 +1,7 @@
 using System.Linq;
 using Draderex.Report.Apartment2;
 using Xunit;
+using static Report.Tests.Apartment.Rows;
 using static Report.Tests.Apartment2.Rows;
 
 namespace Report.Tests.Apartment2
@@ -10,7 +11,7 @@ namespace Report.Tests.Apartment2
 		[Fact]
 		public void AccountReportGroupsByAccountAndFormatsItsRows()
 		{
-			var t = Table("ManageAccName,Date,RecvCost,SendCost,Balance,Memo",
+			var t = T("ManageAccName,Date,RecvCost,SendCost,Balance,Memo",
 				"관리비통장", D(2026, 1, 5), 1500000d, 0d, 1500000d, "1월 관리비",
 				"관리비통장", D(2026, 1, 9), 0d, 250000d, 1250000d, "전기료",
 				"수선충당금", D(2026, 1, 7), 300000d, 0d, 300000d, "적립");
@@ -23,7 +24,7 @@ namespace Report.Tests.Apartment2
 		[Fact]
 		public void CostReportPrintsTheIntegerDateAsADate()
 		{
-			var t = Table("CompareDate,CostDr,CostCr,CostJan,NoticeCost,RecvCost,NonCost,GapCost",
+			var t = T("CompareDate,CostDr,CostCr,CostJan,NoticeCost,RecvCost,NonCost,GapCost",
 				20260131, 1200000d, 1100000d, 100000d, 1250000d, 1180000d, 70000d, -20000d);
 			var all = ReportText.All(new ApartmentCostReport().With(t, "p_Title", "관리비 대사", "p_AptName", "한빛", "p_Between1", "a", "p_Between2", "b"));
 			Assert.Contains("2026-01-31", all);
@@ -34,7 +35,7 @@ namespace Report.Tests.Apartment2
 		[Fact]
 		public void ApartmentPaymentReportTotalsEveryRow()
 		{
-			var t = Table("RecvDate,PayDate,DongNo,HouseNo,ManageAccName,PayContent,StateName,PayCost,RecvCost,OverCost",
+			var t = T("RecvDate,PayDate,DongNo,HouseNo,ManageAccName,PayContent,StateName,PayCost,RecvCost,OverCost",
 				"2026-02-01", D(2026, 2, 1), "101", "1203", "관리비", "이체", "정상", 120000m, 120000m, 0m,
 				"2026-02-02", D(2026, 2, 2), "102", "304", "관리비", "현금", "과납", 80000m, 90000m, 10000m);
 			var all = ReportText.All(new ApartmentPaymentReport().With(t, "p_Title", "납부내역"));
@@ -45,7 +46,7 @@ namespace Report.Tests.Apartment2
 		[Fact]
 		public void PaymentReportKindChoosesTheSubtotalLevelAndPayKindTheContent()
 		{
-			var t = Table("PayDate,CustCode,DongNo,HouseNo,HouseHolder,ManageAccName,PayKind,PayKindName,PayContent,StateName,PayCost,RecvCost,OverCost,SumCost,NonWorkCost,ExcludeCost",
+			var t = T("PayDate,CustCode,DongNo,HouseNo,HouseHolder,ManageAccName,PayKind,PayKindName,PayContent,StateName,PayCost,RecvCost,OverCost,SumCost,NonWorkCost,ExcludeCost",
 				D(2026, 3, 2), "C1", "101", "1", "김", "관리비", "1", "자동이체", "계좌", "정상", 1000m, 1100m, 100m, 1100m, 0m, 0m,
 				D(2026, 3, 2), "C2", "101", "2", "이", "관리비", "0", "현금", "창구", "정상", 1000m, 1800m, 800m, 1800m, 0m, 0m,
 				D(2026, 3, 3), "C2", "101", "2", "이", "관리비", "0", "현금", "창구", "정상", 3000m, 3300m, 300m, 3300m, 0m, 0m);
@@ -67,7 +68,7 @@ namespace Report.Tests.Apartment2
 		[Fact]
 		public void SlipReportPrintsOneSubReportPageOfSlipsPerPageNo()
 		{
-			var work = Table("PageNo,SlipDate,SlipNo,SlipKind,AccSlipNo,GroupPage,GroupTotal",
+			var work = T("PageNo,SlipDate,SlipNo,SlipKind,AccSlipNo,GroupPage,GroupTotal",
 				1, D(2026, 4, 1), 11, "입금", "A-11", 1, 1,
 				1, D(2026, 4, 2), 12, "출금", "A-12", 1, 1,
 				2, D(2026, 4, 3), 13, "대체", "A-13", 1, 2);

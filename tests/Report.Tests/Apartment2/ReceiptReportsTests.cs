@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using Draderex.Report.Apartment2;
 using Xunit;
+using static Report.Tests.Apartment.Rows;
 using static Report.Tests.Apartment2.Rows;
 
 namespace Report.Tests.Apartment2
@@ -11,7 +12,7 @@ namespace Report.Tests.Apartment2
 		[Fact]
 		public void ReceiptReportShowsEachReceiveDateOnlyOnItsFirstRow()
 		{
-			var t = Table("ReceiveDate,ManageAccName,NLCost,NDCost,SumCost",
+			var t = T("ReceiveDate,ManageAccName,NLCost,NDCost,SumCost",
 				"2026-01-05", "관리비", 120000, 0, 120000,
 				"2026-01-05", "연체료", 0, 3600, 3600,
 				"2026-01-06", "관리비", 98000, 0, 98000);
@@ -25,7 +26,7 @@ namespace Report.Tests.Apartment2
 		[Fact]
 		public void ReceiptReport2And3SubtotalTheirGroups()
 		{
-			var t2 = Table("RecvDate,DongNo,HouseNo,CustName,BankName,RecvCost,RE_Cost,GapCost",
+			var t2 = T("RecvDate,DongNo,HouseNo,CustName,BankName,RecvCost,RE_Cost,GapCost",
 				"2026-01-05", "101", "1", "김", "국민", 100000d, 90000d, 10000d,
 				"2026-01-05", "101", "2", "이", "신한", 50000d, 50000d, 0d,
 				"2026-01-06", "102", "1", "박", "농협", 70000d, 60000d, 10000d);
@@ -34,7 +35,7 @@ namespace Report.Tests.Apartment2
 			Assert.Contains("140,000", all2);
 			Assert.Equal(2, all2.Count(s => s == "70,000"));
 
-			var t3 = Table("DongName,HouseName,ManageArea,DepositCost,RecvCost,RecvDate",
+			var t3 = T("DongName,HouseName,ManageArea,DepositCost,RecvCost,RecvDate",
 				"101", "1203", 84.97m, 300000m, 280000m, D(2026, 1, 5),
 				"101", "1204", 59.9m, 200000m, 200000m, D(2026, 1, 6),
 				"102", "304", 84.97m, 300000m, 0m, D(2026, 1, 7));
@@ -46,7 +47,7 @@ namespace Report.Tests.Apartment2
 		[Fact]
 		public void DepositReceiptsFillEveryCopyFromTheRowAndCaptions()
 		{
-			var t = Table("DongName,HouseName,DepositCost,ManageArea,RecvDate",
+			var t = T("DongName,HouseName,DepositCost,ManageArea,RecvDate",
 				"101", "1203", 150000m, 84.97m, D(2026, 2, 1),
 				"102", "304", 90000m, 59.9m, D(2026, 2, 3));
 			string[] p = { "p_AptName", "한빛", "p_Caption1", "보관용", "p_Caption2", "입주자용", "p_Caption3", "열쇠" };
@@ -68,7 +69,7 @@ namespace Report.Tests.Apartment2
 		[Fact]
 		public void LevyReceiptReportSubtotalsEachBank()
 		{
-			var t = Table("BankName,RecvDate,DongNo,HouseNo,PayBankName,Duplication,LevyCost",
+			var t = T("BankName,RecvDate,DongNo,HouseNo,PayBankName,Duplication,LevyCost",
 				"국민", D(2026, 1, 5), "101", "1", "국민", "", 11000m,
 				"국민", D(2026, 1, 6), "101", "2", "신한", "중복", 22000m,
 				"농협", D(2026, 1, 7), "102", "1", "농협", "", 44000m);
@@ -80,7 +81,7 @@ namespace Report.Tests.Apartment2
 		[Fact]
 		public void MaintenanceReceiptReportCountsHouseholdsAndSumsPerDateAndAccount()
 		{
-			var t = Table("RecvDate,ManageAccName,DongName,HouseName,TKindName,RecvCost",
+			var t = T("RecvDate,ManageAccName,DongName,HouseName,TKindName,RecvCost",
 				D(2026, 1, 5), "관리비", "101", "1203", "세대", 100000m,
 				D(2026, 1, 5), "관리비", "101", "1204", "세대", 120000m,
 				D(2026, 1, 5), "연체료", "101", "1203", "세대", 5000m,
@@ -93,7 +94,7 @@ namespace Report.Tests.Apartment2
 		[Fact]
 		public void ManagementFeeReceiptReportPrintsPaidMonthsOnly()
 		{
-			var work = Table("DongName,HouseName,LevyYYMM,ReceiveDate,ManageBankName,PaymentMethName,SumCost",
+			var work = T("DongName,HouseName,LevyYYMM,ReceiveDate,ManageBankName,PaymentMethName,SumCost",
 				"101", "1203", "202401", D(2024, 2, 25), "국민", "이체", 150000,
 				"101", "1203", "202402", DBNull.Value, "", "", 160000,
 				"101", "1203", "202403", D(2024, 4, 20), "국민", "지로", 170000);
@@ -108,7 +109,7 @@ namespace Report.Tests.Apartment2
 		[Fact]
 		public void ReceiptLedgerReportSubtotalsEachDateWithinItsAccount()
 		{
-			var t = Table("ManageAccName,RecvDate,DongNo,HouseNo,HouseHolder,StateName,Memo,ResultCost,RecvCost,GapCost",
+			var t = T("ManageAccName,RecvDate,DongNo,HouseNo,HouseHolder,StateName,Memo,ResultCost,RecvCost,GapCost",
 				"관리비", D(2026, 1, 5), "101", "1", "김", "완납", "", 100000m, 100000m, 0m,
 				"관리비", D(2026, 1, 5), "101", "2", "이", "일부", "", 80000m, 50000m, 30000m,
 				"관리비", D(2026, 1, 6), "102", "1", "박", "일부", "", 75000m, 70000m, 5000m);

@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using Draderex.Report.Apartment2;
 using Xunit;
+using static Report.Tests.Apartment.Rows;
 using static Report.Tests.Apartment2.Rows;
 
 namespace Report.Tests.Apartment2
@@ -46,7 +47,7 @@ namespace Report.Tests.Apartment2
 		[Fact]
 		public void UnpaidFeeReport2ShowsTheUnitOnceAndTotalsDueAndReceived()
 		{
-			var t = Table("LevyMM,DetailAD,NonNLCost,NonNDCost,NonADCost,RecvNLCost,RecvNDCost,RecvADCost",
+			var t = T("LevyMM,DetailAD,NonNLCost,NonNDCost,NonADCost,RecvNLCost,RecvNDCost,RecvADCost",
 				"2026.01", "", 100000m, 2000m, 350m, 30000m, 0m, 0m,
 				"2026.02", "", 50000m, 1000m, 0m, 12000m, 0m, 0m);
 			var all = ReportText.All(new UnpaidFeeReport2().With(t, "p_Title", "미납", "p_DongNo", "101A", "p_HouseNo", "1203"));
@@ -55,7 +56,7 @@ namespace Report.Tests.Apartment2
 			Assert.Subset(all.ToHashSet(), new[] { "102,350", "51,000", "150,000", "3,000", "153,350", "42,000" }.ToHashSet());
 		}
 
-		static DataTable Arrears() => Table("TenantCode,DongName,HouseName,LevyYYMM,NLCost,NDCost",
+		static DataTable Arrears() => T("TenantCode,DongName,HouseName,LevyYYMM,NLCost,NDCost",
 			"T1", "101", "1203", "2026-01", 120000m, 3600m,
 			"T'2", "102", "304", "2026-02", 80000m, 2400m);
 
