@@ -17,12 +17,7 @@ namespace Report.Tests.Apartment3
 		/// <summary>A table of the given columns (typed by the first row) and rows.</summary>
 		public static DataTable Table(string columns, params object[][] rows)
 		{
-			DataTable t = new DataTable();
-			string[] names = columns.Split(',');
-			for (int i = 0; i < names.Length; i++)
-				t.Columns.Add(names[i], rows.Length > 0 && rows[0][i] != null && rows[0][i] != DBNull.Value ? rows[0][i].GetType() : typeof(string));
-			foreach (object[] r in rows) t.Rows.Add(r);
-			return t;
+			return Apartment.Rows.T(columns, rows.SelectMany(r => r).ToArray());
 		}
 
 		/// <summary>n rows made by row(i).</summary>
