@@ -143,7 +143,6 @@ namespace GrapeCity.ActiveReports
 		{
 			if (source == null) return new List<object> { null };
 			if (source is DataTable t) return t.Rows.Cast<DataRow>().Where(x => x.RowState != DataRowState.Deleted).Cast<object>().ToList();
-			if (source is DataSet ds) return ds.Tables.Count > 0 ? Rows(ds.Tables[0]) : new List<object>();
 			if (source is IEnumerable e) return e.Cast<object>().ToList();
 			throw new NotSupportedException("Data source " + source.GetType().Name + " is not supported.");
 		}
