@@ -46,7 +46,7 @@ namespace GrapeCity.ActiveReports.Viewer.Win
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
-			CurrentPage?.Draw(e.Graphics, 1f, new PointF(AutoScrollPosition.X + Gap, AutoScrollPosition.Y + Gap));
+			CurrentPage?.Draw(e.Graphics, new PointF(AutoScrollPosition.X + Gap, AutoScrollPosition.Y + Gap));
 		}
 	}
 }
