@@ -185,9 +185,9 @@ namespace GrapeCity.ActiveReports
 			decimal sum = 0;
 			int count = 0;
 			var seen = new HashSet<string>();
-			for (int i = from; i <= to && i >= 0; i++)
+			for (int i = from; i <= to; i++)
 			{
-				object v = rows[i] == null ? null : Value(rows[i], tb.DataField);
+				object v = Value(rows[i], tb.DataField);
 				if (v == null || v == DBNull.Value) continue;
 				if (!string.IsNullOrEmpty(tb.DistinctField) && !seen.Add(Value(rows[i], tb.DistinctField)?.ToString() ?? "")) continue;
 				count++;
