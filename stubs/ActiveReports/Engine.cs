@@ -163,7 +163,11 @@ namespace GrapeCity.ActiveReports
 				var tb = c as TextBox;
 				if (tb == null || string.IsNullOrEmpty(tb.DataField)) continue;
 				if (tb.DataField.StartsWith("param:", StringComparison.OrdinalIgnoreCase))
-					tb.Value = r.Parameters[tb.DataField.Substring(6)]?.Value ?? "";
+				{
+					// A key the report does not declare leaves the box as the report's code set it.
+					Parameter p = r.Parameters[tb.DataField.Substring(6)];
+					if (p != null) tb.Value = p.Value ?? "";
+				}
 				else if (tb.SummaryType != SummaryType.None)
 					tb.Value = Summary(tb, level);
 				else

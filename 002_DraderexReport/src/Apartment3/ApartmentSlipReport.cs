@@ -229,6 +229,7 @@ namespace Draderex.Report.Apartment3
             // 
             // txtp_Title1
             // 
+            this.txtp_Title1.DataField = "param:p_Title";
             this.txtp_Title1.Height = 0.3346457F;
             this.txtp_Title1.Left = 0.06141733F;
             this.txtp_Title1.Name = "txtp_Title1";
