@@ -29,13 +29,12 @@ namespace GrapeCity.ActiveReports
 			Document = run.Doc;
 		}
 
-		/// <summary>Runs the report as the content of a SubReport control: no pages, items stacked from 0.</summary>
-		internal float RunInside(ReportRun parent, List<PageItem> items)
+		/// <summary>Runs the report as the content of a SubReport control: no pages, its Flow stacked from 0 to Y.</summary>
+		internal ReportRun RunInside(ReportRun parent)
 		{
 			var run = new ReportRun(this, parent);
 			run.Execute();
-			items.AddRange(run.Flow);
-			return run.Y;
+			return run;
 		}
 
 		internal void OnReportStart() { ReportStart?.Invoke(this, EventArgs.Empty); }
@@ -325,10 +324,9 @@ namespace GrapeCity.ActiveReports
 				if (c is SubReport sr)
 				{
 					if (sr.Report == null) continue;
-					var sub = new List<PageItem>();
-					float sh = sr.Report.RunInside(this, sub);
-					foreach (PageItem it in sub) { Offset(it, sr.Left, sr.Top); items.Add(it); }
-					h = Math.Max(h, sr.Top + sh);
+					ReportRun sub = sr.Report.RunInside(this);
+					foreach (PageItem it in sub.Flow) { Offset(it, sr.Left, sr.Top); items.Add(it); }
+					h = Math.Max(h, sr.Top + sub.Y);
 				}
 				else if (c is ReportInfo ri)
 				{
