@@ -24,10 +24,11 @@ namespace Report.Tests.Apartment
 			return t;
 		}
 
-		/// <summary>Sets parameters from key/value pairs.</summary>
-		public static void P(SectionReport r, params string[] kv)
+		/// <summary>Sets parameters from key/value pairs; gives the report back.</summary>
+		public static R P<R>(R r, params string[] kv) where R : SectionReport
 		{
 			for (int i = 0; i < kv.Length; i += 2) r.Parameters[kv[i]].Value = kv[i + 1];
+			return r;
 		}
 
 		public static int Count(System.Collections.Generic.IEnumerable<string> texts, string s)

@@ -9,8 +9,7 @@ namespace Report.Tests.Apartment2
 		/// <summary>Sets the parameters given as key, value pairs and the data source.</summary>
 		public static T With<T>(this T report, object dataSource, params string[] parameters) where T : SectionReport
 		{
-			for (int i = 0; i < parameters.Length; i += 2) report.Parameters[parameters[i]].Value = parameters[i + 1];
-			report.DataSource = dataSource;
+			Apartment.Rows.P(report, parameters).DataSource = dataSource;
 			return report;
 		}
 

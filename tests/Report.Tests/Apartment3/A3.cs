@@ -26,23 +26,10 @@ namespace Report.Tests.Apartment3
 			return Table(columns, Enumerable.Range(0, n).Select(row).ToArray());
 		}
 
-		/// <summary>Sets parameters from key, value pairs.</summary>
-		public static T Params<T>(T r, params string[] kv) where T : SectionReport
-		{
-			for (int i = 0; i < kv.Length; i += 2) r.Parameters[kv[i]].Value = kv[i + 1];
-			return r;
-		}
-
 		/// <summary>The first text item of the last run's page (from 0) that reads text.</summary>
 		public static TextItem Item(SectionReport r, int page, string text)
 		{
 			return r.Document.Pages[page].Items.OfType<TextItem>().First(t => t.Text == text);
-		}
-
-		/// <summary>How many text items of the page read text.</summary>
-		public static int Count(List<string> page, string text)
-		{
-			return page.Count(t => t == text);
 		}
 
 		/// <summary>Runs the report, checks it prints over several pages with the stamp on page 1 only, and gives the pages.</summary>

@@ -4,6 +4,7 @@ using System.Linq;
 using Draderex.Report.Apartment3;
 using GrapeCity.ActiveReports;
 using Xunit;
+using static Report.Tests.Apartment.Rows;
 
 namespace Report.Tests.Apartment3
 {
@@ -29,7 +30,7 @@ namespace Report.Tests.Apartment3
 		public void SlipReport_SlipVoucherReport_PagePerSlipPage_TotalsOnSlipsLastPage(bool voucher)
 		{
 			SectionReport r = voucher ? (SectionReport)new SlipVoucherReport(Slips()) : new SlipReport(Slips(), 1);
-			A3.Params(r, "p_Title", "전표", "p_AptName", "행복아파트");
+			P(r, "p_Title", "전표", "p_AptName", "행복아파트");
 			var pages = ReportText.Pages(r);
 			Assert.Equal(3, pages.Count);
 			Assert.Contains("입 금 전 표", pages[0]);
@@ -41,7 +42,7 @@ namespace Report.Tests.Apartment3
 			Assert.Contains("6,000", pages[1]);
 			Assert.Contains("대 체 전 표", pages[2]);
 			Assert.Contains("차 변 합 계", pages[2]);
-			Assert.Equal(4, A3.Count(pages[2], "5,000"));
+			Assert.Equal(4, Count(pages[2], "5,000"));
 			Assert.True(A3.Item(r, 0, Long).Font.Size < 9f);
 			Assert.Equal(9f, A3.Item(r, 0, "주차").Font.Size);
 		}
@@ -49,7 +50,7 @@ namespace Report.Tests.Apartment3
 		[Fact]
 		public void SlipReport2_ThirteenSlipsAPage_PageOfDate_StampOnEachDatesFirstPage()
 		{
-			var r = A3.Params(new SlipReport2(A3.Rows(17, "SlipDate,ActName,CostDr2,CostDr1,CostDr0,CostCr0,CostCr1,CostCr2",
+			var r = P(new SlipReport2(A3.Rows(17, "SlipDate,ActName,CostDr2,CostDr1,CostDr0,CostCr0,CostCr1,CostCr2",
 				i => new object[] { i < 15 ? D1 : D2, "계정" + i, 1.0m, 0m, 250000m, 0m, 0m, 0m })) { IsApproval = true }, "p_Title", "수입지출 집계표");
 			var pages = ReportText.Pages(r);
 			Assert.Equal(3, pages.Count);
