@@ -15,13 +15,10 @@ namespace GrapeCity.ActiveReports
 {
 	public partial class SectionReport
 	{
-		object currentRow;
-
 		internal Field RowField(string name)
 		{
-			DataRow row = currentRow is DataRowView rv ? rv.Row : currentRow as DataRow;
-			if (row == null || !row.Table.Columns.Contains(name)) return null;
-			return new Field { Name = name, Value = currentRow is DataRowView v ? v[name] : row[name] };
+			object value = ReportRun.Value(CurrentRow, name);
+			return value == null ? null : new Field { Name = name, Value = value };
 		}
 
 		/// <summary>Runs the report and leaves its pages in Document.</summary>
@@ -32,17 +29,16 @@ namespace GrapeCity.ActiveReports
 			Document = run.Doc;
 		}
 
-		/// <summary>Runs the report as the content of a SubReport control: no pages, items stacked from 0.</summary>
-		internal float RunInside(ReportRun parent, List<PageItem> items)
+		/// <summary>Runs the report as the content of a SubReport control: no pages, its Flow stacked from 0 to Y.</summary>
+		internal ReportRun RunInside(ReportRun parent)
 		{
 			var run = new ReportRun(this, parent);
 			run.Execute();
-			items.AddRange(run.Flow);
-			return run.Y;
+			return run;
 		}
 
 		internal void OnReportStart() { ReportStart?.Invoke(this, EventArgs.Empty); }
-		internal object CurrentRow { get { return currentRow; } set { currentRow = value; } }
+		internal object CurrentRow { get; set; }
 	}
 
 	internal class ReportRun
@@ -60,7 +56,7 @@ namespace GrapeCity.ActiveReports
 		Section rh, ph, detail, pf, rf;
 		List<GroupHeader> ghs = new List<GroupHeader>();
 		List<GroupFooter> gfs = new List<GroupFooter>();
-		int[] groupStart, groupEnd;
+		int[] groupStart;
 
 		Page page;
 		float pageWidth, pageHeight, bodyBottom;
@@ -95,7 +91,6 @@ namespace GrapeCity.ActiveReports
 			}
 			int n = ghs.Count;
 			groupStart = new int[n];
-			groupEnd = new int[n];
 			r.CurrentRow = rows.Count > 0 ? rows[0] : null;
 
 			if (Paged)
@@ -124,9 +119,6 @@ namespace GrapeCity.ActiveReports
 				for (int k = b; k < n; k++)
 				{
 					groupStart[k] = i;
-					int j = i;
-					while (j + 1 < rows.Count && SameGroup(rows[j + 1], rows[i], k)) j++;
-					groupEnd[k] = j;
 					Place(ghs[k], k);
 				}
 				Place(detail, n - 1);
@@ -146,22 +138,16 @@ namespace GrapeCity.ActiveReports
 
 		object Key(object row, int k) => Value(row, ghs[k].DataField)?.ToString();
 
-		bool SameGroup(object a, object b, int k)
-		{
-			for (int l = 0; l <= k; l++) if (!Equals(Key(a, l), Key(b, l))) return false;
-			return true;
-		}
-
 		static List<object> Rows(object source)
 		{
 			if (source == null) return new List<object> { null };
 			if (source is DataTable t) return t.Rows.Cast<DataRow>().Where(x => x.RowState != DataRowState.Deleted).Cast<object>().ToList();
-			if (source is DataSet ds) return ds.Tables.Count > 0 ? Rows(ds.Tables[0]) : new List<object>();
 			if (source is IEnumerable e) return e.Cast<object>().ToList();
 			throw new NotSupportedException("Data source " + source.GetType().Name + " is not supported.");
 		}
 
-		static object Value(object row, string column)
+		/// <summary>The column's value in a DataRow or DataRowView (DBNull for a null), or null where it has no such column.</summary>
+		internal static object Value(object row, string column)
 		{
 			if (string.IsNullOrEmpty(column)) return null;
 			DataRow dr = row is DataRowView rv ? rv.Row : row as DataRow;
@@ -176,7 +162,11 @@ namespace GrapeCity.ActiveReports
 				var tb = c as TextBox;
 				if (tb == null || string.IsNullOrEmpty(tb.DataField)) continue;
 				if (tb.DataField.StartsWith("param:", StringComparison.OrdinalIgnoreCase))
-					tb.Value = r.Parameters[tb.DataField.Substring(6)]?.Value ?? "";
+				{
+					// A key the report does not declare leaves the box as the report's code set it.
+					Parameter p = r.Parameters[tb.DataField.Substring(6)];
+					if (p != null) tb.Value = p.Value ?? "";
+				}
 				else if (tb.SummaryType != SummaryType.None)
 					tb.Value = Summary(tb, level);
 				else
@@ -188,12 +178,9 @@ namespace GrapeCity.ActiveReports
 		{
 			int g = ghs.FindIndex(h => h.Name == tb.SummaryGroup);
 			if (g < 0) g = level;
-			int last = rows.Count - 1, from = 0, to = last;
-			if (tb.SummaryRunning == SummaryRunning.None)
-			{
-				if (tb.SummaryType == SummaryType.SubTotal && g >= 0) { from = groupStart[g]; to = groupEnd[g]; }
-			}
-			else
+			// Every SubTotal of the reports runs (Group or All); a summary that does not run covers all rows.
+			int from = 0, to = rows.Count - 1;
+			if (tb.SummaryRunning != SummaryRunning.None)
 			{
 				to = rowIndex;
 				if (tb.SummaryRunning == SummaryRunning.Group && g >= 0) from = groupStart[g];
@@ -201,9 +188,9 @@ namespace GrapeCity.ActiveReports
 			decimal sum = 0;
 			int count = 0;
 			var seen = new HashSet<string>();
-			for (int i = from; i <= to && i >= 0; i++)
+			for (int i = from; i <= to; i++)
 			{
-				object v = rows[i] == null ? null : Value(rows[i], tb.DataField);
+				object v = Value(rows[i], tb.DataField);
 				if (v == null || v == DBNull.Value) continue;
 				if (!string.IsNullOrEmpty(tb.DistinctField) && !seen.Add(Value(rows[i], tb.DistinctField)?.ToString() ?? "")) continue;
 				count++;
@@ -266,7 +253,7 @@ namespace GrapeCity.ActiveReports
 			var items = new List<PageItem>();
 			float h = Build(s, items);
 			// NewPage.Before breaks a page that has content, even from a section of no height.
-			if (Paged && (s.NewPage == SectionReportModel.NewPage.Before || s.NewPage == SectionReportModel.NewPage.BeforeAfter) && pageHasBody)
+			if (Paged && s.NewPage == SectionReportModel.NewPage.Before && pageHasBody)
 			{
 				NewPage();
 				pendingBreak = false;
@@ -294,7 +281,7 @@ namespace GrapeCity.ActiveReports
 				pageHasBody = true;
 			}
 			s.OnAfterPrint();
-			if (s.NewPage == SectionReportModel.NewPage.After || s.NewPage == SectionReportModel.NewPage.BeforeAfter) pendingBreak = true;
+			if (s.NewPage == SectionReportModel.NewPage.After) pendingBreak = true;
 		}
 
 		float Emit(Section s, float top)
@@ -337,10 +324,9 @@ namespace GrapeCity.ActiveReports
 				if (c is SubReport sr)
 				{
 					if (sr.Report == null) continue;
-					var sub = new List<PageItem>();
-					float sh = sr.Report.RunInside(this, sub);
-					foreach (PageItem it in sub) { Offset(it, sr.Left, sr.Top); items.Add(it); }
-					h = Math.Max(h, sr.Top + sh);
+					ReportRun sub = sr.Report.RunInside(this);
+					foreach (PageItem it in sub.Flow) { Offset(it, sr.Left, sr.Top); items.Add(it); }
+					h = Math.Max(h, sr.Top + sub.Y);
 				}
 				else if (c is ReportInfo ri)
 				{
