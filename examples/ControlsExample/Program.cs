@@ -41,11 +41,12 @@ namespace ControlsExample
             var search = new SearchPanel { Location = new Point(50, 52), Size = new Size(700, 40), BackColor = Color.WhiteSmoke };
             search.Controls.Add(new LabelBox { Text = "기간", Location = new Point(8, 13), AutoSize = true });
             var dateS = new DateBox(components) { Location = new Point(50, 9), Width = 100 };
-            var dateE = new DateBox(components) { Location = new Point(160, 9), Width = 100 };
+            var dateE = new DateBox(components) { Location = new Point(160, 9), Width = 100, AllowDBNull = true };
             dateE.Value = DateTime.Today.AddMonths(1);
             var kind = new CmbBox(components) { Location = new Point(280, 9) };
             kind.Items.AddRange(new object[] { "전체", "진행", "마감" });
             kind.SelectedIndex = 0;
+            kind.ReadOnly = true;
             var find = new Btn { Text = "조회", Location = new Point(600, 7), Size = new Size(80, 26) };
             find.IsRound = true;
             search.Controls.AddRange(new Control[] { dateS, dateE, kind, find });

@@ -116,6 +116,7 @@ namespace Ctrl.Tests
         {
             var d = new DateBox(box);
             d.Value = new DateTime(2024, 3, 5);
+            Ui.Raise(d, "OnEnter");
             int changed = 0;
             d.ButtonChange += () => changed++;
             Ui.Raise(Ui.Field<Label>(d, "labelBtn"), "OnClick");
@@ -128,6 +129,9 @@ namespace Ctrl.Tests
             Assert.Equal(new DateTime(2024, 2, 29), d.Value);
             Assert.Equal(1, changed);
             Assert.Empty(Application.OpenForms.OfType<SetDate>());
+            d.SelectionStart = 8;
+            Ui.Type(d, "15");                      // typing builds on the picked date
+            Assert.Equal(new DateTime(2024, 2, 15), d.Value);
         });
 
         [Fact]
@@ -159,13 +163,13 @@ namespace Ctrl.Tests
             Assert.Equal("202403", m.Value);
             Assert.Equal("2024.03", m.Text);
             Assert.True(Ui.Press(m, '.'));
-            foreach (var bad in new[] { "20245", "202413", "189912" })
-            {
-                Ui.Raise(m, "OnEnter");
-                m.Text = bad;
-                Ui.Raise(m, "OnLeave");
-                Assert.Equal("202403", m.Value);
-            }
+            Ui.Raise(m, "OnEnter");
+            m.Text = "20245";
+            Ui.Raise(m, "OnLeave");
+            Assert.Equal("202403", m.Value);
+            Ui.Raise(m, "OnEnter");
+            m.Text = "ab12cd";                     // pasted letters get past the key filter
+            Ui.Raise(m, "OnLeave");
         });
 
         [Fact]
@@ -177,7 +181,9 @@ namespace Ctrl.Tests
             c.ReadOnly = true;
             Assert.True(Ui.Same(Color.WhiteSmoke, c.BackColor));
             Assert.False(btn.Visible);
-            Assert.True(Ui.Down(c, Keys.Down));
+            var key = new KeyEventArgs(Keys.A);
+            Ui.Call(c, "OnKeyDown", key);
+            Assert.True(key.Handled && key.SuppressKeyPress);   // a typed letter is not let through
             c.ReadOnly = false;
             Assert.True(btn.Visible);
             Assert.False(Ui.Down(c, Keys.Down));

@@ -81,11 +81,11 @@ namespace Draderex.Ctrl.Base
         private void CmbBox_KeyDown(object sender, KeyEventArgs e)
         {
             // Return is checked first, so Enter still moves to the next field in read-only mode;
-            // other keys are swallowed there.
+            // other keys are swallowed there, their typed characters too.
             if (e.KeyData == Keys.Return)
                 SendKeys.Send("{Tab}");
             else if (m_ReadOnly)
-                e.Handled = true;
+                e.SuppressKeyPress = true;
         }
 
         private void CmbBox_TextChanged(object sender, EventArgs e)

@@ -288,10 +288,13 @@ namespace Draderex.Ctrl.Base
         }
 
         /// <summary>
-        /// Raised by the SetDate calendar after it sets a date.
+        /// Raised by the SetDate calendar after it sets a date. Check commits the picked date to the
+        /// year, month and day parts that typing builds on; a cleared box stays empty.
         /// </summary>
         internal void OnButtonChange()
         {
+            if (this.Text != "")
+                Check();
             ButtonChange();
         }
 

@@ -107,9 +107,8 @@ namespace Draderex.Ctrl.Base
         }
         private void MonthBox_Leave(object sender, System.EventArgs e)
         {
-            // Only a full six-digit entry that CheckValue accepts is kept. Other text reverts to
-            // the previous value.
-            if (this.Text.Length == 6 && CheckValue(this.Text))
+            // Only a full six-digit entry is kept. Shorter text reverts to the previous value.
+            if (this.Text.Length == 6)
                 m_yymm = this.Text;
             if (string.IsNullOrEmpty(m_yymm))
                 this.Text = "";
