@@ -57,7 +57,7 @@ namespace GrapeCity.ActiveReports.SectionReportModel
 		/// <summary>Name of the GroupHeader whose break resets a SubTotal.</summary>
 		public string SummaryGroup { get; set; }
 		public SummaryFunc SummaryFunc { get; set; }
-		/// <summary>With SummaryFunc.Count: count the distinct values of this column.</summary>
+		/// <summary>Set by the reports; a summary takes every row all the same.</summary>
 		public string DistinctField { get; set; }
 		/// <summary>Overrides the style's text-align when set in code.</summary>
 		public TextAlignment? Alignment { get; set; }

@@ -97,8 +97,8 @@ namespace GrapeCity.ActiveReports
 			{
 				PageSettings ps = r.PageSettings;
 				float w = ps.PaperWidth, h = ps.PaperHeight;
-				// A report that names A4 paper gets its size; otherwise the PaperWidth and PaperHeight it sets.
-				if (!ps.DefaultPaperSize && ps.PaperKind == System.Drawing.Printing.PaperKind.A4) { w = 8.27f; h = 11.69f; }
+				// A report that keeps the default paper (A4 here) or names A4 gets its size; otherwise the PaperWidth and PaperHeight it sets.
+				if (ps.DefaultPaperSize || ps.PaperKind == System.Drawing.Printing.PaperKind.A4) { w = 8.27f; h = 11.69f; }
 				pageWidth = ps.Orientation == PageOrientation.Landscape ? Math.Max(w, h) : w;
 				pageHeight = ps.Orientation == PageOrientation.Landscape ? Math.Min(w, h) : h;
 				StartPage(rh == null);
@@ -187,12 +187,10 @@ namespace GrapeCity.ActiveReports
 			}
 			decimal sum = 0;
 			int count = 0;
-			var seen = new HashSet<string>();
 			for (int i = from; i <= to; i++)
 			{
 				object v = Value(rows[i], tb.DataField);
 				if (v == null || v == DBNull.Value) continue;
-				if (!string.IsNullOrEmpty(tb.DistinctField) && !seen.Add(Value(rows[i], tb.DistinctField)?.ToString() ?? "")) continue;
 				count++;
 				if (tb.SummaryFunc == SummaryFunc.Sum)
 					try { sum += Convert.ToDecimal(v); } catch (FormatException) { } catch (InvalidCastException) { }

@@ -50,13 +50,13 @@ namespace Report.Tests.Apartment2
 				D(2026, 3, 2), "C1", "101", "1", "김", "관리비", "1", "자동이체", "계좌", "정상", 1000m, 1100m, 100m, 1100m, 0m, 0m,
 				D(2026, 3, 2), "C2", "101", "2", "이", "관리비", "0", "현금", "창구", "정상", 1000m, 1800m, 800m, 1800m, 0m, 0m,
 				D(2026, 3, 3), "C2", "101", "2", "이", "관리비", "0", "현금", "창구", "정상", 3000m, 3300m, 300m, 3300m, 0m, 0m);
-			// Kind 0: subtotals per PayDate; PayCost adds its distinct values only (1,000 once on 3/2).
+			// Kind 0: subtotals per PayDate; the two payments of 1,000 on 3/2 add up to 2,000.
 			var byDate = ReportText.All(new PaymentReport().With(t.Copy(), "p_Title", "납부"));
 			Assert.Contains("자동이체", byDate);
 			Assert.DoesNotContain("계좌", byDate);
 			Assert.Contains("창구", byDate);
 			Assert.Contains("2,900", byDate);
-			Assert.DoesNotContain("2,000", byDate);
+			Assert.Contains("2,000", byDate);
 			Assert.Equal(2, byDate.Count(s => s == "1,800"));
 			// Kind 1: subtotals per customer within the date instead (C2 on 3/2: 1,800 received).
 			var byCust = ReportText.All(new PaymentReport { Kind = 1 }.With(t.Copy(), "p_Title", "납부"));
@@ -66,18 +66,17 @@ namespace Report.Tests.Apartment2
 		}
 
 		[Fact]
-		public void SlipReportPrintsOneSubReportPageOfSlipsPerPageNo()
+		public void SlipReportPrintsTheSlipsOfEachPageNoAsAVoucherTwoToAnA4Page()
 		{
 			var work = T("PageNo,SlipDate,SlipNo,SlipKind,AccSlipNo,GroupPage,GroupTotal",
 				1, D(2026, 4, 1), 11, "입금", "A-11", 1, 1,
 				1, D(2026, 4, 2), 12, "출금", "A-12", 1, 1,
 				2, D(2026, 4, 3), 13, "대체", "A-13", 1, 2);
 			var pages = ReportText.Pages(new ApartmentSlipReport { dtWork = work }.With(null, "p_Title", "전표", "p_AptName", "한빛"));
-			Assert.Equal(2, pages.Count);
+			Assert.Single(pages);
+			Assert.Equal(2, Count(pages[0], "전표"));
 			Assert.Contains("A-12", pages[0]);
-			Assert.DoesNotContain("A-13", pages[0]);
-			Assert.Equal(new[] { "2026-04-03", "13", "대체", "A-13", "1", "2" }, pages[1].SkipWhile(s => s != "2026-04-03").Take(6));
-			Assert.Contains("전표", pages[1]);
+			Assert.Equal(new[] { "2026-04-03", "13", "대체", "A-13", "1", "2" }, pages[0].SkipWhile(s => s != "2026-04-03").Take(6));
 		}
 	}
 }

@@ -48,19 +48,18 @@ namespace Report.Tests.Apartment3
 		}
 
 		[Fact]
-		public void SlipReport2_ThirteenSlipsAPage_PageOfDate_StampOnEachDatesFirstPage()
+		public void SlipReport2_ThirteenSlipsAVoucher_TwoVouchersAnA4Page_StampOnEachDatesFirstVoucher()
 		{
 			var r = P(new SlipReport2(A3.Rows(17, "SlipDate,ActName,CostDr2,CostDr1,CostDr0,CostCr0,CostCr1,CostCr2",
 				i => new object[] { i < 15 ? D1 : D2, "계정" + i, 1.0m, 0m, 250000m, 0m, 0m, 0m })) { IsApproval = true }, "p_Title", "수입지출 집계표");
 			var pages = ReportText.Pages(r);
-			Assert.Equal(3, pages.Count);
-			Assert.Contains("2024년 03월 05일  (1/2)", pages[0]);
-			Assert.Contains("계정12", pages[0]);
-			Assert.DoesNotContain("계정13", pages[0]);
-			Assert.Contains("2024년 03월 05일  (2/2)", pages[1]);
-			Assert.Contains("2024년 03월 06일", pages[2]);
-			Assert.Contains("250,000", pages[2]);
-			Assert.Equal(new[] { true, false, true }, pages.Select(p => p.Contains(A3.Stamp)));
+			Assert.Equal(2, pages.Count);
+			// A voucher prints its slips, then its date.
+			Assert.Equal(new[] { "계정12", "2024년 03월 05일  (1/2)", "계정13", "2024년 03월 05일  (2/2)" },
+				pages[0].Where(s => s == "계정12" || s == "계정13" || s.StartsWith("2024년")));
+			Assert.Contains("2024년 03월 06일", pages[1]);
+			Assert.Contains("250,000", pages[1]);
+			Assert.Equal(new[] { 1, 1 }, pages.Select(p => Count(p, A3.Stamp)));
 		}
 
 		[Fact]
