@@ -349,30 +349,38 @@ namespace Draderex.Vote.DraderexVote
             // DraderexVote07, and 1 and 3 both open DraderexVote08.
             if (flex[flex.Row, "VoteType"].ToString() == "0")
             {
-                DraderexVote06 fm = new DraderexVote06(SelectedKey);
-                fm.ShowDialog();
-                // The list is reloaded only when the dialog reports a change.
-                if (fm.IsChange) Query();
+                using (DraderexVote06 fm = new DraderexVote06(SelectedKey))
+                {
+                    fm.ShowDialog();
+                    // The list is reloaded only when the dialog reports a change.
+                    if (fm.IsChange) Query();
+                }
             }
             else if (flex[flex.Row, "VoteType"].ToString() == "2")
             {
-                DraderexVote07 fm = new DraderexVote07(SelectedKey);
-                fm.ShowDialog();
-                if (fm.IsChange) Query();
+                using (DraderexVote07 fm = new DraderexVote07(SelectedKey))
+                {
+                    fm.ShowDialog();
+                    if (fm.IsChange) Query();
+                }
             }
             else if (flex[flex.Row, "VoteType"].ToString() == "1")
             {
                 // DraderexVote08 gets the type from drMaster, not from the grid row, so drMaster
                 // must match the selected vote.
-                DraderexVote08 fm = new DraderexVote08(SelectedKey, drMaster["VoteType"].ToString());
-                fm.ShowDialog();
-                if (fm.IsChange) Query();
+                using (DraderexVote08 fm = new DraderexVote08(SelectedKey, drMaster["VoteType"].ToString()))
+                {
+                    fm.ShowDialog();
+                    if (fm.IsChange) Query();
+                }
             }
             else if (flex[flex.Row, "VoteType"].ToString() == "3")
             {
-                DraderexVote08 fm = new DraderexVote08(SelectedKey, drMaster["VoteType"].ToString());
-                fm.ShowDialog();
-                if (fm.IsChange) Query();
+                using (DraderexVote08 fm = new DraderexVote08(SelectedKey, drMaster["VoteType"].ToString()))
+                {
+                    fm.ShowDialog();
+                    if (fm.IsChange) Query();
+                }
             }
 
             // The saved row is restored after a possible reload, which assumes the row order did

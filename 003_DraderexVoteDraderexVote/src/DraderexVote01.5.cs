@@ -122,27 +122,35 @@ namespace Draderex.Vote.DraderexVote
                     // receives the type from drMaster and decides how to behave.
                     if (flex[flex.Row, "VoteType"].ToString() == "0") // 단일선택
                     {
-                        DraderexVote06 _frm = new DraderexVote06(SelectedKey, Convert.ToInt32(flexItem[itemrow, "ItemNo"]));
-                        _frm.ShowDialog();
-                        if (_frm.IsChange) Query();
+                        using (DraderexVote06 _frm = new DraderexVote06(SelectedKey, Convert.ToInt32(flexItem[itemrow, "ItemNo"])))
+                        {
+                            _frm.ShowDialog();
+                            if (_frm.IsChange) Query();
+                        }
                     }
                     else if (flex[flex.Row, "VoteType"].ToString() == "2") // 등수
                     {
-                        DraderexVote07 _frm = new DraderexVote07(SelectedKey, Convert.ToInt32(flexItem[itemrow, "ItemNo"]));
-                        _frm.ShowDialog();
-                        if (_frm.IsChange) Query();
+                        using (DraderexVote07 _frm = new DraderexVote07(SelectedKey, Convert.ToInt32(flexItem[itemrow, "ItemNo"])))
+                        {
+                            _frm.ShowDialog();
+                            if (_frm.IsChange) Query();
+                        }
                     }
                     else if (this.flex[this.flex.Row, "VoteType"].ToString() == "1")   // 다중선택
                     {
-                        DraderexVote08 _frm = new DraderexVote08(SelectedKey, drMaster["VoteType"].ToString(),Convert.ToInt32(flexItem[itemrow, "ItemNo"]), flexItem[itemrow, "ItemName"].ToString());
-                        _frm.ShowDialog();
-                        if (_frm.IsChange) Query();
+                        using (DraderexVote08 _frm = new DraderexVote08(SelectedKey, drMaster["VoteType"].ToString(),Convert.ToInt32(flexItem[itemrow, "ItemNo"]), flexItem[itemrow, "ItemName"].ToString()))
+                        {
+                            _frm.ShowDialog();
+                            if (_frm.IsChange) Query();
+                        }
                     }
                     else if (this.flex[this.flex.Row, "VoteType"].ToString() == "3")   // 배당
                     {
-                        DraderexVote08 _frm = new DraderexVote08(SelectedKey, drMaster["VoteType"].ToString(), Convert.ToInt32(flexItem[itemrow, "ItemNo"]), flexItem[itemrow, "ItemName"].ToString());
-                        _frm.ShowDialog();
-                        if (_frm.IsChange) Query();
+                        using (DraderexVote08 _frm = new DraderexVote08(SelectedKey, drMaster["VoteType"].ToString(), Convert.ToInt32(flexItem[itemrow, "ItemNo"]), flexItem[itemrow, "ItemName"].ToString()))
+                        {
+                            _frm.ShowDialog();
+                            if (_frm.IsChange) Query();
+                        }
                     }
                     // The vote row is restored after a possible Query rebind, but the item row is
                     // not.
@@ -182,8 +190,8 @@ namespace Draderex.Vote.DraderexVote
             report.DataSource = this.dtVoter.DefaultView;
             // The margin is in inches. 0.78740156 inches equals 20 mm.
             report.PageSettings.Margins.Top = 0.78740156f;
-            Draderex.Report.Preview _frm = new Draderex.Report.Preview(report);
-            _frm.ShowDialog();        
+            using (Draderex.Report.Preview _frm = new Draderex.Report.Preview(report))
+                _frm.ShowDialog();        
         }
 
         private void ResultReport()
@@ -230,8 +238,8 @@ namespace Draderex.Vote.DraderexVote
             report.dtSub2 = dtpercent;
             report.dtSub1 = dt;
             report.PageSettings.Margins.Top = 0.78740156f;
-            Draderex.Report.Preview _frm = new Draderex.Report.Preview(report);
-            _frm.ShowDialog();
+            using (Draderex.Report.Preview _frm = new Draderex.Report.Preview(report))
+                _frm.ShowDialog();
         }
 
         private void FrmVote_Load(object sender, System.EventArgs e)
@@ -282,10 +290,12 @@ namespace Draderex.Vote.DraderexVote
 
         private void BtnAdd_Click(object sender, System.EventArgs e)
         {
-            DraderexVote05 _frm = new DraderexVote05();
-            _frm.ShowDialog();
-            // The list reloads only when the add form reports a change.
-            if (_frm.IsChange) Query();        
+            using (DraderexVote05 _frm = new DraderexVote05())
+            {
+                _frm.ShowDialog();
+                // The list reloads only when the add form reports a change.
+                if (_frm.IsChange) Query();        
+            }
         }
 
         private void BtnDel_Click(object sender, System.EventArgs e)
@@ -391,16 +401,17 @@ namespace Draderex.Vote.DraderexVote
             // The roll can be imported from the database or from Excel. Both paths write the same
             // log entry and refresh the same way.
             if (!IsCheckModify()) return;
-            DraderexVote02 _frm = new DraderexVote02(Convert.ToInt32(flex[flex.Row, "VoteKey"]));
-
-            _frm.ShowDialog();
-            if (_frm.IsChange)
+            using (DraderexVote02 _frm = new DraderexVote02(Convert.ToInt32(flex[flex.Row, "VoteKey"])))
             {
-                new Comm.Log().WriteVote("<선거인명부 DB생성> 투표명 : " + flex[flex.Row, "Subject"].ToString() + ", 시작일시 : " + flex[flex.Row, "VoteDate_S"].ToString() + ", 종료일시 : " + flex[flex.Row, "VoteDate_E"].ToString());                   
-                // Query rebinds the vote grid, so the row is saved first and set again afterwards.
-                int voterow = flex.Row;
-                Query();
-                flex.Row = voterow;
+                _frm.ShowDialog();
+                if (_frm.IsChange)
+                {
+                    new Comm.Log().WriteVote("<선거인명부 DB생성> 투표명 : " + flex[flex.Row, "Subject"].ToString() + ", 시작일시 : " + flex[flex.Row, "VoteDate_S"].ToString() + ", 종료일시 : " + flex[flex.Row, "VoteDate_E"].ToString());                   
+                    // Query rebinds the vote grid, so the row is saved first and set again afterwards.
+                    int voterow = flex.Row;
+                    Query();
+                    flex.Row = voterow;
+                }
             }
         }
 
@@ -412,14 +423,16 @@ namespace Draderex.Vote.DraderexVote
                 return;
             }
             if (!IsCheckModify()) return;
-            DraderexVote03 _frm = new DraderexVote03(Convert.ToInt32(flex[flex.Row, "VoteKey"]));
-            _frm.ShowDialog();
-            if (_frm.IsChange)
+            using (DraderexVote03 _frm = new DraderexVote03(Convert.ToInt32(flex[flex.Row, "VoteKey"])))
             {
-                new Comm.Log().WriteVote("<선거인명부 DB생성> 투표명 : " + flex[flex.Row, "Subject"].ToString() + ", 시작일시 : " + flex[flex.Row, "VoteDate_S"].ToString() + ", 종료일시 : " + flex[flex.Row, "VoteDate_E"].ToString());                   
-                int voterow = flex.Row;
-                Query();
-                flex.Row = voterow;
+                _frm.ShowDialog();
+                if (_frm.IsChange)
+                {
+                    new Comm.Log().WriteVote("<선거인명부 DB생성> 투표명 : " + flex[flex.Row, "Subject"].ToString() + ", 시작일시 : " + flex[flex.Row, "VoteDate_S"].ToString() + ", 종료일시 : " + flex[flex.Row, "VoteDate_E"].ToString());                   
+                    int voterow = flex.Row;
+                    Query();
+                    flex.Row = voterow;
+                }
             }
         }
         private void BtnClose_Click(object sender, System.EventArgs e)
@@ -441,8 +454,8 @@ namespace Draderex.Vote.DraderexVote
                 MessageBox.Show("『" + flex[flex.Row, "Subject"] + "』\n\n[" + lblVoteState.Text + "] 상태이므로 작업을 진행할 수 없습니다.       ", "문자전송", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             } 
-            DraderexVote04 _frm = new DraderexVote04(SelectedKey, lblVoteKind.Text, lblSubject.Text);
-            _frm.ShowDialog();
+            using (DraderexVote04 _frm = new DraderexVote04(SelectedKey, lblVoteKind.Text, lblSubject.Text))
+                _frm.ShowDialog();
         }
 
         private void BtnItemAdd_Click(object sender, EventArgs e)

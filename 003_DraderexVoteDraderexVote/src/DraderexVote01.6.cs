@@ -40,13 +40,15 @@ namespace Draderex.Vote.DraderexVote
 
             if (dr == DialogResult.Yes)
             {
-                DraderexVote09 voteOpen = new DraderexVote09(drMaster["VoteKey"].ToString(), drMaster["VoteType"].ToString(), drMaster["TargetCount"].ToString());
-                voteOpen.ShowDialog();
+                using (DraderexVote09 voteOpen = new DraderexVote09(drMaster["VoteKey"].ToString(), drMaster["VoteType"].ToString(), drMaster["TargetCount"].ToString()))
+                {
+                    voteOpen.ShowDialog();
 
-                // Re-query only when the dialog reports a change, so an unchanged run keeps the
-                // current grid.
-                if(voteOpen.IsChange)
-                    Query();
+                    // Re-query only when the dialog reports a change, so an unchanged run keeps the
+                    // current grid.
+                    if(voteOpen.IsChange)
+                        Query();
+                }
             }
         }
         #endregion    

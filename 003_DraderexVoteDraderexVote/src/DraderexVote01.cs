@@ -455,34 +455,36 @@ namespace Draderex.Vote.DraderexVote
                 default:
                     int row = flex.Row;
 
-                    DraderexVote05 dlg = new DraderexVote05(Convert.ToInt32(flex[flex.Row, "VoteKey"]),Convert.ToInt32(drMaster["IsStop"].ToString()));
-                    dlg.ShowDialog();
-
-                    if (dlg.IsChange)
+                    using (DraderexVote05 dlg = new DraderexVote05(Convert.ToInt32(flex[flex.Row, "VoteKey"]),Convert.ToInt32(drMaster["IsStop"].ToString())))
                     {
-                        if (flex.Rows.Count == 2)
-                        {
-                            SelectedKey = -1;
-                            Query();
-                        }
-                        else
-                        {
-                            if (cmbState.Text != "전체")
-                            {
-                                if (flex.Row == 1)
-                                {
-                                    SelectedKey = Convert.ToInt32(flex[flex.Row + 1, "VoteKey"]);
-                                }
-                                else
-                                    SelectedKey = Convert.ToInt32(flex[flex.Row - 1, "VoteKey"]);
-                            }
-                            Query();
-                        }
+                        dlg.ShowDialog();
 
-                        if (row < flex.Rows.Count)
-                            flex.Row = row;
-                        else
-                            flex.Row = flex.Rows.Count - 1;
+                        if (dlg.IsChange)
+                        {
+                            if (flex.Rows.Count == 2)
+                            {
+                                SelectedKey = -1;
+                                Query();
+                            }
+                            else
+                            {
+                                if (cmbState.Text != "전체")
+                                {
+                                    if (flex.Row == 1)
+                                    {
+                                        SelectedKey = Convert.ToInt32(flex[flex.Row + 1, "VoteKey"]);
+                                    }
+                                    else
+                                        SelectedKey = Convert.ToInt32(flex[flex.Row - 1, "VoteKey"]);
+                                }
+                                Query();
+                            }
+
+                            if (row < flex.Rows.Count)
+                                flex.Row = row;
+                            else
+                                flex.Row = flex.Rows.Count - 1;
+                        }
                     }
                     break;
             }

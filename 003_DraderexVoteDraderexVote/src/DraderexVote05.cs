@@ -701,27 +701,31 @@ namespace Draderex.Vote.DraderexVote
             {
                 if (cmbType.SelectedValue.ToString() == "1")
                 {
-                    DraderexVote06 frm = new DraderexVote06(p_VoteKey, voteitem, bvoteContent);
-                    frm.ShowDialog();
-
-                    if (frm.IsChange)
+                    using (DraderexVote06 frm = new DraderexVote06(p_VoteKey, voteitem, bvoteContent))
                     {
-                        voteitem = frm.voteitem;
-                        bvoteContent = frm.bvoteContent;
+                        frm.ShowDialog();
 
+                        if (frm.IsChange)
+                        {
+                            voteitem = frm.voteitem;
+                            bvoteContent = frm.bvoteContent;
+
+                        }
                     }
 
                 }
                 else if (cmbType.SelectedValue.ToString() == "3")
                 {
-                    DraderexVote07 frm = new DraderexVote07(p_VoteKey, voteitem, bvoteContent);
-                    frm.ShowDialog();
-
-                    if (frm.IsChange)
+                    using (DraderexVote07 frm = new DraderexVote07(p_VoteKey, voteitem, bvoteContent))
                     {
-                        voteitem = frm.voteitem;
-                        bvoteContent = frm.bvoteContent;
+                        frm.ShowDialog();
 
+                        if (frm.IsChange)
+                        {
+                            voteitem = frm.voteitem;
+                            bvoteContent = frm.bvoteContent;
+
+                        }
                     }
                 }
             }
@@ -729,24 +733,28 @@ namespace Draderex.Vote.DraderexVote
             {
                 if (cmbType.SelectedValue.ToString() == "1")
                 {
-                    DraderexVote06 frm = new DraderexVote06(voteitem);
-                    frm.ShowDialog();
-
-                    if (frm.IsChange)
+                    using (DraderexVote06 frm = new DraderexVote06(voteitem))
                     {
-                        voteitem = frm.voteitem;
+                        frm.ShowDialog();
 
+                        if (frm.IsChange)
+                        {
+                            voteitem = frm.voteitem;
+
+                        }
                     }
                 }
                 else if (cmbType.SelectedValue.ToString() == "3")
                 {
-                    DraderexVote07 frm = new DraderexVote07(voteitem);
-                    frm.ShowDialog();
-
-                    if (frm.IsChange)
+                    using (DraderexVote07 frm = new DraderexVote07(voteitem))
                     {
-                        voteitem = frm.voteitem;
+                        frm.ShowDialog();
 
+                        if (frm.IsChange)
+                        {
+                            voteitem = frm.voteitem;
+
+                        }
                     }
                 }
             }

@@ -74,11 +74,9 @@ namespace Vote.Tests
             try { act(); }
             finally { timer.Stop(); timer.Dispose(); }
             Application.DoEvents();
-            // The program leaves its dialogs to the collector; under Mono a form finalized on the
-            // finalizer thread lays out its owner there, so they are disposed here on the UI thread.
-            foreach (Form f in opened) if (!f.IsDisposed) f.Dispose();
+            foreach (Form f in opened) if (f.GetType().Namespace.StartsWith("Draderex.") && !f.IsDisposed) messages.Add("NOT DISPOSED " + f.GetType().Name);
             if (queue.Count > 0) messages.Add("NOT OPENED: " + queue.Count + " answer(s) left");
-            string wrong = messages.FirstOrDefault(m => m.StartsWith("ANSWER FAILED") || m.StartsWith("UNANSWERED") || m.StartsWith("NOT OPENED") || m.StartsWith("LEFT OPEN"));
+            string wrong = messages.FirstOrDefault(m => m.StartsWith("ANSWER FAILED") || m.StartsWith("UNANSWERED") || m.StartsWith("NOT OPENED") || m.StartsWith("LEFT OPEN") || m.StartsWith("NOT DISPOSED"));
             if (wrong != null) throw new InvalidOperationException(string.Join("\n", messages));
             return messages;
         }
