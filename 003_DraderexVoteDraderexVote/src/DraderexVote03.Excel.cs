@@ -37,7 +37,7 @@ namespace Draderex.Vote.DraderexVote
                     string[] v = new string[6];
                     for (int c = 1; c <= 6; c++)
                     {
-                        object o = ws.Cells[r, c].Value2;
+                        object o = ws.Cells[r, c].Value;
                         v[c - 1] = o == null ? "" : (o is DateTime ? ((DateTime)o).ToString("yyyy-MM-dd") : o.ToString().Trim());
                     }
                     if (v[0] == "" || v[1] == "" || v[2] == "" || v[3] == "") continue;

@@ -92,6 +92,6 @@ namespace Microsoft.Office.Interop.Excel
         public Range this[int row, int col] => new Range(sheet, 1, sheet.Value(row, col));
 
         /// <summary>The cell's value: text, a number as double, a date as DateTime; null when empty.</summary>
-        public object Value2 => value;
+        public object Value => value;
     }
 }

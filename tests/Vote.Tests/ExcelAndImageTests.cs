@@ -27,7 +27,7 @@ namespace Vote.Tests
             f.AcceptButton.PerformClick();
         };
 
-        /// <summary>A one-sheet .xlsx of the given rows, numbers as numbers and the rest as text.</summary>
+        /// <summary>A one-sheet .xlsx of the given rows, numbers as numbers, dates as date cells and the rest as text.</summary>
         static string Workbook(params object[][] rows)
         {
             string path = Path.Combine(Path.GetTempPath(), "voters_" + Guid.NewGuid().ToString("N") + ".xlsx");
@@ -39,6 +39,7 @@ namespace Vote.Tests
                 {
                     string at = (char)('A' + c) + (r + 1).ToString();
                     sheet.Append(rows[r][c] is int ? $"<c r=\"{at}\"><v>{rows[r][c]}</v></c>"
+                        : rows[r][c] is DateTime d ? $"<c r=\"{at}\" s=\"1\"><v>{d.ToOADate()}</v></c>"
                         : $"<c r=\"{at}\" t=\"inlineStr\"><is><t>{rows[r][c]}</t></is></c>");
                 }
                 sheet.Append("</row>");
@@ -54,6 +55,7 @@ namespace Vote.Tests
                 Add("_rels/.rels", "<Relationships xmlns=\"" + ns + "package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"" + ns + "officeDocument/2006/relationships/officeDocument\" Target=\"xl/workbook.xml\"/></Relationships>");
                 Add("xl/workbook.xml", "<workbook xmlns=\"" + ns + "spreadsheetml/2006/main\" xmlns:r=\"" + ns + "officeDocument/2006/relationships\"><sheets><sheet name=\"Sheet1\" sheetId=\"1\" r:id=\"rId1\"/></sheets></workbook>");
                 Add("xl/_rels/workbook.xml.rels", "<Relationships xmlns=\"" + ns + "package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"" + ns + "officeDocument/2006/relationships/worksheet\" Target=\"worksheets/sheet1.xml\"/></Relationships>");
+                Add("xl/styles.xml", "<styleSheet xmlns=\"" + ns + "spreadsheetml/2006/main\"><cellXfs count=\"2\"><xf numFmtId=\"0\"/><xf numFmtId=\"14\" applyNumberFormat=\"1\"/></cellXfs></styleSheet>");
                 Add("xl/worksheets/sheet1.xml", "<worksheet xmlns=\"" + ns + "spreadsheetml/2006/main\"><sheetData>" + sheet + "</sheetData></worksheet>");
             }
             return path;
@@ -70,7 +72,7 @@ namespace Vote.Tests
                     new object[] { "동", "호", "이름", "핸드폰번호", "관계", "생년월일" },
                     new object[] { 101, 1001, "김철수", "010-1111-2222", "세대주", "1970-01-01" },
                     new object[] { 101, 1002, "이영희", "010-3333-4444", "배우자", "" },
-                    new object[] { 102, 201, "박민수", "010 5555 6666", "세대주", "1985-05-05" },
+                    new object[] { 102, 201, "박민수", "010 5555 6666", "세대주", new DateTime(1985, 5, 5) },
                     new object[] { 103, 301, "최번호", "", "세대주", "" });
 
                 Draderex.Vote.Comm.VoteCommon.AptCode = "T_XL"; // set by the main window, which opens this one
