@@ -27,10 +27,32 @@ namespace Vote.Tests
             f.AcceptButton.PerformClick();
         };
 
-        /// <summary>A one-sheet .xlsx of the given rows, numbers as numbers, dates as date cells and the rest as text.</summary>
-        static string Workbook(params object[][] rows)
+        /// <summary>
+        /// Runs a test body in folders of its own, removed afterwards: the current folder (where the program
+        /// writes an image's upload copy) is a new empty one, which the file dialog lists, and the body gets
+        /// another for its input. Mono's file dialog can hang making thumbnails of the images it lists.
+        /// </summary>
+        static void Test(Action<string> body)
         {
-            string path = Path.Combine(Path.GetTempPath(), "voters_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            string input = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string work = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string previous = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(work);
+            // Mono's file dialog opens in the folder it was last left in (kept in ~/.mono/mwf_config): this one.
+            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", work });
+            try { Ui.Test(() => body(input)); }
+            finally
+            {
+                Directory.SetCurrentDirectory(previous);
+                Directory.Delete(input, true);
+                Directory.Delete(work, true);
+            }
+        }
+
+        /// <summary>A one-sheet .xlsx of the given rows in the folder, numbers as numbers, dates as date cells and the rest as text.</summary>
+        static string Workbook(string folder, params object[][] rows)
+        {
+            string path = Path.Combine(folder, "voters.xlsx");
             var sheet = new StringBuilder();
             for (int r = 0; r < rows.Length; r++)
             {
@@ -64,11 +86,11 @@ namespace Vote.Tests
         [Fact]
         public void ExcelImport_MarksRegisteredVoters_AndSavesTheChecked()
         {
-            Ui.Test(() =>
+            Test(folder =>
             {
                 int key = Db.NewVote("T_XL", "엑셀 명부", DateTime.Now.AddDays(1), DateTime.Now.AddDays(2));
                 Db.NewVoter(key, "T_XL", 101, 1001, "김철수", "01011112222");
-                string book = Workbook(
+                string book = Workbook(folder,
                     new object[] { "동", "호", "이름", "핸드폰번호", "관계", "생년월일" },
                     new object[] { 101, 1001, "김철수", "010-1111-2222", "세대주", "1970-01-01" },
                     new object[] { 101, 1002, "이영희", "010-3333-4444", "배우자", "" },
@@ -100,11 +122,10 @@ namespace Vote.Tests
         [Fact]
         public void CandidateImage_UploadedWithTheCandidate_ShownOnOpen_DeletedWithIt()
         {
-            Ui.Test(() =>
+            Test(folder =>
             {
                 int key = Db.NewVote("T_IMG", "이미지", DateTime.Now.AddDays(1), DateTime.Now.AddDays(2));
-                Directory.SetCurrentDirectory(Path.GetTempPath()); // the program writes the upload copy here
-                string png = Path.Combine(Path.GetTempPath(), "candidate_" + key + ".png");
+                string png = Path.Combine(folder, "candidate.png");
                 using (var bmp = new Bitmap(40, 30)) { bmp.SetPixel(1, 1, Color.Red); bmp.Save(png); }
                 string url = $"http://www.vote-images.example/vote/itemimages/v_{key}_1.png";
 
