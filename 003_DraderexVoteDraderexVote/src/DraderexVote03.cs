@@ -346,7 +346,7 @@ namespace Draderex.Vote.DraderexVote
         }
         private void BtnSave_Click(object sender, EventArgs e)
         {
-            voterSave();
+            btnvoterSave();
         }
         private void FrmVote05_KeyUp(object sender, KeyEventArgs e)
         {

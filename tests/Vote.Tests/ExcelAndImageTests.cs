@@ -106,16 +106,30 @@ namespace Vote.Tests
 
                 Ui.Get<CheckBox>(f, "chkAll").Checked = true;
                 Assert.Equal(new object[] { false, true, true }, dt.Rows.Cast<DataRow>().Select(r => r["IsCheck"]));
-                Ui.Run(() => Ui.Click(f, "btnSave"), Ui.Ok);
-                f.Close();
+                // 예 replaces the vote's roll with the checked rows.
+                var said = Ui.Run(() => Ui.Click(f, "btnSave"), Ui.Yes, Ui.Ok);
+                Assert.Contains("등록되어있는 데이터를 삭제하고 저장 하시겠습니까?", said[0]);
+                Assert.Contains("저장되었습니다.", said[1]);
 
                 DataTable saved = Db.Query("SELECT VoterName,MobileNo,Birthday,HouseCode FROM vote_voter WHERE VoteKey=@p0 ORDER BY DongNo,HouseNo", key);
-                Assert.Equal(new[] { "김철수", "이영희", "박민수" }, saved.Rows.Cast<DataRow>().Select(r => r["VoterName"].ToString()));
-                Assert.Equal("01033334444", saved.Rows[1]["MobileNo"]);
-                Assert.Equal(DBNull.Value, saved.Rows[1]["Birthday"]);
-                Assert.Equal("1985-05-05", saved.Rows[2]["Birthday"]);
-                Assert.Equal("T_XL01020201", saved.Rows[2]["HouseCode"]);
-                Assert.Equal(3, Convert.ToInt32(Db.Scalar("SELECT TargetCount FROM vote_master WHERE VoteKey=@p0", key)));
+                Assert.Equal(new[] { "이영희", "박민수" }, saved.Rows.Cast<DataRow>().Select(r => r["VoterName"].ToString()));
+                Assert.Equal("01033334444", saved.Rows[0]["MobileNo"]);
+                Assert.Equal(DBNull.Value, saved.Rows[0]["Birthday"]);
+                Assert.Equal("1985-05-05", saved.Rows[1]["Birthday"]);
+                Assert.Equal("T_XL01020201", saved.Rows[1]["HouseCode"]);
+                Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT TargetCount FROM vote_master WHERE VoteKey=@p0", key)));
+
+                // 아니오 keeps the roll and stops at a loaded voter already on it.
+                Assert.Empty(Ui.Run(() => Ui.Click(f, "btnExLoad"), Pick(book)));
+                said = Ui.Run(() => Ui.Click(f, "btnSave"), x => x.DialogResult = DialogResult.No, Ui.Ok);
+                Assert.Contains("중복된 내용이 있습니다.", said[1]);
+                f.Close();
+                Assert.Equal(2, Db.Query("SELECT VoterName FROM vote_voter WHERE VoteKey=@p0", key).Rows.Count);
+
+                var empty = new DraderexVote03(key);
+                empty.Show();
+                Assert.Contains("저장 할 내역이 없습니다.", Assert.Single(Ui.Run(() => Ui.Click(empty, "btnSave"), Ui.Ok)));
+                empty.Close();
             });
         }
 
