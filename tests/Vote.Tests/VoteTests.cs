@@ -246,15 +246,17 @@ namespace Vote.Tests
                         DELETE FROM tb_apt_House WHERE DongCode='T08D1'
                         DELETE FROM tb_apt_Dong WHERE AptCode='T0008'
                         INSERT INTO tb_apt_Dong (AptCode,DongCode,DongNo) VALUES ('T0008','T08D1',101)
-                        INSERT INTO tb_apt_House (HouseCode,DongCode,HouseNo) VALUES ('T08H1','T08D1',1001)
-                        INSERT INTO tb_apt_House (HouseCode,DongCode,HouseNo) VALUES ('T08H2','T08D1',1002)
+                        INSERT INTO tb_apt_House (HouseCode,DongCode,HouseNo) VALUES ('T000801011001','T08D1',1001)
+                        INSERT INTO tb_apt_House (HouseCode,DongCode,HouseNo) VALUES ('T000801011002','T08D1',1002)
                         INSERT INTO tb_apt_Tenant (AptCode,HouseCode,TenantCode,ResideNo,HouseHolder,MobileNo,Birthday,Sex,IsLeaving,RealDate,TKindCode,TelNo,AbodeCode)
-                            VALUES ('T0008','T08H1','T08T1',1,'박세대','010-1111-0001','1970-01-01','M',0,'2020-01-01','00','','1')
+                            VALUES ('T0008','T000801011001','T08T1',1,'박세대','010-1111-0001','1970-01-01','M',0,'2020-01-01','00','','1')
                         INSERT INTO tb_apt_Tenant (AptCode,HouseCode,TenantCode,ResideNo,HouseHolder,MobileNo,Birthday,Sex,IsLeaving,RealDate,TKindCode,TelNo,AbodeCode)
-                            VALUES ('T0008','T08H2','T08T2',1,'최세대','010-1111-0002','1980-01-01','F',0,'2020-01-01','00','','1')
+                            VALUES ('T0008','T000801011002','T08T2',1,'최세대','010-1111-0002','1980-01-01','F',0,'2020-01-01','00','','1')
                         INSERT INTO tb_apt_Family (AptCode,HouseCode,TenantCode,ResideNo,FamilyName,MobileNo,Relation,Birthday,Sex,IsLeaving)
-                            VALUES ('T0008','T08H1','T08T1',1,'박가족','010-1111-0003','자','2000-01-01','M',0)", cn).ExecuteNonQuery();
+                            VALUES ('T0008','T000801011001','T08T1',1,'박가족','010-1111-0003','자','2000-01-01','M',0)", cn).ExecuteNonQuery();
                 }
+                // On the roll under another name, with 최세대's house and phone.
+                Db.NewVoter(key, "T0008", 101, 1002, "최다른", "01011110002");
                 var f = Ui.Open("T0008");
                 Tab(f, 1);
                 var msgs = Ui.Run(() => Ui.Get<ToolStripMenuItem>(f, "menu_importDB").PerformClick(), d =>
@@ -262,11 +264,17 @@ namespace Vote.Tests
                     Ui.Click(d, "btnQuery");
                     Ui.Get<ChkBox>(d, "chkAll").Checked = true;
                     Ui.Click(d, "btnSave");
+                    Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM vote_voter WHERE VoteKey=@p0", key)));
+                    Ui.Get<DataTable>(d, "dtWork").Select("VoterName='최세대'")[0]["IsCheck"] = false;
+                    Ui.Click(d, "btnSave");
+                    Assert.Equal(new[] { "박가족:O", "박세대:O", "최세대:X" }, Ui.Get<DataTable>(d, "dtWork").Rows.Cast<DataRow>()
+                        .Select(r => r["VoterName"] + ":" + r["Existence_YN"]).OrderBy(x => x));
                     d.Close();
-                }, Ui.Ok);
-                Assert.Single(msgs);
+                }, Ui.Ok, Ui.Ok);
+                Assert.Contains("101동 1002호 - 중복 오류", msgs[0]);
+                Assert.Contains("저장 되었습니다.", msgs[1]);
                 DataTable voters = Db.Query("SELECT * FROM vote_voter WHERE VoteKey=@p0 ORDER BY VoterName", key);
-                Assert.Equal(new[] { "박가족", "박세대", "최세대" }, voters.Rows.Cast<DataRow>().Select(r => r["VoterName"].ToString()));
+                Assert.Equal(new[] { "박가족", "박세대", "최다른" }, voters.Rows.Cast<DataRow>().Select(r => r["VoterName"].ToString()));
                 Assert.Equal("T000801011001", voters.Rows[0]["HouseCode"].ToString().Trim());
                 Assert.Equal("01011110003", voters.Rows[0]["MobileNo"].ToString().Trim());
                 Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT TargetCount FROM vote_master WHERE VoteKey=@p0", key)));
