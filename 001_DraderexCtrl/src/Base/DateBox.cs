@@ -583,13 +583,16 @@ namespace Draderex.Ctrl.Base
             else if (Position >= 7)
             {	// 2001-08-31 - 일
                 string temp = Convert.ToString(e.KeyChar);
+                if (Convert.ToInt32(stringMonth) < 1 || Convert.ToInt32(stringMonth) > 12)
+                    Check();
                 string strMaxDay = LastDay().Day.ToString();
 
-                // A digit above the first digit of the month length is appended and falls back to
-                // "0d" on overflow. In a 28-day month, "2" then "9" gives "09".
+                // A digit above the first digit of the month length is appended to a partial day
+                // (a finished day starts over as "0d") and falls back to "0d" on overflow. In a
+                // 28-day month, "2" then "9" gives "09".
                 if (Convert.ToInt32(temp) > Convert.ToInt32(strMaxDay.Substring(0, 1)))
                 {
-                    stringDay = stringDay + temp;
+                    stringDay = (stringDay.Length == 2 ? "0" : stringDay) + temp;
                     if (Convert.ToInt32(stringDay) > Convert.ToInt32(strMaxDay))
                         stringDay = "0" + temp;
                 }
