@@ -35,12 +35,15 @@ namespace Draderex.Ctrl.Base
         #endregion
 
         /// <summary>
-        /// On creation the box shows the current month, e.g. 202403 is shown as 2024.03.
+        /// On creation, if no value was assigned, the box shows the current month, e.g. 202403 is shown as 2024.03.
         /// </summary>
         protected override void OnCreateControl()
         {
-            m_yymm = DateTime.Now.ToString("yyyyMM");
-            this.Text = m_yymm.Substring(0, 4) + "." + m_yymm.Substring(4, 2);
+            if (m_yymm == null)
+            {
+                m_yymm = DateTime.Now.ToString("yyyyMM");
+                this.Text = m_yymm.Substring(0, 4) + "." + m_yymm.Substring(4, 2);
+            }
         }
 
 
@@ -86,10 +89,13 @@ namespace Draderex.Ctrl.Base
         private bool CheckValue(string val)
         {
             bool rValue = false;
-            int yyyy = Convert.ToInt32(val.Substring(0, 4));
-            int MM = Convert.ToInt16(val.Substring(4, 2));
+            int yyyy;
+            int MM;
 
-            if (val.Length == 6 && yyyy > 1900 && yyyy < 3000 && (MM > 0 && MM < 13))
+            if (val.Length == 6
+                && int.TryParse(val.Substring(0, 4), System.Globalization.NumberStyles.None, System.Globalization.CultureInfo.InvariantCulture, out yyyy)
+                && int.TryParse(val.Substring(4, 2), System.Globalization.NumberStyles.None, System.Globalization.CultureInfo.InvariantCulture, out MM)
+                && yyyy > 1900 && yyyy < 3000 && (MM > 0 && MM < 13))
                 rValue = true;
 
             return rValue;
@@ -108,7 +114,7 @@ namespace Draderex.Ctrl.Base
         private void MonthBox_Leave(object sender, System.EventArgs e)
         {
             // Only a full six-digit entry is kept. Shorter text reverts to the previous value.
-            if (this.Text.Length == 6)
+            if (this.Text.Length == 6 && CheckValue(this.Text))
                 m_yymm = this.Text;
             if (string.IsNullOrEmpty(m_yymm))
                 this.Text = "";
@@ -122,8 +128,8 @@ namespace Draderex.Ctrl.Base
         }
         private void MonthBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            // Only digits 0–9 are accepted as typed characters.
-            if ((e.KeyChar < '0' || e.KeyChar > '9'))
+            // Only digits 0–9 and control characters such as Backspace are accepted as typed characters.
+            if (!char.IsControl(e.KeyChar) && (e.KeyChar < '0' || e.KeyChar > '9'))
                 e.Handled = true;
         }
 
