@@ -187,7 +187,7 @@ namespace Draderex.Ctrl.Base
                         {
                             int i = this.SelectionStart;
                             this.Text = this.Text.Substring(1);
-                            this.SelectionStart = i - 1;
+                            this.SelectionStart = Math.Max(0, i - 1);
                         }
                     e.Handled = true;
                 }
