@@ -152,6 +152,7 @@ namespace Draderex.Ctrl.Extend
                     items[i].Dispose();
                     items[i] = null;
                     items.RemoveAt(i);
+                    if (displayitemstart >= items.Count) displayitemstart = Math.Max(0, items.Count - 1);
                     break;
                 }
             }
