@@ -49,6 +49,7 @@ namespace Draderex.Report.Apartment2
         int month = 1;
         int day = 1;
         ArrearsDetailReport rpt = new ArrearsDetailReport();
+        private string lastTenantCode;
 
         public UnpaidFeeReport()
         {
@@ -63,6 +64,9 @@ namespace Draderex.Report.Apartment2
         /// </summary>
         private void detail_Format(object sender, EventArgs e)
         {
+            string tenantCode = this.Fields["TenantCode"].Value.ToString();
+            this.detail.Visible = tenantCode != lastTenantCode;
+            lastTenantCode = tenantCode;
             txtDongHo1.Text = string.Format("{0} 동   {1} 호", this.Fields["DongName"].Value, this.Fields["HouseName"].Value);
             txtEndDate1.Text = string.Format("납부기한:    {0} 년    {1} 월    {2} 일", year, month, day);
             // Shows only this tenant's rows in the shared view; doubling single quotes keeps a
@@ -80,6 +84,7 @@ namespace Draderex.Report.Apartment2
             // here so it exists before the first detail pass.
             dtWork = (DataTable)this.DataSource;
             dv = new DataView(dtWork);
+            lastTenantCode = null;
 
             // The due date is split once per run; if EndDate is never set, the notice prints 1900
             // 1 1.
