@@ -77,6 +77,12 @@ namespace Draderex.Report.Apartment3
             }
             else if (LinesCount < 18+30)
             {
+                if (PageNo < 1)
+                {
+                    dr = dtPage.NewRow();
+                    dr["PageNo"] = 1;
+                    dtPage.Rows.Add(dr);
+                }
                 for (int i = 0; i < 30 + 18 - LinesCount; i++)
                 {
                     dr = dtWork.NewRow();
@@ -86,6 +92,12 @@ namespace Draderex.Report.Apartment3
             }
             else if (LinesCount < 18 + 30+30)
             {
+                if (PageNo < 2)
+                {
+                    dr = dtPage.NewRow();
+                    dr["PageNo"] = 2;
+                    dtPage.Rows.Add(dr);
+                }
                 for (int i = 0; i < 30 + 30 + 18 - LinesCount; i++)
                 {
                     dr = dtWork.NewRow();
@@ -93,6 +105,19 @@ namespace Draderex.Report.Apartment3
                     dtWork.Rows.Add(dr);
                 }
 
+            }
+            else
+            {
+                if (P1 == -1)
+                {
+                    PageNo++;
+                    dr = dtPage.NewRow();
+                    dr["PageNo"] = PageNo;
+                    dtPage.Rows.Add(dr);
+                }
+                dr = dtWork.NewRow();
+                dr["PageNo"] = PageNo;
+                dtWork.Rows.Add(dr);
             }
 
 
