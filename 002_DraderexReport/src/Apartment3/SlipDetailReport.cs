@@ -219,7 +219,7 @@ namespace Draderex.Report.Apartment3
             // 
             // txtCostDr22
             // 
-            this.txtCostDr22.DataField = "CostDr2";
+            this.txtCostDr22.DataField = "CostDr1";
             this.txtCostDr22.Height = 0.1574803F;
             this.txtCostDr22.Left = 0.9251969F;
             this.txtCostDr22.MultiLine = false;
