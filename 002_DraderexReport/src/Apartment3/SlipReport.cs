@@ -119,6 +119,8 @@ namespace Draderex.Report.Apartment3
             // compared as text, so it must print as "1".
             if (Fields["GroupPage"].Value.ToString() == "1")
                 subReport1.Report = r;
+            else
+                subReport1.Report = null;
         }
 
         #region ActiveReport Designer generated code
