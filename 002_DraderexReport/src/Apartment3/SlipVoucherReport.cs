@@ -130,9 +130,9 @@ namespace Draderex.Report.Apartment3
 
 		subReport2.Report.DataSource = dtSlip.DefaultView.ToTable();
 		
-        // The approval box appears only on a slip's first page. On later pages subReport1 keeps
-        // whatever report it last held, and the same rApproval instance is reused for every slip.
-        if (Fields["GroupPage"].Value.ToString() == "1") subReport1.Report = r;
+        // The approval box appears only on a slip's first page. On later pages subReport1 is
+        // cleared, and the same rApproval instance is reused for every slip.
+        subReport1.Report = Fields["GroupPage"].Value.ToString() == "1" ? r : null;
     }
 	#endregion
      protected override void Dispose( bool disposing )
