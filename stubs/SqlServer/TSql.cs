@@ -316,7 +316,7 @@ namespace SqlServerStandIn
             throw new TSqlError(102, "Incorrect syntax near '('.");
         }
 
-        // The expression forms: names across databases, ISNULL, GETDATE, CONVERT, and a column compared with a number.
+        // The expression forms: names across databases, ISNULL, GETDATE, SCOPE_IDENTITY (the session's last generated key), CONVERT, and a column compared with a number.
         static List<Tok> Rewrite(List<Tok> t)
         {
             var r = new List<Tok>();
@@ -330,6 +330,7 @@ namespace SqlServerStandIn
                 { r.Add(new Tok(K.Quoted, x.Text)); r.Add(At(1)); i += 3; continue; }
                 if (x.Is("ISNULL") && At(1).Kind == K.LP) { r.Add(new Tok(K.Word, "COALESCE")); continue; }
                 if (x.Is("GETDATE") && At(1).Kind == K.LP && At(2).Kind == K.RP) { r.Add(new Tok(K.Raw, "LOCALTIMESTAMP(3)")); i += 2; continue; }
+                if (x.Is("SCOPE_IDENTITY") && At(1).Kind == K.LP && At(2).Kind == K.RP) { r.Add(new Tok(K.Raw, "lastval()")); i += 2; continue; }
                 if (x.Is("CONVERT") && At(1).Kind == K.LP)
                 {
                     int end = Close(t, i + 1);
