@@ -267,7 +267,14 @@ namespace Draderex.Vote.DraderexVote
                     // In add mode "DELETE" has nothing to remove, so only a real path uploads.
                     if ((this.ImageFile.ToString() != "DELETE") && (this.ImageFile.ToString().Length > 0))
                     {
-                        this.WebImage_Upload(this.Votekey, this.voteItemNo + 1, this.ImageFile.ToString());
+                        try
+                        {
+                            this.WebImage_Upload(this.Votekey, this.voteItemNo + 1, this.ImageFile.ToString());
+                        }
+                        catch (WebException ex)
+                        {
+                            MessageBox.Show(ex.Message, "경고!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        }
                     }
                     this.IsChange = true;
                     // The name is kept before the fields are cleared because the log line below
@@ -410,7 +417,15 @@ namespace Draderex.Vote.DraderexVote
                 // unchanged.
                 if (f.Length < 2000000L)
                 {
-                    this.pictureBox1.Image = Image.FromFile(fd.FileName);
+                    try
+                    {
+                        this.pictureBox1.Image = Image.FromFile(fd.FileName);
+                    }
+                    catch (OutOfMemoryException)
+                    {
+                        MessageBox.Show("\n이미지 파일이 아닙니다.                  \n\n");
+                        return;
+                    }
                     this.ImageFile = fd.FileName;
                     // The pixel size is kept so it can be saved with the row as
                     // ImgWidth/ImgHeight.
