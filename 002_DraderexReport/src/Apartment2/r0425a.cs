@@ -25,6 +25,7 @@ namespace Draderex.Report.Apartment2
         /// </summary>
         private ArrearsDetailReport rpt1 = new ArrearsDetailReport();
         private ArrearsDetailReport rpt2 = new ArrearsDetailReport();
+        private string lastTenantCode;
 
         public r0425a()
         {
@@ -36,6 +37,9 @@ namespace Draderex.Report.Apartment2
 
         private void detail_Format(object sender, System.EventArgs eArgs)
         {
+            string tenantCode = this.Fields["TenantCode"].Value.ToString();
+            this.detail.Visible = tenantCode != lastTenantCode;
+            lastTenantCode = tenantCode;
             // A null DongName or HouseName prints as empty rather than failing.
             txtDongHo1.Text = string.Format("{0} 동   {1} 호", this.Fields["DongName"].Value, this.Fields["HouseName"].Value);
             txtDongHo2.Text = string.Format("{0} 동   {1} 호",this.Fields["DongName"].Value, this.Fields["HouseName"].Value);
@@ -98,6 +102,7 @@ namespace Draderex.Report.Apartment2
             // is re-filtered per household in detail_Format.
             this.dtWork = (System.Data.DataTable)this.DataSource;
             this.dv = new System.Data.DataView(dtWork);
+            lastTenantCode = null;
 
             // EndDate is copied only here, at report start, so it must be set before the report
             // runs; later changes do not reach the printout. If it is never set, 1900-1-1 prints.
