@@ -354,6 +354,10 @@ namespace Draderex.Vote.DraderexVote
             {
                 MessageBox.Show(ex.Message, "경고!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
+            catch (WebException ex)
+            {
+                MessageBox.Show(ex.Message, "경고!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
         }
 
         private void WebImage_Upload(int _votekey, int _itemno, string _sourcefilename)

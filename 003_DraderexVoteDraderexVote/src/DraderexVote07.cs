@@ -320,7 +320,15 @@ namespace Draderex.Vote.DraderexVote
                 FileInfo fileinfo = new FileInfo(CommonDlg1.FileName);
                 if (fileinfo.Length < 0x1e8480L)
                 {
-                    this.pictureBox1.Image = Image.FromFile(CommonDlg1.FileName);
+                    try
+                    {
+                        this.pictureBox1.Image = Image.FromFile(CommonDlg1.FileName);
+                    }
+                    catch (OutOfMemoryException)
+                    {
+                        MessageBox.Show("\n이미지 파일이 아닙니다.                  \n\n");
+                        return;
+                    }
                     this.ImageFile = CommonDlg1.FileName;
                     Bitmap bitmap = new Bitmap(CommonDlg1.FileName);
                     this.ImgWidth = bitmap.Width;
@@ -425,7 +433,14 @@ namespace Draderex.Vote.DraderexVote
                     conn.Close();
                     if ((this.ImageFile.ToString() != "DELETE") && (this.ImageFile.ToString().Length > 0))
                     {
-                        WebImage_Upload(this.Votekey, num + 1, this.ImageFile.ToString());
+                        try
+                        {
+                            WebImage_Upload(this.Votekey, num + 1, this.ImageFile.ToString());
+                        }
+                        catch (WebException exception)
+                        {
+                            MessageBox.Show(exception.Message, "경고!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        }
                     }
                     this.IsChange = true;
                     this.txtItemName.Text = "";
@@ -473,6 +488,10 @@ namespace Draderex.Vote.DraderexVote
                 this.txtItemName.Focus();
             }
             catch (SqlException exception)
+            {
+                MessageBox.Show(exception.Message, "경고!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
+            catch (WebException exception)
             {
                 MessageBox.Show(exception.Message, "경고!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
