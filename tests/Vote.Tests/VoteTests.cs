@@ -77,6 +77,10 @@ namespace Vote.Tests
                 });
                 Assert.Equal("동대표 보궐선거", Db.Scalar("SELECT Subject FROM vote_master WHERE AptCode=@p0", "T0002"));
                 Assert.Equal("동대표 보궐선거", flex[1, "Subject"]);
+
+                Ui.Run(() => Ui.Click(f, "btnAdd"), d => { Ui.Get<CmbBox>(d, "cmbType").SelectedValue = "1"; Ui.Get<TxtBox>(d, "txtSubject").Text = "찬반 투표"; Ui.Click(d, "btnSave"); d.Close(); }, Ui.Ok);
+                object key = Db.Scalar("SELECT VoteKey FROM vote_master WHERE AptCode=@p0 AND Subject=@p1", "T0002", "찬반 투표");
+                Assert.Equal(new[] { "찬성", "반대" }, Db.Query("SELECT ItemName FROM vote_item WHERE VoteKey=@p0 AND ItemNo IN (1,2) ORDER BY ItemNo", key).Rows.Cast<DataRow>().Select(r => r[0].ToString().Trim()));
             });
         }
 
