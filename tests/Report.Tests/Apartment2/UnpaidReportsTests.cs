@@ -58,6 +58,7 @@ namespace Report.Tests.Apartment2
 
 		static DataTable Arrears() => T("TenantCode,DongName,HouseName,LevyYYMM,NLCost,NDCost",
 			"T1", "101", "1203", "2026-01", 120000m, 3600m,
+			"T1", "101", "1203", "2026-02", 110000m, 3300m,
 			"T'2", "102", "304", "2026-02", 80000m, 2400m);
 
 		[Fact]
@@ -69,7 +70,7 @@ namespace Report.Tests.Apartment2
 			var first = pages.Single(p => p.Contains("101 동   1203 호"));
 			var second = pages.Single(p => p.Contains("102 동   304 호"));
 			Assert.Contains("납부기한:    2026 년    3 월    31 일", first);
-			Assert.Subset(first.ToHashSet(), new[] { "2026-01", "120,000", "3,600", "미납관리비 안내" }.ToHashSet());
+			Assert.Subset(first.ToHashSet(), new[] { "2026-01", "120,000", "3,600", "110,000", "3,300", "미납관리비 안내" }.ToHashSet());
 			Assert.DoesNotContain("80,000", first);
 			Assert.Contains("80,000", second);
 			Assert.DoesNotContain("120,000", second);
@@ -84,7 +85,9 @@ namespace Report.Tests.Apartment2
 			Assert.Equal(2, a.Count);
 			var a1 = a.Single(x => x.Contains("101 동   1203 호"));
 			Assert.Subset(a1.ToHashSet(), new[] { "미납 확인서", "관리비 미납", "수령일자 :", "2026 년    3 월    31 일" }.ToHashSet());
-			Assert.Equal(4, a1.Count(s => s == "120,000"));
+			Assert.Equal(2, a1.Count(s => s == "120,000"));
+			Assert.Equal(2, a1.Count(s => s == "110,000"));
+			Assert.Equal(2, a1.Count(s => s == "230,000"));
 			Assert.Equal(1, a1.Count(s => s == "메모"));
 			Assert.DoesNotContain("80,000", a1);
 			var b2 = b.Single(x => x.Contains("102 동   304 호"));

@@ -36,6 +36,7 @@ namespace Report.Tests.Apartment3
 			Assert.Contains("입 금 전 표", pages[0]);
 			Assert.Contains("2024-03-05일  7번 ( 1/2 )", pages[0]);
 			Assert.Contains(A3.Stamp, pages[0]);
+			Assert.DoesNotContain(A3.Stamp, pages[1]);
 			Assert.DoesNotContain("합  계", pages[0]);
 			Assert.Contains("2024-03-05일  7번 ( 2/2 )", pages[1]);
 			Assert.Contains("합  계", pages[1]);
@@ -51,7 +52,7 @@ namespace Report.Tests.Apartment3
 		public void SlipReport2_ThirteenSlipsAVoucher_TwoVouchersAnA4Page_StampOnEachDatesFirstVoucher()
 		{
 			var r = P(new SlipReport2(A3.Rows(17, "SlipDate,ActName,CostDr2,CostDr1,CostDr0,CostCr0,CostCr1,CostCr2",
-				i => new object[] { i < 15 ? D1 : D2, "계정" + i, 1.0m, 0m, 250000m, 0m, 0m, 0m })) { IsApproval = true }, "p_Title", "수입지출 집계표");
+				i => new object[] { i < 15 ? D1 : D2, "계정" + i, 1.0m, 7000m, 250000m, 0m, 0m, 0m })) { IsApproval = true }, "p_Title", "수입지출 집계표");
 			var pages = ReportText.Pages(r);
 			Assert.Equal(2, pages.Count);
 			// A voucher prints its slips, then its date.
@@ -59,6 +60,7 @@ namespace Report.Tests.Apartment3
 				pages[0].Where(s => s == "계정12" || s == "계정13" || s.StartsWith("2024년")));
 			Assert.Contains("2024년 03월 06일", pages[1]);
 			Assert.Contains("250,000", pages[1]);
+			Assert.Equal(17, pages.Sum(p => Count(p, "7,000")));
 			Assert.Equal(new[] { 1, 1 }, pages.Select(p => Count(p, A3.Stamp)));
 		}
 
@@ -80,6 +82,15 @@ namespace Report.Tests.Apartment3
 			Assert.Contains("적요19", pages[1]);
 			Assert.Contains("합계", pages[1]);
 			Assert.Contains("20,000", pages[1]);
+
+			// 18 lines fill the first page, so the totals go on a padded second page; with 78 the totals get a page after the last line.
+			foreach (int n in new[] { 18, 78 })
+			{
+				var p = ReportText.Pages(new ApartmentSlipReport(A3.Rows(n, "ActCode,ActName,Summary,CostDr,CostCr", i => new object[] { "51" + i, "계정" + i, "적요" + i, 1000m, 0m })));
+				Assert.Equal(n == 18 ? 2 : 4, p.Count);
+				Assert.Contains("적요" + (n - 1), p[p.Count - 2]);
+				Assert.Contains("합계", p[p.Count - 1]);
+			}
 		}
 
 		[Fact]
