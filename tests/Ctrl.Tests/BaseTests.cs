@@ -52,6 +52,10 @@ namespace Ctrl.Tests
             Assert.Equal("-12", n.Text);
             Ui.Press(n, '+');
             Assert.Equal("12", n.Text);
+            n.Text = "-5"; n.SelectionStart = 0;
+            Ui.Press(n, '+');                        // caret before the minus
+            Assert.Equal("5", n.Text);
+            Assert.Equal(0, n.SelectionStart);
             n.OutputFormat = "0.0";
             Assert.False(Ui.Press(n, '.'));
             n.Text = "1.5";
@@ -86,6 +90,13 @@ namespace Ctrl.Tests
             Ui.Type(d, "12");                      // a finished day starts over
             Assert.Equal(new DateTime(2024, 3, 12), d.Value);
             Assert.True(Ui.Press(d, 'x'));
+            d.SelectionStart = 5;
+            Ui.Press(d, '0');                      // month "0" is left unfinished
+            d.SelectionStart = 8;
+            Ui.Type(d, "02");                      // the day goes back to the last good month
+            Assert.Equal(new DateTime(2024, 3, 2), d.Value);
+            Ui.Press(d, '4');                      // a finished "02" starts over as "04"
+            Assert.Equal("2024-03-04", d.Text);
         });
 
         [Fact]
@@ -156,6 +167,7 @@ namespace Ctrl.Tests
         {
             var m = new MonthBox(box);
             m.Value = "202401";
+            m.CreateControl();                     // an assigned value outlives creation
             Ui.Raise(m, "OnEnter");
             Assert.Equal("202401", m.Text);
             m.Text = "202403";
@@ -163,6 +175,7 @@ namespace Ctrl.Tests
             Assert.Equal("202403", m.Value);
             Assert.Equal("2024.03", m.Text);
             Assert.True(Ui.Press(m, '.'));
+            Assert.False(Ui.Press(m, '\b'));
             Ui.Raise(m, "OnEnter");
             m.Text = "20245";
             Ui.Raise(m, "OnLeave");
@@ -170,6 +183,7 @@ namespace Ctrl.Tests
             Ui.Raise(m, "OnEnter");
             m.Text = "ab12cd";                     // pasted letters get past the key filter
             Ui.Raise(m, "OnLeave");
+            Assert.Equal("202403", m.Value);
         });
 
         [Fact]

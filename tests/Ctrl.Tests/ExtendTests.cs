@@ -40,6 +40,14 @@ namespace Ctrl.Tests
             tabs.Remove(tabs.items[0]);
             tabs.Remove(tabs.items[0]);
             Assert.Null(tabs.selectedItem);
+
+            tabs.Width = 120;                          // room for one tab: the strip scrolls
+            tabs.Add("d", "Delta");
+            tabs.Add("e", "Echo");
+            Ui.Raise(Ui.Field<Button>(tabs, "btnRight"), "OnClick");
+            Assert.False(tabs.items[0].Visible);
+            tabs.Remove(tabs.items[1]);
+            Assert.True(tabs.items[0].Visible);        // the tab left over is shown again
         });
 
         [Fact]
