@@ -1,4 +1,4 @@
-// The vote program's SQL texts (as written in 003_DraderexVoteDraderexVote/src) run through
+// The vote program's SQL texts (as written in Draderex.Vote/src) run through
 // System.Data.SqlClient against the database that scripts/start-services starts.
 using System;
 using System.Data;
