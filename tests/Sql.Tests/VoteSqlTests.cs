@@ -118,7 +118,7 @@ namespace Sql.Tests
             }
         }
 
-        // DraderexVote01.5: the state of a vote from IsStop and its dates; DraderexVote05: VoteNo runs per apartment.
+        // DraderexVote01.Events: the state of a vote from IsStop and its dates; DraderexVote05: VoteNo runs per apartment.
         [Fact]
         public void VoteStateFollowsStopAndDates()
         {
