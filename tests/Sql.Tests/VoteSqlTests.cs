@@ -151,7 +151,7 @@ namespace Sql.Tests
             }
         }
 
-        // DraderexVote01.SendSms: the SMS row, its log row and the voter's send date, per voter.
+        // DraderexVote01.SendVoteSMS: the SMS row, its log row and the voter's send date, per voter.
         [Fact]
         public void SmsBatchWritesQueueLogAndSendDate()
         {
@@ -250,7 +250,7 @@ namespace Sql.Tests
                 ORDER BY a.HouseCode
                 ";
 
-        // DraderexVote01.SendSms, as written there
+        // DraderexVote01.SendVoteSMS, as written there
         const string SendSms = @"
                 DECLARE @CMID VARCHAR(32)
                 SET @CMID = CONVERT(VARCHAR(8),GETDATE(),112)+REPLACE(CONVERT(VARCHAR(30),GETDATE(),114),':','')+'_'+@AptCode
