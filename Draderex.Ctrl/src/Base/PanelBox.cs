@@ -59,7 +59,7 @@ namespace Draderex.Ctrl.Base
             this.ResumeLayout(false);
         }
 
-        private void UserPanel_Paint(object sender, PaintEventArgs e)
+        private void PanelBox_Paint(object sender, PaintEventArgs e)
         {
             // Returns at once when called with no event args.
             if (e == null || e.Graphics == null)
@@ -87,7 +87,7 @@ namespace Draderex.Ctrl.Base
             }
         }
 
-        private void UserPanel_Resize(object sender, EventArgs e)
+        private void PanelBox_Resize(object sender, EventArgs e)
         {
             // The border coordinates and the rounded region both depend on the size, so both are
             // redone on every resize.
@@ -146,8 +146,8 @@ namespace Draderex.Ctrl.Base
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            this.Paint += new PaintEventHandler(UserPanel_Paint);
-            this.Resize += new EventHandler(UserPanel_Resize);
+            this.Paint += new PaintEventHandler(PanelBox_Paint);
+            this.Resize += new EventHandler(PanelBox_Resize);
             this.ResumeLayout(false);
         }
     }
