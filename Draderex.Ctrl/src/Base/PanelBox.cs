@@ -70,17 +70,17 @@ namespace Draderex.Ctrl.Base
                 // Subtract one so the right and bottom lines land on the last visible pixel: a
                 // panel 100 wide puts its right edge at x = 99.
                 int nWidth = this.Width - 1;
-                int nHeigh = this.Height - 1;
+                int nHeight = this.Height - 1;
 
                 SolidBrush solidBrush = new SolidBrush(this.BackColor);
-                Rectangle rect = new Rectangle(0, 0, nWidth, nHeigh);
+                Rectangle rect = new Rectangle(0, 0, nWidth, nHeight);
                 Pen aPen = new Pen(m_OutLineColor, m_OutLineWidth);
 
                 e.Graphics.FillRectangle(solidBrush, rect);
                 e.Graphics.DrawLine(aPen, 0, 0, nWidth, 0);
-                e.Graphics.DrawLine(aPen, 0, 0, 0, nHeigh);
-                e.Graphics.DrawLine(aPen, nWidth, 0, nWidth, nHeigh);
-                e.Graphics.DrawLine(aPen, 0, nHeigh, nWidth, nHeigh);
+                e.Graphics.DrawLine(aPen, 0, 0, 0, nHeight);
+                e.Graphics.DrawLine(aPen, nWidth, 0, nWidth, nHeight);
+                e.Graphics.DrawLine(aPen, 0, nHeight, nWidth, nHeight);
 
                 aPen.Dispose();
                 solidBrush.Dispose();
