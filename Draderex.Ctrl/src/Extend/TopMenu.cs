@@ -30,10 +30,10 @@ namespace Draderex.Ctrl.Extend
             
             // This empty handler means SelectedIndexChanged can be raised with no outside
             // subscriber.
-            this.SelectedIndexChanged += new SelectedIndexChangedEvent(TabBox_SelectedIndexChanged);
+            this.SelectedIndexChanged += new SelectedIndexChangedEvent(TopMenu_SelectedIndexChanged);
         }
 
-        void TabBox_SelectedIndexChanged(object sender)
+        void TopMenu_SelectedIndexChanged(object sender)
         {
             
         }
