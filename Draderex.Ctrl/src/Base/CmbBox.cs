@@ -12,7 +12,7 @@ namespace Draderex.Ctrl.Base
     /// </summary>
     public class CmbBox : ComboBox
     {
-        private const int WM_NCPAINT = 0xf;
+        private const int WM_PAINT = 0xf;
         private ComboBoxStyle m_DropDownStyle = ComboBoxStyle.DropDown;
         private Label labelBtn;
         private bool m_ReadOnly = false;
@@ -59,7 +59,7 @@ namespace Draderex.Ctrl.Base
         protected override void WndProc(ref Message m)
         {
             base.WndProc(ref m);
-            if (m.Msg == WM_NCPAINT && Func.HasUser32)
+            if (m.Msg == WM_PAINT && Func.HasUser32)
             {
                 IntPtr hdc = GetWindowDC(this.Handle);
                 Pen clr = this.Focused ? Pens.CornflowerBlue : Pens.DarkGray;
