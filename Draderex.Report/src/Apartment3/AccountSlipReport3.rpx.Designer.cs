@@ -883,7 +883,7 @@ namespace Draderex.Report.Apartment3 {
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-styl" +
 							"e: italic; ddo-char-set: 186", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold; ddo-char-set: 186", "Heading3", "Normal"));
-			this.ReportStart += new System.EventHandler(this.r1131_ReportStart);
+			this.ReportStart += new System.EventHandler(this.AccountSlipReport3_ReportStart);
 			((System.ComponentModel.ISupportInitialize)(this.label1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.label2)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.label3)).EndInit();

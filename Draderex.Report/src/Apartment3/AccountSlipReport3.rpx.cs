@@ -23,7 +23,7 @@ namespace Draderex.Report.Apartment3
         /// </summary>
         public bool IsApproval = false;
         
-        private void r1131_ReportStart(object sender, EventArgs e)
+        private void AccountSlipReport3_ReportStart(object sender, EventArgs e)
         {
             // Without IsApproval the subreport has no report and stays hidden.
             if (IsApproval)

@@ -87,7 +87,7 @@ namespace Draderex.Report.Apartment3
 		/// Runs once per report run, before any page is formatted. IsApproval must therefore be set
 		/// before the report runs; changing it later has no effect on subReport1.Report.
 		/// </summary>
-		private void r1121_ReportStart(object sender, System.EventArgs e)
+		private void AccountSummaryReport_ReportStart(object sender, System.EventArgs e)
 		{
 			if(IsApproval)
 			{
@@ -905,7 +905,7 @@ namespace Draderex.Report.Apartment3
         this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-styl" +
                         "e: italic; ddo-char-set: 186", "Heading2", "Normal"));
         this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold; ddo-char-set: 186", "Heading3", "Normal"));
-        this.ReportStart += new System.EventHandler(this.r1121_ReportStart);
+        this.ReportStart += new System.EventHandler(this.AccountSummaryReport_ReportStart);
         ((System.ComponentModel.ISupportInitialize)(this.label1)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.label3)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.label4)).EndInit();

@@ -78,7 +78,7 @@ namespace Draderex.Report.Apartment3
         /// subReport1.Report stays null, and pageHeader_Format keeps the control hidden on every
         /// page.
         /// </summary>
-        private void r1131_ReportStart(object sender, EventArgs e)
+        private void ApartmentCostReport2_ReportStart(object sender, EventArgs e)
         {
             if (IsApproval)
             {
@@ -720,7 +720,7 @@ namespace Draderex.Report.Apartment3
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ita" +
                         "lic; ddo-char-set: 186", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold; ddo-char-set: 186", "Heading3", "Normal"));
-            this.ReportStart += new System.EventHandler(this.r1131_ReportStart);
+            this.ReportStart += new System.EventHandler(this.ApartmentCostReport2_ReportStart);
             ((System.ComponentModel.ISupportInitialize)(this.txtp_Title1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtp_AptName1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtp_Between11)).EndInit();

@@ -76,7 +76,7 @@ namespace Draderex.Report.Apartment3 {
 		/// attached here. When IsApproval is false the subreport keeps its null Report and is never
 		/// shown.
 		/// </summary>
-		private void r1131_ReportStart(object sender, EventArgs e)
+		private void AptCostReport_ReportStart(object sender, EventArgs e)
 		{
 			if (IsApproval)
 			{
@@ -854,7 +854,7 @@ namespace Draderex.Report.Apartment3 {
 			((System.ComponentModel.ISupportInitialize)(this.reportInfo1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.reportInfo2)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this)).EndInit();
-			this.ReportStart += new System.EventHandler(this.r1131_ReportStart);
+			this.ReportStart += new System.EventHandler(this.AptCostReport_ReportStart);
 
 		}
 		#endregion

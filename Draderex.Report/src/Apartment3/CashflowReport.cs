@@ -25,7 +25,7 @@ namespace Draderex.Report.Apartment3
 			InitializeComponent();
 		}
 
-		private void r1131_ReportStart(object sender, System.EventArgs e)
+		private void CashflowReport_ReportStart(object sender, System.EventArgs e)
 		{
 			// The approval subreport is attached only when approval is requested; otherwise
 			// subReport1.Report stays null and the header hides it on every page.
@@ -696,7 +696,7 @@ private GrapeCity.ActiveReports.SectionReportModel.Label label3;
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: it" +
 				"alic; ddo-char-set: 186", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold; ddo-char-set: 186", "Heading3", "Normal"));
-			this.ReportStart += new System.EventHandler(this.r1131_ReportStart);
+			this.ReportStart += new System.EventHandler(this.CashflowReport_ReportStart);
 			((System.ComponentModel.ISupportInitialize)(this.txtp_Title1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtp_AptName1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtp_Between11)).EndInit();

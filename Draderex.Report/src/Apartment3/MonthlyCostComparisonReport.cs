@@ -31,7 +31,7 @@ namespace Draderex.Report.Apartment3 {
 		/// Runs once before any section is formatted, so IsApproval must be set before the report
 		/// is run; changing it afterwards leaves the subreport and the period boxes as they were.
 		/// </summary>
-		private void r1131_ReportStart(object sender, System.EventArgs e) {
+		private void MonthlyCostComparisonReport_ReportStart(object sender, System.EventArgs e) {
 			// The subreport is only filled when approval is on; otherwise it keeps a null report
 			// and is hidden on every page by pageHeader_Format.
 			if (IsApproval) {
@@ -927,7 +927,7 @@ namespace Draderex.Report.Apartment3 {
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic; ddo" +
                         "-char-set: 186", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold; ddo-char-set: 186", "Heading3", "Normal"));
-            this.ReportStart += new System.EventHandler(this.r1131_ReportStart);
+            this.ReportStart += new System.EventHandler(this.MonthlyCostComparisonReport_ReportStart);
             ((System.ComponentModel.ISupportInitialize)(this.label1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.label2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.label3)).EndInit();

@@ -82,7 +82,7 @@ namespace Draderex.Report.Apartment3 {
 
 		}
 
-		private void r1131_ReportStart(object sender, EventArgs e)
+		private void TaxInvoiceSummaryReport_ReportStart(object sender, EventArgs e)
 		{
 
 		}
@@ -687,7 +687,7 @@ namespace Draderex.Report.Apartment3 {
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ita" +
                         "lic; ddo-char-set: 186", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold; ddo-char-set: 186", "Heading3", "Normal"));
-			this.ReportStart += new System.EventHandler(this.r1131_ReportStart);
+			this.ReportStart += new System.EventHandler(this.TaxInvoiceSummaryReport_ReportStart);
 			((System.ComponentModel.ISupportInitialize)(this.txtp_Title1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtp_Between1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.label2)).EndInit();
