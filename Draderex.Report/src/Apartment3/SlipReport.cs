@@ -97,9 +97,7 @@ namespace Draderex.Report.Apartment3
             // account layout. The totals must be set before the data source.
             if (idx == 2)
             {
-                // [AMSSVR2-282] 프린트 세개 묶음 문제
-                // 기존에 대체전표, 일반은 입금전표와 그외밖에 없었는데.
-                // 어차피 세개다.. 묶음에서 보여줄 리포트를 따로 구성해주도록 수정한다.
+                // A transfer slip is printed in the bundle with the journal slip report.
                 JournalSlipReport r1 = new JournalSlipReport();
                 r1.SumDr = Convert.ToDecimal(Fields["SumDr"].Value);
                 r1.SumCr = Convert.ToDecimal(Fields["SumCr"].Value);
