@@ -1020,7 +1020,7 @@ namespace Draderex.Report.Apartment3 {
             
             // Only DBNull counts as missing. Any other value, including one that is not a date,
             // keeps the borders.
-            bool _visible = ((((object)(this.Fields["SlipDate"].Value) != System.DBNull.Value)));
+            bool _visible = this.Fields["SlipDate"].Value != System.DBNull.Value;
 
             line7.Visible = _visible;
             line12.Visible = _visible;
@@ -1044,7 +1044,7 @@ namespace Draderex.Report.Apartment3 {
             // Stays false when SlipDate is DBNull. That group then gets the plain layout, and both
             // date boxes keep the text from the previous group.
             bool newDate = false;
-            if (((object)(this.Fields["SlipDate"].Value) != System.DBNull.Value)) {
+            if (this.Fields["SlipDate"].Value != System.DBNull.Value) {
                 // Both date boxes get the same text. Only one is visible, depending on the layout
                 // chosen below.
                 txtDate1.Text = Convert.ToDateTime(this.Fields["SlipDate"].Value).ToString("yyyy년 MM월 dd일");

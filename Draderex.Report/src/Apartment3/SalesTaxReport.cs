@@ -112,9 +112,7 @@ namespace Draderex.Report.Apartment3
             {
                 // The sub-report gets a report only here. Otherwise it stays null and the page
                 // header hides it on every page.
-                rApproval cdata = new rApproval(0);
-
-                ((SubReport)(this.subReport1)).Report = cdata;
+                subReport1.Report = new rApproval(0);
             }
         }
 
