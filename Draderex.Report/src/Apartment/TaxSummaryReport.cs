@@ -30,14 +30,14 @@ namespace Draderex.Report.Apartment
             // Quotes inside Remark or TaxKind are doubled so the Select filter stays a valid
             // expression; a value such as O'Neil becomes 'O''Neil'. A null field value would throw
             // here before the filter is built.
-            string rSort = string.Format("Remark='{0}' AND TaxKind='{1}'",
+            string filter = string.Format("Remark='{0}' AND TaxKind='{1}'",
                                         this.Fields["Remark"].Value.ToString().Replace("'", "''"),
                                         this.Fields["TaxKind"].Value.ToString().Replace("'", "''"));
 
             // Every row sharing this Remark and TaxKind goes to one subreport, so each invoice
             // group is printed from its own rows. If no row matches, the array is empty and the
             // subreport has nothing to show.
-            DataRow[] dr = dtWork.Select(rSort);
+            DataRow[] dr = dtWork.Select(filter);
 
             // Only a TaxKind of exactly "0" selects the zero-rated layout; any other value,
             // including an empty one, selects the taxable layout.

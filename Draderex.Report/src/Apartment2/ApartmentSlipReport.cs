@@ -18,15 +18,15 @@ namespace Draderex.Report.Apartment2 {
 
 			// Column add is not guarded, so running twice on one instance throws.
 			dtWorkM.Columns.Add("PageNo", typeof(int));
-			int twork = -1;
+			int lastPageNo = -1;
 			// Only consecutive PageNo runs collapse; dtWork must be sorted by PageNo or a page
 			// repeats. Example: 1,1,2,1 yields three master rows.
 			foreach (System.Data.DataRow rw in dtWork.Rows) {
-				if (twork != Convert.ToInt16(rw["PageNo"])) {
-					twork = Convert.ToInt16(rw["PageNo"]);
+				if (lastPageNo != Convert.ToInt16(rw["PageNo"])) {
+					lastPageNo = Convert.ToInt16(rw["PageNo"]);
 					System.Data.DataRow rwM;
 					rwM = dtWorkM.NewRow();
-					rwM["PageNo"] = twork;
+					rwM["PageNo"] = lastPageNo;
 					dtWorkM.Rows.Add(rwM);
 				}
 			}

@@ -84,19 +84,19 @@ namespace Draderex.Report.Apartment3
 
             // The measured width in pixels at 9pt picks the summary font size. Example: a summary
             // measuring 330 prints at 7pt; 440 or wider drops to 5pt.
-            int sz = TextRenderer.MeasureText((this.Fields["Summary"].Value).ToString(), font).Width;
-            int fsz = 9;
+            int summaryWidth = TextRenderer.MeasureText((this.Fields["Summary"].Value).ToString(), font).Width;
+            int fontSize = 9;
 
-            if (sz < 310)
-                fsz = 8;
-            else if (sz < 360)
-                fsz = 7;
-            else if (sz < 440)
-                fsz = 6;
+            if (summaryWidth < 310)
+                fontSize = 8;
+            else if (summaryWidth < 360)
+                fontSize = 7;
+            else if (summaryWidth < 440)
+                fontSize = 6;
             else
-                fsz = 5;
+                fontSize = 5;
 
-            txtSummary1.Font = new System.Drawing.Font("굴림", fsz);
+            txtSummary1.Font = new System.Drawing.Font("굴림", fontSize);
         }
 
         private void groupHeader2_AfterPrint(object sender, EventArgs e)

@@ -132,7 +132,7 @@ namespace Draderex.Report.Apartment3
         private void detail_Format(object sender, EventArgs e)
         {
             int length = 0;
-            bool al = false;
+            bool found = false;
 
             if (this.Fields["SummaryDr"].Value.ToString() != "")
             {
@@ -145,7 +145,7 @@ namespace Draderex.Report.Apartment3
                     if (length <= summarypixel)
                     {
                         txtSummaryDr1.Font = font;
-                        al = true;
+                        found = true;
 
                         break;
                     }
@@ -153,7 +153,7 @@ namespace Draderex.Report.Apartment3
 
                 // Nothing fits, so the smallest font is used and the text may still overflow or
                 // wrap within the box.
-                if (al == false)
+                if (found == false)
                     txtSummaryDr1.Font = fonts[fonts.Count - 1];
             }
         }

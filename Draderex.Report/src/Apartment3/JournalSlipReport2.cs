@@ -843,7 +843,7 @@ namespace Draderex.Report.Apartment3
 		private void detail_Format(object sender, EventArgs e)
 		{
 			int pixel = 0;
-			bool isfind = false;
+			bool found = false;
 
 			// Only non-empty descriptions are re-fitted; an empty description keeps whatever font
 			// the previous row left on the shared text box.
@@ -860,14 +860,14 @@ namespace Draderex.Report.Apartment3
 						// Setting Font here changes the one text box reused by every detail row,
 						// so each formatted row must set it again.
 						this.txtSummaryDr1.Font = font;
-						isfind = true;
+						found = true;
 						break;
 					}
 				}
 
 				// When even the 6 pt font is wider than the column, the smallest font is still
 				// used and the text may be clipped.
-				if (isfind == false)
+				if (found == false)
 					this.txtSummaryDr1.Font = this.fonts[this.fonts.Count - 1];
 			}
 		}

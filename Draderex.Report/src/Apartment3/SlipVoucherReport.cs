@@ -37,14 +37,14 @@ namespace Draderex.Report.Apartment3
             dtSlipM.Columns.Add("SumDr", typeof(decimal));
             dtSlipM.Columns.Add("SumCr", typeof(decimal));
             
-            string t = "";
+            string lastKey = "";
             DataRow dr;
             foreach (DataRow dd in dtSlip.Rows) {
                 // Assumes the rows arrive sorted by slip and page. One master row is made each
                 // time the slip number plus page key changes, so interleaved rows would give
                 // repeated pages.
-                if (t != dd["AccSlipNo"].ToString() + dd["GroupPage"].ToString()) {
-                    t = dd["AccSlipNo"].ToString() + dd["GroupPage"].ToString();
+                if (lastKey != dd["AccSlipNo"].ToString() + dd["GroupPage"].ToString()) {
+                    lastKey = dd["AccSlipNo"].ToString() + dd["GroupPage"].ToString();
                     dr = dtSlipM.NewRow();
                     dr["AccSlipNo"   ] = dd["AccSlipNo"].ToString();
                     dr["GroupPage"   ] = Convert.ToInt16(dd["GroupPage"]);

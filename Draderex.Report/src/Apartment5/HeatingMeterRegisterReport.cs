@@ -139,19 +139,19 @@ namespace Draderex.Report.Apartment5
             // print as "합계120세대".
             txtHouseName2.Text = "합계" + txtHouseName2.Value + "세대";
             
-            string sPoint = "#,##0";
+            string numberFormat = "#,##0";
 
             // Builds the decimal part of the mask from the Point parameter: "." padded with Point
             // zeros, so Point 2 gives "#,##0.00" and 1234.5 prints as "1,234.50". Point must hold
             // a non-negative integer string or Convert.ToInt32 or PadRight throws.
-            sPoint += "." .PadRight( Convert.ToInt32(Parameters["Point"].Value) + 1, '0');
+            numberFormat += "." .PadRight( Convert.ToInt32(Parameters["Point"].Value) + 1, '0');
 
             // The inner Format turns the mask into "{0:#,##0.00}" and the outer one applies it.
             // The mask only takes effect when Value is numeric, and Value then holds a string from
             // here on.
-            textBox21.Value = string.Format(string.Format("{{0:{0}}}", sPoint), textBox21.Value);
-            textBox24.Value = string.Format(string.Format("{{0:{0}}}", sPoint), textBox24.Value);
-            textBox25.Value = string.Format(string.Format("{{0:{0}}}", sPoint), textBox25.Value);
+            textBox21.Value = string.Format(string.Format("{{0:{0}}}", numberFormat), textBox21.Value);
+            textBox24.Value = string.Format(string.Format("{{0:{0}}}", numberFormat), textBox24.Value);
+            textBox25.Value = string.Format(string.Format("{{0:{0}}}", numberFormat), textBox25.Value);
         }
 
         /// <summary>
@@ -160,15 +160,15 @@ namespace Draderex.Report.Apartment5
         /// </summary>
         private void detail_Format(object sender, EventArgs e)
         {
-            string sPoint = "#,##0";
+            string numberFormat = "#,##0";
 
-            sPoint += "." .PadRight( Convert.ToInt32(Parameters["Point"].Value) + 1, '0');
+            numberFormat += "." .PadRight( Convert.ToInt32(Parameters["Point"].Value) + 1, '0');
 
-            txtUsedAmtB1.Value = string.Format(string.Format("{{0:{0}}}",sPoint), txtUsedAmtB1.Value);
-            txtCheckVB1.Value = string.Format(string.Format("{{0:{0}}}",sPoint), txtCheckVB1.Value);
-            txtCheckValue1.Value = string.Format(string.Format("{{0:{0}}}", sPoint), txtCheckValue1.Value);
-            txtUsedAmt1.Value = string.Format(string.Format("{{0:{0}}}", sPoint), txtUsedAmt1.Value);
-            txtAmtValid1.Value = string.Format(string.Format("{{0:{0}}}", sPoint), txtAmtValid1.Value);
+            txtUsedAmtB1.Value = string.Format(string.Format("{{0:{0}}}",numberFormat), txtUsedAmtB1.Value);
+            txtCheckVB1.Value = string.Format(string.Format("{{0:{0}}}",numberFormat), txtCheckVB1.Value);
+            txtCheckValue1.Value = string.Format(string.Format("{{0:{0}}}", numberFormat), txtCheckValue1.Value);
+            txtUsedAmt1.Value = string.Format(string.Format("{{0:{0}}}", numberFormat), txtUsedAmt1.Value);
+            txtAmtValid1.Value = string.Format(string.Format("{{0:{0}}}", numberFormat), txtAmtValid1.Value);
 
         }
 
@@ -178,13 +178,13 @@ namespace Draderex.Report.Apartment5
         /// </summary>
         private void groupFooter1_Format(object sender, EventArgs e)
         {
-            string sPoint = "#,##0";
+            string numberFormat = "#,##0";
 
-            sPoint += "." .PadRight( Convert.ToInt32(Parameters["Point"].Value) + 1, '0');
+            numberFormat += "." .PadRight( Convert.ToInt32(Parameters["Point"].Value) + 1, '0');
 
-            textBox12.Value = string.Format(string.Format("{{0:{0}}}", sPoint), textBox12.Value);
-            textBox15.Value = string.Format(string.Format("{{0:{0}}}",sPoint), textBox15.Value);
-            textBox16.Value = string.Format(string.Format("{{0:{0}}}", sPoint), textBox16.Value);
+            textBox12.Value = string.Format(string.Format("{{0:{0}}}", numberFormat), textBox12.Value);
+            textBox15.Value = string.Format(string.Format("{{0:{0}}}",numberFormat), textBox15.Value);
+            textBox16.Value = string.Format(string.Format("{{0:{0}}}", numberFormat), textBox16.Value);
         }
 
         // page footer 부분
