@@ -47,9 +47,9 @@ namespace Draderex.Report.Apartment3
             //
             InitializeComponent();
 
-            // Works on a copy because GetDataTable adds Key and GroupNo columns to it.
+            // Works on a copy because BuildPageTable adds Key and GroupNo columns to it.
             dtSlip = _dt.Copy(); 
-            GetDataTable();
+            BuildPageTable();
 
             // The report iterates pages, not slips; each detail band renders one page's slips
             // through subReport2.
@@ -294,7 +294,7 @@ namespace Draderex.Report.Apartment3
         /// restarting GroupNo at 1 for each new SlipDate. Assumes dtSlip is ordered by SlipDate and
         /// has at least one row, since Rows[0] is read without a check.
         /// </summary>
-        private void GetDataTable()
+        private void BuildPageTable()
         {
             dtSlipM.Columns.Add("SlipDate", typeof(DateTime));
             dtSlipM.Columns.Add("Key", typeof(String));
@@ -306,25 +306,25 @@ namespace Draderex.Report.Apartment3
 
             int nRowCount = 0;
             int nGroupNo = 1;
-            DateTime dtTemp = Convert.ToDateTime(dtSlip.Rows[0]["SlipDate"]);
+            DateTime pageDate = Convert.ToDateTime(dtSlip.Rows[0]["SlipDate"]);
             foreach (DataRow r in dtSlip.Rows)
             {
                 nRowCount++;
 
                 // A page closes when the date changes or a fourteenth slip arrives; e.g. 30 slips
                 // on one date give pages 1, 2, 3 holding 13, 13 and 4.
-                if (dtTemp != Convert.ToDateTime(r["SlipDate"]) || nRowCount > 13)
+                if (pageDate != Convert.ToDateTime(r["SlipDate"]) || nRowCount > 13)
                 {
                     DataRow newRow = dtSlipM.NewRow();
-                    newRow["SlipDate"] = dtTemp;
-                    newRow["Key"] = dtTemp.ToString("yyyyMMdd") + nGroupNo.ToString();
+                    newRow["SlipDate"] = pageDate;
+                    newRow["Key"] = pageDate.ToString("yyyyMMdd") + nGroupNo.ToString();
                     newRow["GroupNo"] = nGroupNo;
                     newRow["GroupTotal"] = 0;
                     dtSlipM.Rows.Add(newRow);
 
-                    if (dtTemp != Convert.ToDateTime(r["SlipDate"]))
+                    if (pageDate != Convert.ToDateTime(r["SlipDate"]))
                     {
-                        dtTemp = Convert.ToDateTime(r["SlipDate"]);
+                        pageDate = Convert.ToDateTime(r["SlipDate"]);
                         nGroupNo = 1;
                     }
                     else
@@ -336,15 +336,15 @@ namespace Draderex.Report.Apartment3
                 }
                 // Key is date plus page number, e.g. "20240105" + "2"; detail_Format filters slips
                 // by this value, so both tables must build it the same way.
-                r["Key"] = dtTemp.ToString("yyyyMMdd") + nGroupNo.ToString();
+                r["Key"] = pageDate.ToString("yyyyMMdd") + nGroupNo.ToString();
                 r["GroupNo"] = nGroupNo;
             }
 
             // The loop only closes a page when the next one starts, so the last page is added
             // here.
             DataRow lastRow = dtSlipM.NewRow();
-            lastRow["SlipDate"] = dtTemp;
-            lastRow["Key"] = dtTemp.ToString("yyyyMMdd") + nGroupNo.ToString();
+            lastRow["SlipDate"] = pageDate;
+            lastRow["Key"] = pageDate.ToString("yyyyMMdd") + nGroupNo.ToString();
             lastRow["GroupNo"] = nGroupNo;
             lastRow["GroupTotal"] = 0;
             dtSlipM.Rows.Add(lastRow);
