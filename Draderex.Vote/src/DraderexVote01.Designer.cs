@@ -1033,7 +1033,7 @@ namespace Draderex.Vote.DraderexVote
             this.Name = "DraderexVote01";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "전자투표시스템 - 통합투표관리";
-            this.Load += new System.EventHandler(this.FrmVote_Load);
+            this.Load += new System.EventHandler(this.DraderexVote01_Load);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();

@@ -242,7 +242,7 @@ namespace Draderex.Vote.DraderexVote
                 _frm.ShowDialog();
         }
 
-        private void FrmVote_Load(object sender, System.EventArgs e)
+        private void DraderexVote01_Load(object sender, System.EventArgs e)
         {
             SetInit();
             Query();       

@@ -357,8 +357,8 @@ namespace Draderex.Vote.DraderexVote
             this.Name = "DraderexVote02";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "전자투표시스템";
-            this.Load += new System.EventHandler(this.FrmVote041_Load);
-            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.FrmVote04_KeyUp);
+            this.Load += new System.EventHandler(this.DraderexVote02_Load);
+            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.DraderexVote02_KeyUp);
             this.panel2.ResumeLayout(false);
             this.panel2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.flex)).EndInit();

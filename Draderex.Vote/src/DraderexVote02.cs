@@ -525,7 +525,7 @@ namespace Draderex.Vote.DraderexVote
         }
 
 
-        private void FrmVote041_Load(object sender, EventArgs e)
+        private void DraderexVote02_Load(object sender, EventArgs e)
         {
             SetInit();
             // Applies the unchecked state at load, which clears the designer's dates and disables
@@ -585,7 +585,7 @@ namespace Draderex.Vote.DraderexVote
             Close();
         }
 
-        private void FrmVote04_KeyUp(object sender, KeyEventArgs e)
+        private void DraderexVote02_KeyUp(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 Close();

@@ -348,7 +348,7 @@ namespace Draderex.Vote.DraderexVote
         {
             btnvoterSave();
         }
-        private void FrmVote05_KeyUp(object sender, KeyEventArgs e)
+        private void DraderexVote03_KeyUp(object sender, KeyEventArgs e)
         {
             // KeyPreview is on, so Escape closes the dialog from any focused control.
             if (e.KeyCode == Keys.Escape) Close();
@@ -616,7 +616,7 @@ namespace Draderex.Vote.DraderexVote
             this.Name = "DraderexVote03";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "전자투표시스템";
-            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.FrmVote05_KeyUp);
+            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.DraderexVote03_KeyUp);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.flex)).EndInit();

@@ -41,7 +41,7 @@ namespace Draderex.Vote.DraderexVote
             this.Subject = Subject;
         }
 
-        private void FrmVote06_Load(object sender, EventArgs e)
+        private void DraderexVote04_Load(object sender, EventArgs e)
         {
             this.lblSubject.Text = "[" + this.VoteKind + "] " + this.Subject;
             this.richMsg.Text = string.Format("\n{0}\n\n[{1}]\n{2}\n\n", VoteCommon.AptName, this.VoteKind, this.Subject);
@@ -275,7 +275,7 @@ namespace Draderex.Vote.DraderexVote
             base.Name = "DraderexVote04";
             base.StartPosition = FormStartPosition.CenterParent;
             this.Text = "전자투표시스템";
-            base.Load += new EventHandler(this.FrmVote06_Load);
+            base.Load += new EventHandler(this.DraderexVote04_Load);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             base.ResumeLayout(false);

@@ -759,7 +759,7 @@ namespace Draderex.Vote.DraderexVote
         #region event 처리
 
         // Form Load
-        private void FrmVote07_Load(object sender, System.EventArgs e)
+        private void DraderexVote05_Load(object sender, System.EventArgs e)
         {
             // SetInit must run first so the lists exist before Query selects values in them.
             SetInit();
@@ -1216,7 +1216,7 @@ namespace Draderex.Vote.DraderexVote
             this.Name = "DraderexVote05";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "전자투표시스템";
-            this.Load += new System.EventHandler(this.FrmVote07_Load);
+            this.Load += new System.EventHandler(this.DraderexVote05_Load);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             this.panelBox1.ResumeLayout(false);

@@ -381,7 +381,7 @@ namespace Draderex.Vote.DraderexVote
             CWebClient.DownloadData(DelURL);
         }
 
-        private void FrmVote08_Load(object sender, EventArgs e)
+        private void DraderexVote06_Load(object sender, EventArgs e)
         {
             this.SetInit();
             // SetInit runs first so the InfoKind lock and button text apply before Query fills the
@@ -731,7 +731,7 @@ namespace Draderex.Vote.DraderexVote
             this.Name = "DraderexVote06";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "전자투표시스템";
-            this.Load += new System.EventHandler(this.FrmVote08_Load);
+            this.Load += new System.EventHandler(this.DraderexVote06_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

@@ -125,7 +125,7 @@ namespace Draderex.Vote.DraderexVote
             base.Dispose(disposing);
         }
 
-        private void FrmVote09_Load(object sender, EventArgs e)
+        private void DraderexVote07_Load(object sender, EventArgs e)
         {
             this.SetInit();
             if (!this.IsAdd)
@@ -302,7 +302,7 @@ namespace Draderex.Vote.DraderexVote
             base.Name = "DraderexVote07";
             base.StartPosition = FormStartPosition.CenterParent;
             this.Text = "전자투표시스템";
-            base.Load += new EventHandler(this.FrmVote09_Load);
+            base.Load += new EventHandler(this.DraderexVote07_Load);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             ((ISupportInitialize)this.pictureBox1).EndInit();

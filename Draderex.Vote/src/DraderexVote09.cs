@@ -40,7 +40,7 @@ namespace Draderex.Vote.DraderexVote
             this.TargetCount = Convert.ToInt32(TargetCount);
         }
 
-        private void FrmVote10_Load(object sender, EventArgs e)
+        private void DraderexVote09_Load(object sender, EventArgs e)
         {
             string sql = @"
                 SELECT a.ItemNo, a.ItemName, ISNULL(b.VoteCnt,0) AS MobileCnt, ISNULL(a.DirectCnt,0) AS DirectCnt
@@ -251,7 +251,7 @@ namespace Draderex.Vote.DraderexVote
             base.Name = "DraderexVote09";
             base.StartPosition = FormStartPosition.CenterParent;
             this.Text = "전자투표시스템";
-            base.Load += new EventHandler(this.FrmVote10_Load);
+            base.Load += new EventHandler(this.DraderexVote09_Load);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             ((ISupportInitialize)this.grid).EndInit();
