@@ -13,7 +13,7 @@ namespace Draderex.Vote.DraderexVote
     public partial class DraderexVote01 : Form
     {
         #region 개찰열기
-        private void VoteDriect()
+        private void VoteDirect()
         {
             // No bound data, or a current row inside the fixed header rows (including -1 when
             // nothing is selected), leaves no election to act on.

@@ -521,7 +521,7 @@ namespace Draderex.Vote.DraderexVote
 
         private void Btn_Direct_Click(object sender, EventArgs e)
         {
-            VoteDriect();
+            VoteDirect();
         }
     }
 }
