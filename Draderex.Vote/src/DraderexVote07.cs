@@ -243,7 +243,7 @@ namespace Draderex.Vote.DraderexVote
             this.linkImageAdd.TabIndex = 0x34;
             this.linkImageAdd.TabStop = true;
             this.linkImageAdd.Text = "등록";
-            this.linkImageAdd.LinkClicked += new LinkLabelLinkClickedEventHandler(this.LinkLabel1_LinkClicked);
+            this.linkImageAdd.LinkClicked += new LinkLabelLinkClickedEventHandler(this.LinkImageAdd_LinkClicked);
             this.linkImageDel.AutoSize = true;
             this.linkImageDel.Location = new Point(0x22, 0x217);
             this.linkImageDel.Name = "linkImageDel";
@@ -251,7 +251,7 @@ namespace Draderex.Vote.DraderexVote
             this.linkImageDel.TabIndex = 0x35;
             this.linkImageDel.TabStop = true;
             this.linkImageDel.Text = "제거";
-            this.linkImageDel.LinkClicked += new LinkLabelLinkClickedEventHandler(this.LinkLabel2_LinkClicked);
+            this.linkImageDel.LinkClicked += new LinkLabelLinkClickedEventHandler(this.LinkImageDel_LinkClicked);
             this.label3.AutoSize = true;
             this.label3.Font = new Font("굴림체", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x81);
             this.label3.Location = new Point(13, 0xe2);
@@ -312,7 +312,7 @@ namespace Draderex.Vote.DraderexVote
             base.PerformLayout();
         }
 
-        private void LinkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void LinkImageAdd_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             OpenFileDialog CommonDlg1 = new OpenFileDialog();
             if (CommonDlg1.ShowDialog() == DialogResult.OK)
@@ -341,7 +341,7 @@ namespace Draderex.Vote.DraderexVote
             }
         }
 
-        private void LinkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void LinkImageDel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             this.pictureBox1.Image = null;
             this.ImageFile = "DELETE";
