@@ -184,7 +184,7 @@ namespace Draderex.Vote.DraderexVote
                     DataRow dr = dt.Rows[0];
                     txtSubject.Text = dr["Subject"].ToString();
                     // The kind must be set before the type. Setting the kind raises
-                    // SelectedIndexChanged, which is wired to CmbVote_SelectionChangeCommitted.
+                    // SelectedIndexChanged, which is wired to CmbVoteKind_SelectedIndexChanged.
                     // That handler resets cmbType to "2" or "0", so the stored type would be
                     // overwritten if it were set first.
                     cmbVoteKind.SelectedValue = dr["VoteKind"].ToString();
@@ -780,7 +780,7 @@ namespace Draderex.Vote.DraderexVote
         }
 
         // 투표종류 콤보박스 선택시 이벤트
-        private void CmbVote_SelectionChangeCommitted(object sender, System.EventArgs e)
+        private void CmbVoteKind_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             // 서면 및 서면 선거관리일 경우 단순선거 선택 못하도록 하는 코드
             if (cmbVoteKind.SelectedValue.ToString() == "1")
@@ -853,7 +853,7 @@ namespace Draderex.Vote.DraderexVote
 
         /// <summary>
         /// Designer-managed layout. cmbVoteKind's SelectedIndexChanged is wired to
-        /// CmbVote_SelectionChangeCommitted, so the type filter also runs when code sets the kind.
+        /// CmbVoteKind_SelectedIndexChanged, so the type filter also runs when code sets the kind.
         /// The hour and minute combos have no DropDownList style, so typed text is accepted and
         /// Save parses it as is.
         /// </summary>
@@ -987,7 +987,7 @@ namespace Draderex.Vote.DraderexVote
             this.cmbVoteKind.ReadOnly = false;
             this.cmbVoteKind.Size = new System.Drawing.Size(100, 20);
             this.cmbVoteKind.TabIndex = 1;
-            this.cmbVoteKind.SelectedIndexChanged += new System.EventHandler(this.CmbVote_SelectionChangeCommitted);
+            this.cmbVoteKind.SelectedIndexChanged += new System.EventHandler(this.CmbVoteKind_SelectedIndexChanged);
             // 
             // date_S
             // 
