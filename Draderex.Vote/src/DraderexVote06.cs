@@ -70,13 +70,13 @@ namespace Draderex.Vote.DraderexVote
             conn.Open();
             // The subquery form assigns @InfoKind even when no vote_master row matches, so it is
             // NULL in that case instead of unassigned.
-            string q = "Select @InfoKind = (Select InfoKind From vote_master Where VoteKey = @VoteKey)";
-            SqlCommand q2 = new SqlCommand(q, conn);
-            q2.Parameters.Add("@VoteKey", SqlDbType.Int).Value = VoteKey;
-            q2.Parameters.Add("@InfoKind", SqlDbType.Int);
-            q2.Parameters["@InfoKind"].Direction = ParameterDirection.Output;
-            q2.ExecuteNonQuery();
-            this.InfoKind_ = Convert.ToInt32(q2.Parameters["@InfoKind"].Value);
+            string sql = "Select @InfoKind = (Select InfoKind From vote_master Where VoteKey = @VoteKey)";
+            SqlCommand cmd = new SqlCommand(sql, conn);
+            cmd.Parameters.Add("@VoteKey", SqlDbType.Int).Value = VoteKey;
+            cmd.Parameters.Add("@InfoKind", SqlDbType.Int);
+            cmd.Parameters["@InfoKind"].Direction = ParameterDirection.Output;
+            cmd.ExecuteNonQuery();
+            this.InfoKind_ = Convert.ToInt32(cmd.Parameters["@InfoKind"].Value);
             conn.Close();
             this.label8.Text = "후보자 등록";
         }
@@ -89,13 +89,13 @@ namespace Draderex.Vote.DraderexVote
             this.ItemNo = ItemNo;
             SqlConnection conn = Draderex.Vote.Comm.DBVote.Conn();
             conn.Open();
-            string q = "Select @InfoKind = (Select InfoKind From vote_master Where VoteKey = @VoteKey)";
-            SqlCommand q2 = new SqlCommand(q, conn);
-            q2.Parameters.Add("@VoteKey", SqlDbType.Int).Value = Votekey;
-            q2.Parameters.Add("@InfoKind", SqlDbType.Int);
-            q2.Parameters["@InfoKind"].Direction = ParameterDirection.Output;
-            q2.ExecuteNonQuery();
-            this.InfoKind_ = Convert.ToInt32(q2.Parameters["@InfoKind"].Value);
+            string sql = "Select @InfoKind = (Select InfoKind From vote_master Where VoteKey = @VoteKey)";
+            SqlCommand cmd = new SqlCommand(sql, conn);
+            cmd.Parameters.Add("@VoteKey", SqlDbType.Int).Value = Votekey;
+            cmd.Parameters.Add("@InfoKind", SqlDbType.Int);
+            cmd.Parameters["@InfoKind"].Direction = ParameterDirection.Output;
+            cmd.ExecuteNonQuery();
+            this.InfoKind_ = Convert.ToInt32(cmd.Parameters["@InfoKind"].Value);
             conn.Close();
             this.label8.Text = "후보자 수정";
         }
@@ -179,11 +179,11 @@ namespace Draderex.Vote.DraderexVote
 
         private void Query()
         {
-            string q = "Select ItemName,DongHo,Birthday,Job,Slogan,ItemContent,ImgWidth,ImgHeight From vote_item Where VoteKey = @VoteKey And ItemNo = @ItemNo";
-            SqlCommand q2 = new SqlCommand(q);
-            q2.Parameters.Add("@VoteKey", SqlDbType.Int).Value = this.Votekey;
-            q2.Parameters.Add("@ItemNo", SqlDbType.Int).Value = this.ItemNo;
-            DataTable dt = Draderex.Vote.Comm.DBVote.QueryTable(q2);
+            string sql = "Select ItemName,DongHo,Birthday,Job,Slogan,ItemContent,ImgWidth,ImgHeight From vote_item Where VoteKey = @VoteKey And ItemNo = @ItemNo";
+            SqlCommand cmd = new SqlCommand(sql);
+            cmd.Parameters.Add("@VoteKey", SqlDbType.Int).Value = this.Votekey;
+            cmd.Parameters.Add("@ItemNo", SqlDbType.Int).Value = this.ItemNo;
+            DataTable dt = Draderex.Vote.Comm.DBVote.QueryTable(cmd);
             // If no row matches, every field stays blank, including the item number box.
             if (dt.Rows.Count > 0)
             {
@@ -244,26 +244,26 @@ namespace Draderex.Vote.DraderexVote
                 {
                     SqlConnection conn = Draderex.Vote.Comm.DBVote.Conn();
                     conn.Open();
-                    string q = "Select @VoteItemNo = Isnull(Max(ItemNo),0) From vote_item Where VoteKey = @VoteKey";
-                    SqlCommand q2 = new SqlCommand(q, conn);
-                    q2.Parameters.Add("@VoteKey", SqlDbType.Int).Value = this.Votekey;
-                    q2.Parameters.Add("@VoteItemNo", SqlDbType.Int, 8);
-                    q2.Parameters["@VoteItemNo"].Direction = ParameterDirection.Output;
-                    q2.ExecuteNonQuery();
-                    this.voteItemNo = Convert.ToInt32(q2.Parameters["@VoteItemNo"].Value);
-                    string qu = "Insert Into vote_item(VoteKey,ItemNo,ItemName,DongHo,Birthday,Job,Slogan,ItemContent,ImgWidth,ImgHeight)\r\n                                   Values(@VoteKey,@ItemNo,@ItemName,@DongHo,@Birthday,@Job,@Slogan,@ItemContent,@ImgWidth,@ImgHeight)";
-                    SqlCommand qu2 = new SqlCommand(qu, conn);
-                    qu2.Parameters.Add("@VoteKey", SqlDbType.Int).Value = this.Votekey;
-                    qu2.Parameters.Add("@ItemNo", SqlDbType.Int).Value = this.voteItemNo + 1;
-                    qu2.Parameters.Add("@ItemName", SqlDbType.NVarChar).Value = this.txtItemName.Text;
-                    qu2.Parameters.Add("@DongHo", SqlDbType.NVarChar).Value = this.txtDongHo.Text;
-                    qu2.Parameters.Add("@Birthday", SqlDbType.VarChar).Value = this.txtBirthday.Text;
-                    qu2.Parameters.Add("@Job", SqlDbType.NVarChar).Value = this.txtJob.Text;
-                    qu2.Parameters.Add("@Slogan", SqlDbType.NVarChar).Value = this.richSlogan.Text;
-                    qu2.Parameters.Add("@ItemContent", SqlDbType.NVarChar).Value = this.richItemContext.Text;
-                    qu2.Parameters.Add("@ImgWidth", SqlDbType.NVarChar).Value = this.ImgWidth;
-                    qu2.Parameters.Add("@ImgHeight", SqlDbType.NVarChar).Value = this.ImgHeight;
-                    qu2.ExecuteNonQuery();
+                    string maxItemNoSql = "Select @VoteItemNo = Isnull(Max(ItemNo),0) From vote_item Where VoteKey = @VoteKey";
+                    SqlCommand maxItemNoCmd = new SqlCommand(maxItemNoSql, conn);
+                    maxItemNoCmd.Parameters.Add("@VoteKey", SqlDbType.Int).Value = this.Votekey;
+                    maxItemNoCmd.Parameters.Add("@VoteItemNo", SqlDbType.Int, 8);
+                    maxItemNoCmd.Parameters["@VoteItemNo"].Direction = ParameterDirection.Output;
+                    maxItemNoCmd.ExecuteNonQuery();
+                    this.voteItemNo = Convert.ToInt32(maxItemNoCmd.Parameters["@VoteItemNo"].Value);
+                    string insertSql = "Insert Into vote_item(VoteKey,ItemNo,ItemName,DongHo,Birthday,Job,Slogan,ItemContent,ImgWidth,ImgHeight)\r\n                                   Values(@VoteKey,@ItemNo,@ItemName,@DongHo,@Birthday,@Job,@Slogan,@ItemContent,@ImgWidth,@ImgHeight)";
+                    SqlCommand insertCmd = new SqlCommand(insertSql, conn);
+                    insertCmd.Parameters.Add("@VoteKey", SqlDbType.Int).Value = this.Votekey;
+                    insertCmd.Parameters.Add("@ItemNo", SqlDbType.Int).Value = this.voteItemNo + 1;
+                    insertCmd.Parameters.Add("@ItemName", SqlDbType.NVarChar).Value = this.txtItemName.Text;
+                    insertCmd.Parameters.Add("@DongHo", SqlDbType.NVarChar).Value = this.txtDongHo.Text;
+                    insertCmd.Parameters.Add("@Birthday", SqlDbType.VarChar).Value = this.txtBirthday.Text;
+                    insertCmd.Parameters.Add("@Job", SqlDbType.NVarChar).Value = this.txtJob.Text;
+                    insertCmd.Parameters.Add("@Slogan", SqlDbType.NVarChar).Value = this.richSlogan.Text;
+                    insertCmd.Parameters.Add("@ItemContent", SqlDbType.NVarChar).Value = this.richItemContext.Text;
+                    insertCmd.Parameters.Add("@ImgWidth", SqlDbType.NVarChar).Value = this.ImgWidth;
+                    insertCmd.Parameters.Add("@ImgHeight", SqlDbType.NVarChar).Value = this.ImgHeight;
+                    insertCmd.ExecuteNonQuery();
                     // In add mode "DELETE" has nothing to remove, so only a real path uploads.
                     if ((this.ImageFile.ToString() != "DELETE") && (this.ImageFile.ToString().Length > 0))
                     {
@@ -293,15 +293,15 @@ namespace Draderex.Vote.DraderexVote
                     this.ImageFile = "";
                     this.ImgWidth = 0;
                     this.ImgHeight = 0;
-                    string qu3 = "Select @VoteSubject = (Select Subject From Vote_master Where VoteKey = @VoteKey)";
-                    SqlCommand qu4 = new SqlCommand(qu3, conn);
-                    qu4.Parameters.Add("@VoteKey", SqlDbType.Int).Value = this.Votekey;
-                    qu4.Parameters.Add("@VoteSubject", SqlDbType.NVarChar, 100);
-                    qu4.Parameters["@VoteSubject"].Direction = ParameterDirection.Output;
-                    qu4.ExecuteNonQuery();
-                    string S = qu4.Parameters["@VoteSubject"].Value.ToString();
+                    string subjectSql = "Select @VoteSubject = (Select Subject From Vote_master Where VoteKey = @VoteKey)";
+                    SqlCommand subjectCmd = new SqlCommand(subjectSql, conn);
+                    subjectCmd.Parameters.Add("@VoteKey", SqlDbType.Int).Value = this.Votekey;
+                    subjectCmd.Parameters.Add("@VoteSubject", SqlDbType.NVarChar, 100);
+                    subjectCmd.Parameters["@VoteSubject"].Direction = ParameterDirection.Output;
+                    subjectCmd.ExecuteNonQuery();
+                    string subject = subjectCmd.Parameters["@VoteSubject"].Value.ToString();
                     Draderex.Vote.Comm.Log log = new Draderex.Vote.Comm.Log();
-                    log.WriteVote($"<투표 항목(후보자) 추가> 투표명 : {S}  후보자 : {itemName}");
+                    log.WriteVote($"<투표 항목(후보자) 추가> 투표명 : {subject}  후보자 : {itemName}");
                     conn.Close();
                     MessageBox.Show("\n저장되었습니다.                       \n\n", "저장", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
@@ -309,18 +309,18 @@ namespace Draderex.Vote.DraderexVote
                 {
                     SqlConnection conn = Draderex.Vote.Comm.DBVote.Conn();
                     conn.Open();
-                    string q = " Update vote_item\r\n                                    Set ItemName = @ItemName,\r\n                                    \tDongHo = @DongHo,\r\n                                    \tBirthday = @Birthday,\r\n                                    \tJob = @Job,\r\n                                    \tSlogan = @Slogan,\r\n                                    \tItemContent = @ItemContent,\r\n                                        ImgWidth = @ImgWidth,\r\n                                        ImgHeight = @ImgHeight\r\n                                    Where VoteKey = @VoteKey And ItemNo = @ItemNo";
-                    SqlCommand q2 = new SqlCommand(q, conn);
-                    q2.Parameters.Add("@ItemName", SqlDbType.NVarChar).Value = this.txtItemName.Text;
-                    q2.Parameters.Add("@DongHo", SqlDbType.NVarChar).Value = this.txtDongHo.Text;
-                    q2.Parameters.Add("@Birthday", SqlDbType.VarChar).Value = this.txtBirthday.Text;
-                    q2.Parameters.Add("@Job", SqlDbType.NVarChar).Value = this.txtJob.Text;
-                    q2.Parameters.Add("@Slogan", SqlDbType.NVarChar).Value = this.richSlogan.Text;
-                    q2.Parameters.Add("@ItemContent", SqlDbType.NVarChar).Value = this.richItemContext.Text;
-                    q2.Parameters.Add("@VoteKey", SqlDbType.Int).Value = this.Votekey;
-                    q2.Parameters.Add("@ItemNo", SqlDbType.Int).Value = this.ItemNo;
-                    q2.Parameters.Add("@ImgWidth", SqlDbType.Int).Value = this.ImgWidth;
-                    q2.Parameters.Add("@ImgHeight", SqlDbType.Int).Value = this.ImgHeight;
+                    string updateSql = " Update vote_item\r\n                                    Set ItemName = @ItemName,\r\n                                    \tDongHo = @DongHo,\r\n                                    \tBirthday = @Birthday,\r\n                                    \tJob = @Job,\r\n                                    \tSlogan = @Slogan,\r\n                                    \tItemContent = @ItemContent,\r\n                                        ImgWidth = @ImgWidth,\r\n                                        ImgHeight = @ImgHeight\r\n                                    Where VoteKey = @VoteKey And ItemNo = @ItemNo";
+                    SqlCommand updateCmd = new SqlCommand(updateSql, conn);
+                    updateCmd.Parameters.Add("@ItemName", SqlDbType.NVarChar).Value = this.txtItemName.Text;
+                    updateCmd.Parameters.Add("@DongHo", SqlDbType.NVarChar).Value = this.txtDongHo.Text;
+                    updateCmd.Parameters.Add("@Birthday", SqlDbType.VarChar).Value = this.txtBirthday.Text;
+                    updateCmd.Parameters.Add("@Job", SqlDbType.NVarChar).Value = this.txtJob.Text;
+                    updateCmd.Parameters.Add("@Slogan", SqlDbType.NVarChar).Value = this.richSlogan.Text;
+                    updateCmd.Parameters.Add("@ItemContent", SqlDbType.NVarChar).Value = this.richItemContext.Text;
+                    updateCmd.Parameters.Add("@VoteKey", SqlDbType.Int).Value = this.Votekey;
+                    updateCmd.Parameters.Add("@ItemNo", SqlDbType.Int).Value = this.ItemNo;
+                    updateCmd.Parameters.Add("@ImgWidth", SqlDbType.Int).Value = this.ImgWidth;
+                    updateCmd.Parameters.Add("@ImgHeight", SqlDbType.Int).Value = this.ImgHeight;
                     // The image is deleted or uploaded before the UPDATE runs.
                     if (this.ImageFile.ToString() == "DELETE")
                     {
@@ -330,17 +330,17 @@ namespace Draderex.Vote.DraderexVote
                     {
                         this.WebImage_Upload(this.Votekey, this.ItemNo, this.ImageFile.ToString());
                     }
-                    q2.ExecuteNonQuery();
+                    updateCmd.ExecuteNonQuery();
                     // The vote subject is read only for the log line.
-                    string qu = "Select @VoteSubject = (Select Subject From Vote_master Where VoteKey = @VoteKey)";
-                    SqlCommand qu2 = new SqlCommand(qu, conn);
-                    qu2.Parameters.Add("@VoteKey", SqlDbType.Int).Value = this.Votekey;
-                    qu2.Parameters.Add("@VoteSubject", SqlDbType.NVarChar, 100);
-                    qu2.Parameters["@VoteSubject"].Direction = ParameterDirection.Output;
-                    qu2.ExecuteNonQuery();
-                    string S = qu2.Parameters["@VoteSubject"].Value.ToString();
+                    string subjectSql = "Select @VoteSubject = (Select Subject From Vote_master Where VoteKey = @VoteKey)";
+                    SqlCommand subjectCmd = new SqlCommand(subjectSql, conn);
+                    subjectCmd.Parameters.Add("@VoteKey", SqlDbType.Int).Value = this.Votekey;
+                    subjectCmd.Parameters.Add("@VoteSubject", SqlDbType.NVarChar, 100);
+                    subjectCmd.Parameters["@VoteSubject"].Direction = ParameterDirection.Output;
+                    subjectCmd.ExecuteNonQuery();
+                    string subject = subjectCmd.Parameters["@VoteSubject"].Value.ToString();
                     Draderex.Vote.Comm.Log log = new Draderex.Vote.Comm.Log();
-                    log.WriteVote($"<투표 항목(후보자) 수정> 투표명 : {S}  후보자 : {this.txtItemName.Text}");
+                    log.WriteVote($"<투표 항목(후보자) 수정> 투표명 : {subject}  후보자 : {this.txtItemName.Text}");
                     conn.Close();
                     this.IsChange = true;
                     this.Close();
@@ -364,21 +364,21 @@ namespace Draderex.Vote.DraderexVote
         {
             // The file is written to the current directory under the server name and then posted.
             // The server takes the name from the posted file. Votekey 12, item 3 gives v_12_3.png.
-            string T = $"v_{_votekey}_{_itemno}.png";
+            string fileName = $"v_{_votekey}_{_itemno}.png";
             Image image = Image.FromFile(_sourcefilename);
-            image.Save(T);
-            string UpLoadURL = "http://www.vote-images.example/vote/fileupload.asp";
-            WebClient CWebClient = new WebClient();
-            CWebClient.UploadFile(UpLoadURL, "POST", T);
+            image.Save(fileName);
+            string uploadUrl = "http://www.vote-images.example/vote/fileupload.asp";
+            WebClient webClient = new WebClient();
+            webClient.UploadFile(uploadUrl, "POST", fileName);
         }
 
         private void WebImage_Delete(int _votekey, int _itemno)
         {
-            string T = $"v_{_votekey}_{_itemno}.png";
+            string fileName = $"v_{_votekey}_{_itemno}.png";
             // Deletion is a plain GET that passes the file name in the query string.
-            string DelURL = "http://www.vote-images.example/vote/filedelete.asp?filename=" + T;
-            WebClient CWebClient = new WebClient();
-            CWebClient.DownloadData(DelURL);
+            string deleteUrl = "http://www.vote-images.example/vote/filedelete.asp?filename=" + fileName;
+            WebClient webClient = new WebClient();
+            webClient.DownloadData(deleteUrl);
         }
 
         private void DraderexVote06_Load(object sender, EventArgs e)
