@@ -314,23 +314,23 @@ namespace Draderex.Vote.DraderexVote
 
         private void LinkImageAdd_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            OpenFileDialog CommonDlg1 = new OpenFileDialog();
-            if (CommonDlg1.ShowDialog() == DialogResult.OK)
+            OpenFileDialog fileDialog = new OpenFileDialog();
+            if (fileDialog.ShowDialog() == DialogResult.OK)
             {
-                FileInfo fileinfo = new FileInfo(CommonDlg1.FileName);
+                FileInfo fileinfo = new FileInfo(fileDialog.FileName);
                 if (fileinfo.Length < 0x1e8480L)
                 {
                     try
                     {
-                        this.pictureBox1.Image = Image.FromFile(CommonDlg1.FileName);
+                        this.pictureBox1.Image = Image.FromFile(fileDialog.FileName);
                     }
                     catch (OutOfMemoryException)
                     {
                         MessageBox.Show("\n이미지 파일이 아닙니다.                  \n\n");
                         return;
                     }
-                    this.ImageFile = CommonDlg1.FileName;
-                    Bitmap bitmap = new Bitmap(CommonDlg1.FileName);
+                    this.ImageFile = fileDialog.FileName;
+                    Bitmap bitmap = new Bitmap(fileDialog.FileName);
                     this.ImgWidth = bitmap.Width;
                     this.ImgHeight = bitmap.Height;
                 }
@@ -412,11 +412,11 @@ namespace Draderex.Vote.DraderexVote
                     command2.Parameters.Add("@VoteItemNo", SqlDbType.Int, 8);
                     command2.Parameters["@VoteItemNo"].Direction = ParameterDirection.Output;
                     command2.ExecuteNonQuery();
-                    int num = Convert.ToInt32(command2.Parameters["@VoteItemNo"].Value);
+                    int maxItemNo = Convert.ToInt32(command2.Parameters["@VoteItemNo"].Value);
                     sqlComm = "Insert Into vote_item(VoteKey,ItemNo,ItemName,ItemContent,ImgWidth,ImgHeight)Values(@VoteKey,@ItemNo,@ItemName,@ItemContent,@ImgWidth,@ImgHeight)";
                     SqlCommand command3 = new SqlCommand(sqlComm, conn);
                     command3.Parameters.Add("@VoteKey", SqlDbType.Int).Value = this.Votekey;
-                    command3.Parameters.Add("@ItemNo", SqlDbType.Int).Value = num + 1;
+                    command3.Parameters.Add("@ItemNo", SqlDbType.Int).Value = maxItemNo + 1;
                     command3.Parameters.Add("@ItemName", SqlDbType.Char).Value = this.txtItemName.Text;
                     command3.Parameters.Add("@ItemContent", SqlDbType.Char).Value = this.richItemContext.Text;
                     command3.Parameters.Add("@ImgWidth", SqlDbType.Int).Value = this.ImgWidth;
@@ -428,14 +428,14 @@ namespace Draderex.Vote.DraderexVote
                     command4.Parameters.Add("@VoteSubject", SqlDbType.VarChar, 100);
                     command4.Parameters["@VoteSubject"].Direction = ParameterDirection.Output;
                     command4.ExecuteNonQuery();
-                    string str2 = command4.Parameters["@VoteSubject"].Value.ToString();
-                    new Log().WriteVote("<투표 항목(안건) 추가> 투표명 : " + str2 + "  안건 : " + this.txtItemName.Text);
+                    string subject = command4.Parameters["@VoteSubject"].Value.ToString();
+                    new Log().WriteVote("<투표 항목(안건) 추가> 투표명 : " + subject + "  안건 : " + this.txtItemName.Text);
                     conn.Close();
                     if ((this.ImageFile.ToString() != "DELETE") && (this.ImageFile.ToString().Length > 0))
                     {
                         try
                         {
-                            WebImage_Upload(this.Votekey, num + 1, this.ImageFile.ToString());
+                            WebImage_Upload(this.Votekey, maxItemNo + 1, this.ImageFile.ToString());
                         }
                         catch (WebException exception)
                         {
@@ -478,8 +478,8 @@ namespace Draderex.Vote.DraderexVote
                     command6.Parameters.Add("@VoteSubject", SqlDbType.VarChar, 100);
                     command6.Parameters["@VoteSubject"].Direction = ParameterDirection.Output;
                     command6.ExecuteNonQuery();
-                    string str3 = command6.Parameters["@VoteSubject"].Value.ToString();
-                    new Log().WriteVote("<투표 항목(안건) 수정> 투표명 : " + str3 + "  안건 : " + this.txtItemName.Text);
+                    string subject = command6.Parameters["@VoteSubject"].Value.ToString();
+                    new Log().WriteVote("<투표 항목(안건) 수정> 투표명 : " + subject + "  안건 : " + this.txtItemName.Text);
                     conn.Close();
                     this.IsChange = true;
                     this.Close();
