@@ -318,7 +318,7 @@ namespace Draderex.Vote.DraderexVote
             if (fileDialog.ShowDialog() == DialogResult.OK)
             {
                 FileInfo fileinfo = new FileInfo(fileDialog.FileName);
-                if (fileinfo.Length < 0x1e8480L)
+                if (fileinfo.Length < 2000000L)
                 {
                     try
                     {
