@@ -170,7 +170,7 @@ namespace Draderex.Vote.DraderexVote
             this.label3 = new Draderex.Ctrl.Base.LabelBox();
             this.richMsg = new RichTextBox();
             this.panel1.SuspendLayout();
-            base.SuspendLayout();
+            this.SuspendLayout();
             this.panel1.BackColor = Color.White;
             this.panel1.Controls.Add(this.labelBox1);
             this.panel1.Controls.Add(this.btnClose);
@@ -258,28 +258,28 @@ namespace Draderex.Vote.DraderexVote
             this.richMsg.Size = new Size(376, 200);
             this.richMsg.TabIndex = 10;
             this.richMsg.Text = "";
-            base.AutoScaleDimensions = new SizeF(7f, 12f);
-            base.AutoScaleMode = AutoScaleMode.Font;
+            this.AutoScaleDimensions = new SizeF(7f, 12f);
+            this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.White;
-            base.ClientSize = new Size(470, 320);
-            base.Controls.Add(this.richMsg);
-            base.Controls.Add(this.label3);
-            base.Controls.Add(this.lblCount);
-            base.Controls.Add(this.cmbTarget);
-            base.Controls.Add(this.label1);
-            base.Controls.Add(this.lblSubject);
-            base.Controls.Add(this.panel1);
-            base.FormBorderStyle = FormBorderStyle.FixedDialog;
-            base.MaximizeBox = false;
-            base.MinimizeBox = false;
-            base.Name = "DraderexVote04";
-            base.StartPosition = FormStartPosition.CenterParent;
+            this.ClientSize = new Size(470, 320);
+            this.Controls.Add(this.richMsg);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.lblCount);
+            this.Controls.Add(this.cmbTarget);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.lblSubject);
+            this.Controls.Add(this.panel1);
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "DraderexVote04";
+            this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "전자투표시스템";
-            base.Load += new EventHandler(this.DraderexVote04_Load);
+            this.Load += new EventHandler(this.DraderexVote04_Load);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
-            base.ResumeLayout(false);
-            base.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
     }
 }

@@ -143,7 +143,7 @@ namespace Draderex.Vote.DraderexVote
             this.label6 = new Draderex.Ctrl.Base.LabelBox();
             this.label2 = new Draderex.Ctrl.Base.LabelBox();
             this.panel1.SuspendLayout();
-            base.SuspendLayout();
+            this.SuspendLayout();
             this.txtItemName.AllowNumericOnly = false;
             this.txtItemName.Location = new Point(69, 60);
             this.txtItemName.MaxLength = 50;
@@ -207,23 +207,23 @@ namespace Draderex.Vote.DraderexVote
             this.labelBox1.Name = "labelBox1";
             this.labelBox1.Size = new Size(470, 1);
             this.labelBox1.TabIndex = 7;
-            base.AutoScaleDimensions = new SizeF(7f, 12f);
-            base.AutoScaleMode = AutoScaleMode.Font;
+            this.AutoScaleDimensions = new SizeF(7f, 12f);
+            this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.White;
-            base.ClientSize = new Size(470, 110);
-            base.Controls.Add(this.panel1);
-            base.Controls.Add(this.txtItemName);
-            base.Controls.Add(this.label1);
-            base.FormBorderStyle = FormBorderStyle.FixedDialog;
-            base.MaximizeBox = false;
-            base.MinimizeBox = false;
-            base.Name = "DraderexVote08";
-            base.StartPosition = FormStartPosition.CenterParent;
+            this.ClientSize = new Size(470, 110);
+            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.txtItemName);
+            this.Controls.Add(this.label1);
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "DraderexVote08";
+            this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "전자투표시스템";
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
-            base.ResumeLayout(false);
-            base.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
     }
 }

@@ -168,7 +168,7 @@ namespace Draderex.Vote.DraderexVote
             this.grid = new DataGridView();
             this.panel1.SuspendLayout();
             ((ISupportInitialize)this.grid).BeginInit();
-            base.SuspendLayout();
+            this.SuspendLayout();
             this.panel1.BackColor = Color.White;
             this.panel1.Controls.Add(this.labelBox1);
             this.panel1.Controls.Add(this.btnClose);
@@ -237,26 +237,26 @@ namespace Draderex.Vote.DraderexVote
             this.lblTotal.Name = "lblTotal";
             this.lblTotal.Size = new Size(440, 14);
             this.lblTotal.TabIndex = 7;
-            base.AutoScaleDimensions = new SizeF(7f, 12f);
-            base.AutoScaleMode = AutoScaleMode.Font;
+            this.AutoScaleDimensions = new SizeF(7f, 12f);
+            this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.White;
-            base.ClientSize = new Size(470, 368);
-            base.Controls.Add(this.lblTotal);
-            base.Controls.Add(this.grid);
-            base.Controls.Add(this.lblTarget);
-            base.Controls.Add(this.panel1);
-            base.FormBorderStyle = FormBorderStyle.FixedDialog;
-            base.MaximizeBox = false;
-            base.MinimizeBox = false;
-            base.Name = "DraderexVote09";
-            base.StartPosition = FormStartPosition.CenterParent;
+            this.ClientSize = new Size(470, 368);
+            this.Controls.Add(this.lblTotal);
+            this.Controls.Add(this.grid);
+            this.Controls.Add(this.lblTarget);
+            this.Controls.Add(this.panel1);
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "DraderexVote09";
+            this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "전자투표시스템";
-            base.Load += new EventHandler(this.DraderexVote09_Load);
+            this.Load += new EventHandler(this.DraderexVote09_Load);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             ((ISupportInitialize)this.grid).EndInit();
-            base.ResumeLayout(false);
-            base.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
     }
 }
