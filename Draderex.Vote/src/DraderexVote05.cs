@@ -342,8 +342,8 @@ namespace Draderex.Vote.DraderexVote
                             // ignored here. The upload runs after the rows are inserted, so a
                             // failed upload still leaves them saved, and the error is shown by the
                             // catch below.
-                            if (voteitem.ImageFile.ToString() != "DELETE" && voteitem.ImageFile.ToString().Length > 0)
-                                WebImage_Upload(newVoteKey, 0, voteitem.ImageFile.ToString());
+                            if (voteitem.ImageFile != "DELETE" && voteitem.ImageFile.Length > 0)
+                                WebImage_Upload(newVoteKey, 0, voteitem.ImageFile);
                         }
 
                         // 항목 생성
@@ -494,10 +494,10 @@ namespace Draderex.Vote.DraderexVote
                             // "DELETE" removes the server image and a non-empty path uploads a new
                             // one. An empty ImageFile leaves the server image untouched, which is
                             // always the case after Query, because Query never loads ImageFile.
-                            if (voteitem.ImageFile.ToString() == "DELETE")
+                            if (voteitem.ImageFile == "DELETE")
                                 WebImage_Delete(p_VoteKey, 0);
-                            else if (voteitem.ImageFile.ToString().Length > 0)
-                                WebImage_Upload(p_VoteKey, 0, voteitem.ImageFile.ToString());
+                            else if (voteitem.ImageFile.Length > 0)
+                                WebImage_Upload(p_VoteKey, 0, voteitem.ImageFile);
 
                         }
                     #endregion

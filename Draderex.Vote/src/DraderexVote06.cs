@@ -129,12 +129,12 @@ namespace Draderex.Vote.DraderexVote
             this.btnSave.Text = (this.VoteContext == -1) ? "저장" : "적용";
             if (this.VoteContext == 1)
             {
-                this.txtItemName.Text = this.voteitem.ItemName.ToString().Trim();
-                this.txtDongHo.Text = this.voteitem.DongHo.ToString().Trim();
-                this.txtBirthday.Text = this.voteitem.Birthday.ToString().Trim();
-                this.txtJob.Text = this.voteitem.Job.ToString().Trim();
-                this.richSlogan.Text = this.voteitem.Slogan.ToString().Trim();
-                this.richItemContext.Text = this.voteitem.ItemContent.ToString().Trim();
+                this.txtItemName.Text = this.voteitem.ItemName.Trim();
+                this.txtDongHo.Text = this.voteitem.DongHo.Trim();
+                this.txtBirthday.Text = this.voteitem.Birthday.Trim();
+                this.txtJob.Text = this.voteitem.Job.Trim();
+                this.richSlogan.Text = this.voteitem.Slogan.Trim();
+                this.richItemContext.Text = this.voteitem.ItemContent.Trim();
                 this.ImgWidth = Convert.ToInt32(this.voteitem.Width);
                 this.ImgHeight = Convert.ToInt32(this.voteitem.Height);
                 // In yes/no add mode, an image appears only if a previous apply stored a local
@@ -206,8 +206,8 @@ namespace Draderex.Vote.DraderexVote
             {
                 if (this.IsAdd && (this.VoteContext == 1))
                 {
-                    this.voteitem.ItemName = this.txtItemName.Text.ToString();
-                    this.voteitem.DongHo = this.txtDongHo.Text.ToString();
+                    this.voteitem.ItemName = this.txtItemName.Text;
+                    this.voteitem.DongHo = this.txtDongHo.Text;
                     this.voteitem.Birthday = this.txtBirthday.Text;
                     this.voteitem.Job = this.txtJob.Text;
                     this.voteitem.Slogan = this.richSlogan.Text;
@@ -265,11 +265,11 @@ namespace Draderex.Vote.DraderexVote
                     insertCmd.Parameters.Add("@ImgHeight", SqlDbType.NVarChar).Value = this.ImgHeight;
                     insertCmd.ExecuteNonQuery();
                     // In add mode "DELETE" has nothing to remove, so only a real path uploads.
-                    if ((this.ImageFile.ToString() != "DELETE") && (this.ImageFile.ToString().Length > 0))
+                    if ((this.ImageFile != "DELETE") && (this.ImageFile.Length > 0))
                     {
                         try
                         {
-                            this.WebImage_Upload(this.Votekey, this.voteItemNo + 1, this.ImageFile.ToString());
+                            this.WebImage_Upload(this.Votekey, this.voteItemNo + 1, this.ImageFile);
                         }
                         catch (WebException ex)
                         {
@@ -322,13 +322,13 @@ namespace Draderex.Vote.DraderexVote
                     updateCmd.Parameters.Add("@ImgWidth", SqlDbType.Int).Value = this.ImgWidth;
                     updateCmd.Parameters.Add("@ImgHeight", SqlDbType.Int).Value = this.ImgHeight;
                     // The image is deleted or uploaded before the UPDATE runs.
-                    if (this.ImageFile.ToString() == "DELETE")
+                    if (this.ImageFile == "DELETE")
                     {
                         this.WebImage_Delete(this.Votekey, this.ItemNo);
                     }
-                    else if (this.ImageFile.ToString().Length > 0)
+                    else if (this.ImageFile.Length > 0)
                     {
-                        this.WebImage_Upload(this.Votekey, this.ItemNo, this.ImageFile.ToString());
+                        this.WebImage_Upload(this.Votekey, this.ItemNo, this.ImageFile);
                     }
                     updateCmd.ExecuteNonQuery();
                     // The vote subject is read only for the log line.

@@ -431,11 +431,11 @@ namespace Draderex.Vote.DraderexVote
                     string subject = command4.Parameters["@VoteSubject"].Value.ToString();
                     new Log().WriteVote("<투표 항목(안건) 추가> 투표명 : " + subject + "  안건 : " + this.txtItemName.Text);
                     conn.Close();
-                    if ((this.ImageFile.ToString() != "DELETE") && (this.ImageFile.ToString().Length > 0))
+                    if ((this.ImageFile != "DELETE") && (this.ImageFile.Length > 0))
                     {
                         try
                         {
-                            WebImage_Upload(this.Votekey, maxItemNo + 1, this.ImageFile.ToString());
+                            WebImage_Upload(this.Votekey, maxItemNo + 1, this.ImageFile);
                         }
                         catch (WebException exception)
                         {
@@ -464,13 +464,13 @@ namespace Draderex.Vote.DraderexVote
                     command5.Parameters.Add("@ImgWidth", SqlDbType.Int).Value = this.ImgWidth;
                     command5.Parameters.Add("@ImgHeight", SqlDbType.Int).Value = this.ImgHeight;
                     command5.ExecuteNonQuery();
-                    if (this.ImageFile.ToString() == "DELETE")
+                    if (this.ImageFile == "DELETE")
                     {
                         WebImage_Delete(this.Votekey, this.ItemNo);
                     }
-                    else if (this.ImageFile.ToString().Length > 0)
+                    else if (this.ImageFile.Length > 0)
                     {
-                        WebImage_Upload(this.Votekey, this.ItemNo, this.ImageFile.ToString());
+                        WebImage_Upload(this.Votekey, this.ItemNo, this.ImageFile);
                     }
                     sqlComm = "Select @VoteSubject = (Select Subject From Vote_master Where VoteKey = @VoteKey)";
                     SqlCommand command6 = new SqlCommand(sqlComm, conn);
@@ -502,8 +502,8 @@ namespace Draderex.Vote.DraderexVote
             this.btnSave.Text = (this.VoteContext == -1) ? "저장" : "적용";
             if (this.VoteContext == 1)
             {
-                this.txtItemName.Text = this.voteitem.ItemName.ToString().Trim();
-                this.richItemContext.Text = this.voteitem.ItemContent.ToString().Trim();
+                this.txtItemName.Text = this.voteitem.ItemName.Trim();
+                this.richItemContext.Text = this.voteitem.ItemContent.Trim();
                 this.ImgWidth = Convert.ToInt32(this.voteitem.Width);
                 this.ImgHeight = Convert.ToInt32(this.voteitem.Height);
                 if (this.IsAdd)
