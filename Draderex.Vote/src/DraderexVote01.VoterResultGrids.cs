@@ -289,8 +289,8 @@ namespace Draderex.Vote.DraderexVote
                                                 Color.MediumPurple, Color.Turquoise, Color.Goldenrod };
 
                 // X is the rank and Y the vote count; in a pie only Y sets the slice size.
-                PointF[] pts = new PointF[] { new PointF((Single)Convert.ToInt32(dvResult[i]["VoteRank"]), 
-                                              (Single)Convert.ToInt32(dvResult[i]["VoteCount"])) };
+                PointF[] pts = new PointF[] { new PointF(Convert.ToInt32(dvResult[i]["VoteRank"]), 
+                                              Convert.ToInt32(dvResult[i]["VoteCount"])) };
 
                 C1.Win.C1Chart.ChartDataSeries cds = new C1.Win.C1Chart.ChartDataSeries();
                 cds.PointData.CopyDataIn(pts);
