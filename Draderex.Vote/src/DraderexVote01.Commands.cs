@@ -214,9 +214,7 @@ namespace Draderex.Vote.DraderexVote
                 }
                 else
                 {
-                    DialogResult Result;
-
-                    Result = MessageBox.Show("\n삭제 하시겠습니까?                    \n\n", "삭제", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                    DialogResult Result = MessageBox.Show("\n삭제 하시겠습니까?                    \n\n", "삭제", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
                     if (Result == DialogResult.Yes)
                     {
@@ -334,9 +332,7 @@ namespace Draderex.Vote.DraderexVote
                 }
                 else
                 {
-                    DialogResult Result;
-
-                    Result = MessageBox.Show("\n삭제 하시겠습니까?                       \n\n", "삭제", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                    DialogResult Result = MessageBox.Show("\n삭제 하시겠습니까?                       \n\n", "삭제", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
                     if (Result == DialogResult.Yes)
                     {
