@@ -71,7 +71,7 @@ namespace Draderex.Report.Apartment2
             txtEndDate1.Text = string.Format("납부기한:    {0} 년    {1} 월    {2} 일", year, month, day);
             // Shows only this tenant's rows in the shared view; doubling single quotes keeps a
             // code containing an apostrophe from breaking the filter expression.
-            this.dv.RowFilter = "TenantCode='" + this.Fields["TenantCode"].Value.ToString().Replace("'", "''") + "'";
+            this.dv.RowFilter = "TenantCode='" + tenantCode.Replace("'", "''") + "'";
             // The same sub-report instance and view are reused on every detail pass, so the filter
             // must be set before the view is assigned here.
             this.rpt.DataSource = this.dv;

@@ -84,7 +84,7 @@ namespace Draderex.Report.Apartment2
             }
 
             //납부번호 출력
-            dv.RowFilter = "TenantCode='" + this.Fields["TenantCode"].Value.ToString().Replace("'", "''") + "'";
+            dv.RowFilter = "TenantCode='" + tenantCode.Replace("'", "''") + "'";
             // Both copies bind to the same view, so the TenantCode filter applied just before
             // covers both sub-lists.
             this.rpt1.DataSource = this.dv;
