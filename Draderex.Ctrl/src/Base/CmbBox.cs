@@ -20,6 +20,9 @@ namespace Draderex.Ctrl.Base
         [DllImport("user32")]
         private static extern IntPtr GetWindowDC(IntPtr hwnd);
 
+        [DllImport("user32")]
+        private static extern int ReleaseDC(IntPtr hwnd, IntPtr hdc);
+
         private IContainer components = null;
 
         public CmbBox() : base()
@@ -67,6 +70,7 @@ namespace Draderex.Ctrl.Base
                 {
                     g.DrawRectangle(clr, 0, 0, this.Width - 1, this.Height - 1);
                 }
+                ReleaseDC(this.Handle, hdc);
             }
         }
 
