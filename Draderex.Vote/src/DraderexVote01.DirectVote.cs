@@ -45,9 +45,13 @@ namespace Draderex.Vote.DraderexVote
                     voteOpen.ShowDialog();
 
                     // Re-query only when the dialog reports a change, so an unchanged run keeps the
-                    // current grid.
+                    // current grid. The vote row is set again after Query rebinds the grid.
+                    int voterow = flex.Row;
                     if(voteOpen.IsChange)
+                    {
                         Query();
+                        flex.Row = voterow;
+                    }
                 }
             }
         }

@@ -293,8 +293,9 @@ namespace Draderex.Vote.DraderexVote
             using (DraderexVote05 _frm = new DraderexVote05())
             {
                 _frm.ShowDialog();
-                // The list reloads only when the add form reports a change.
-                if (_frm.IsChange) Query();        
+                // The list reloads only when the add form reports a change. The rebound grid starts
+                // on its first row, so the selected key is reset for the details to follow that row.
+                if (_frm.IsChange) { SelectedKey = -1; Query(); }
             }
         }
 

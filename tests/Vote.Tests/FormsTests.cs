@@ -64,7 +64,10 @@ namespace Vote.Tests
                 Db.NewVoter(key, Apt, 101, 101, "가", "01011112222", 1);
                 Db.NewVoter(key, Apt, 101, 102, "나", "01011113333", 1);
                 for (int ho = 103; ho <= 105; ho++) Db.NewVoter(key, Apt, 101, ho, "다", "01011114444");
+                Db.NewVote(Apt, "이전 투표", DateTime.Now.AddDays(-9), DateTime.Now.AddDays(-8), "0", 10, clear: false);
                 DraderexVote01 main = Ui.Open(Apt);
+                C1FlexGrid flex = Ui.Get<C1FlexGrid>(main, "flex");
+                flex.Row = 2;
                 var msgs = Ui.Run(() => Ui.Click(main, "btn_Direct"),
                     Ui.Yes,
                     f =>
@@ -83,6 +86,7 @@ namespace Vote.Tests
                 Assert.Contains("저장되었습니다", msgs[3]);
                 Assert.Equal(3, Convert.ToInt32(Db.Scalar("SELECT DirectCnt FROM vote_item WHERE VoteKey=@p0 AND ItemNo=2", key)));
 
+                Assert.Equal("동대표 선거", flex[flex.Row, "Subject"]);
                 Assert.StartsWith("100% (5 / 5)", Ui.Get<Control>(main, "lblVoteP").Text);
                 C1FlexGrid result = Ui.Get<C1FlexGrid>(main, "FlexResult");
                 Assert.Equal(1, Convert.ToInt32(result[1, "VoteRank"]));

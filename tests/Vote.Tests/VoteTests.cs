@@ -79,6 +79,9 @@ namespace Vote.Tests
                 Assert.Equal("동대표 보궐선거", flex[1, "Subject"]);
 
                 Ui.Run(() => Ui.Click(f, "btnAdd"), d => { Ui.Get<CmbBox>(d, "cmbType").SelectedValue = "1"; Ui.Get<TxtBox>(d, "txtSubject").Text = "찬반 투표"; Ui.Click(d, "btnSave"); d.Close(); }, Ui.Ok);
+                // The new vote starts today and is listed first; the details follow the grid's row.
+                Assert.Equal("찬반 투표", flex[flex.Row, "Subject"]);
+                Assert.Equal("찬반 투표", Ui.Get<Control>(f, "lblSubject").Text);
                 object key = Db.Scalar("SELECT VoteKey FROM vote_master WHERE AptCode=@p0 AND Subject=@p1", "T0002", "찬반 투표");
                 Assert.Equal(new[] { "찬성", "반대" }, Db.Query("SELECT ItemName FROM vote_item WHERE VoteKey=@p0 AND ItemNo IN (1,2) ORDER BY ItemNo", key).Rows.Cast<DataRow>().Select(r => r[0].ToString().Trim()));
             });
