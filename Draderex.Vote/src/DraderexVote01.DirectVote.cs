@@ -46,9 +46,9 @@ namespace Draderex.Vote.DraderexVote
 
                     // Re-query only when the dialog reports a change, so an unchanged run keeps the
                     // current grid. The vote row is set again after Query rebinds the grid.
-                    int voterow = flex.Row;
                     if(voteOpen.IsChange)
                     {
+                        int voterow = flex.Row;
                         Query();
                         flex.Row = voterow;
                     }
